@@ -1,0 +1,3 @@
+using UnityEngine;
+using DG.Tweening;
+using UnityEngine.UI;
