@@ -1,0 +1,140 @@
+using System;
+using System.IO;
+using System.Text;
+using UnityEngine;
+
+/// <summary>
+/// Runs the scene and reads commands from standard input, one a line:
+///   &lt;Object&gt; &lt;Method&gt; [argument]   the host app's UnitySendMessage (the rest of the line is the argument)
+///   camera &lt;image file&gt;          the tracker's camera now sees this file
+///   tap &lt;x&gt; &lt;y&gt; | tap &lt;Object&gt;   a finger tap at a screen point, or on a named object
+///   drag &lt;x1&gt; &lt;y1&gt; &lt;x2&gt; &lt;y2&gt;     a one-finger drag
+///   frames &lt;n&gt; | wait &lt;seconds&gt;  run the scene
+///   host missing|found &lt;page&gt;    whether the host has a page's data
+///   host &lt;setting&gt; &lt;value&gt;      CommonPath, CommonPathPrefix, CurrentBookName, CurrentModelID,
+///                               ResStoreRootPath, SuperColorEggs, NeedCloseAntiAliasing
+///   show &lt;Object&gt;                the active objects under it
+/// Lines starting with # are comments. The host's messages are printed as "[host] ...".
+/// </summary>
+public static class Program
+{
+	public static void Main(string[] args)
+	{
+		string dataRoot = Path.GetFullPath(args.Length > 0 ? args[0] : "example/data");
+		Scene.Build(dataRoot);
+		string line;
+		while ((line = Console.ReadLine()) != null)
+		{
+			line = line.Trim();
+			if (line.Length == 0 || line.StartsWith("#"))
+			{
+				continue;
+			}
+			Console.WriteLine("> " + line);
+			Run(line);
+		}
+	}
+
+	static void Run(string line)
+	{
+		string[] w = line.Split(' ');
+		string rest = w.Length > 2 ? line.Substring(w[0].Length + w[1].Length + 2) : null;
+		switch (w[0])
+		{
+			case "camera":
+				Scene.munnarpc_set_camera(Path.GetFullPath(line.Substring(7)));
+				break;
+			case "frames":
+				Engine.Frame(int.Parse(w[1]));
+				break;
+			case "wait":
+				Engine.Run(float.Parse(w[1]));
+				break;
+			case "tap":
+				if (w.Length == 3 && float.TryParse(w[1], out float x))
+				{
+					Engine.Tap(new Vector2(x, float.Parse(w[2])));
+				}
+				else
+				{
+					Tap(GameObject.Find(line.Substring(4)), line.Substring(4));
+				}
+				break;
+			case "drag":
+				Vector2 from = new Vector2(float.Parse(w[1]), float.Parse(w[2])), to = new Vector2(float.Parse(w[3]), float.Parse(w[4]));
+				Engine.TouchDown(from);
+				Engine.Frame();
+				for (int i = 1; i <= 5; i++)
+				{
+					Engine.TouchMove(Vector2.Lerp(from, to, i / 5f));
+					Engine.Frame();
+				}
+				Engine.TouchUp();
+				Engine.Frame();
+				break;
+			case "host":
+				Host(w[1], rest);
+				break;
+			case "show":
+				GameObject root = GameObject.Find(line.Substring(5));
+				Console.Write(root == null ? "(none)\n" : Tree(root.transform, ""));
+				break;
+			default:
+				if (!Engine.SendMessage(w[0], w.Length > 1 ? w[1] : "", rest))
+				{
+					Console.WriteLine("no active object " + w[0]);
+				}
+				break;
+		}
+	}
+
+	/// <summary>A tap on a UI element presses it; on anything else, a finger at its screen point.</summary>
+	static void Tap(GameObject target, string name)
+	{
+		if (target == null)
+		{
+			Console.WriteLine("no active object " + name);
+		}
+		else if (target.GetComponent<RectTransform>() != null)
+		{
+			Engine.Click(target);
+			Engine.Frame();
+		}
+		else
+		{
+			Vector3 p = UnityEngine.Camera.main.WorldToScreenPoint(target.transform.position);
+			Engine.Tap(new Vector2(p.x, p.y));
+		}
+	}
+
+	static void Host(string setting, string value)
+	{
+		HostActivity host = Scene.Host;
+		switch (setting)
+		{
+			case "missing": host.MissingPages.Add(int.Parse(value)); break;
+			case "found": host.MissingPages.Remove(int.Parse(value)); break;
+			case "CommonPath": host.CommonPath = value ?? ""; break;
+			case "CommonPathPrefix": host.CommonPathPrefix = value ?? ""; break;
+			case "CurrentBookName": host.CurrentBookName = value ?? ""; break;
+			case "CurrentModelID": host.CurrentModelID = value ?? ""; break;
+			case "ResStoreRootPath": host.ResStoreRootPath = value ?? ""; break;
+			case "SuperColorEggs": host.SuperColorEggs = value == "1"; break;
+			case "NeedCloseAntiAliasing": host.NeedCloseAntiAliasing = value == "1"; break;
+			default: Console.WriteLine("unknown host setting " + setting); break;
+		}
+	}
+
+	static string Tree(Transform t, string indent)
+	{
+		StringBuilder sb = new StringBuilder(indent + t.name + "\n");
+		foreach (Transform child in t)
+		{
+			if (child.gameObject.activeSelf)
+			{
+				sb.Append(Tree(child, indent + "  "));
+			}
+		}
+		return sb.ToString();
+	}
+}

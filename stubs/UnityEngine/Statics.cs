@@ -1,0 +1,180 @@
+// Stand-in for the Unity engine: Time, Input, Screen, Application, PlayerPrefs, Debug, GUILayout and other static services.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace UnityEngine;
+
+public static class Time
+{
+    public static float time => (float)Engine.now;
+    public static float deltaTime => Engine.deltaTime;
+    public static float unscaledTime => (float)Engine.realNow;
+    public static float unscaledDeltaTime => Engine.frameCount == 0 ? 0 : Engine.FrameStep;
+    public static float realtimeSinceStartup => (float)Engine.realNow;
+    public static int frameCount => Engine.frameCount;
+    public static float timeScale { get => Engine.timeScale; set => Engine.timeScale = Math.Max(0, value); }
+    public static float fixedDeltaTime { get; set; } = 0.02f;
+}
+
+public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
+public struct Touch
+{
+    public int fingerId { get; set; }
+    public Vector2 position { get; set; }
+    public Vector2 deltaPosition { get; set; }
+    public int tapCount { get; set; }
+    public TouchPhase phase { get; set; }
+}
+public enum KeyCode
+{
+    None = 0, Backspace = 8, Return = 13, Escape = 27, Space = 32,
+    A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
+    UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276, Menu = 319
+}
+
+public static class Input
+{
+    internal static readonly List<(int finger, TouchPhase phase, Vector2 pos)> queue = new List<(int, TouchPhase, Vector2)>();
+    internal static readonly List<(KeyCode key, bool down)> keyQueue = new List<(KeyCode, bool)>();
+    internal static readonly List<Touch> touchList = new();
+    static readonly HashSet<KeyCode> held = new(), downNow = new HashSet<KeyCode>(), upNow = new HashSet<KeyCode>();
+    static Vector3 lastMouse;
+
+    internal static void Clear() { queue.Clear(); keyQueue.Clear(); touchList.Clear(); held.Clear(); downNow.Clear(); upNow.Clear(); lastMouse = Vector3.zero; }
+    internal static void Apply()
+    {
+        foreach (var (finger, phase, pos) in queue)
+        {
+            int i = touchList.FindIndex(t => t.fingerId == finger);
+            if (phase == TouchPhase.Began)
+            {
+                var nt = new Touch { fingerId = finger, position = pos, phase = TouchPhase.Began, tapCount = 1 };
+                if (i >= 0) touchList[i] = nt; else touchList.Add(nt);
+            }
+            else if (i >= 0)
+            {
+                var t = touchList[i];
+                if (phase == TouchPhase.Moved) { t.deltaPosition += pos - t.position; t.position = pos; if (t.phase != TouchPhase.Began) t.phase = TouchPhase.Moved; }
+                else t.phase = phase;
+                touchList[i] = t;
+            }
+            if (finger == 0 && phase != TouchPhase.Ended) lastMouse = pos;
+        }
+        queue.Clear();
+        foreach (var (key, down) in keyQueue)
+        {
+            if (down) { if (held.Add(key)) downNow.Add(key); }
+            else { held.Remove(key); upNow.Add(key); }
+        }
+        keyQueue.Clear();
+    }
+    // Advances the previous frame's phases; run at the start of the next frame, so the state stays readable between frames.
+    internal static void Advance()
+    {
+        touchList.RemoveAll(t => t.phase == TouchPhase.Ended || t.phase == TouchPhase.Canceled);
+        for (int i = 0; i < touchList.Count; i++) { var t = touchList[i]; t.phase = TouchPhase.Stationary; t.deltaPosition = Vector2.zero; touchList[i] = t; }
+        downNow.Clear(); upNow.Clear();
+    }
+    static TouchPhase? Mouse => touchList.Any(t => t.fingerId == 0) ? touchList.First(t => t.fingerId == 0).phase : (TouchPhase?)null;
+
+    public static int touchCount => touchList.Count;
+    public static Touch[] touches => touchList.ToArray();
+    public static Touch GetTouch(int index) => touchList[index];
+    public static bool multiTouchEnabled { get; set; } = true;
+    public static Vector3 mousePosition => lastMouse;
+    public static bool GetMouseButton(int button) => button == 0 && Mouse != null && Mouse != TouchPhase.Ended && Mouse != TouchPhase.Canceled;
+    public static bool GetMouseButtonDown(int button) => button == 0 && Mouse == TouchPhase.Began;
+    public static bool GetMouseButtonUp(int button) => button == 0 && (Mouse == TouchPhase.Ended || Mouse == TouchPhase.Canceled);
+    public static bool GetKey(KeyCode key) => held.Contains(key);
+    public static bool GetKeyDown(KeyCode key) => downNow.Contains(key);
+    public static bool GetKeyUp(KeyCode key) => upNow.Contains(key);
+    public static Vector3 acceleration => Engine.Acceleration;
+}
+
+public enum ScreenOrientation { Unknown = 0, Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, Landscape = 3, LandscapeRight = 4, AutoRotation = 5 }
+public static class Screen
+{
+    internal static ScreenOrientation orientationValue = ScreenOrientation.Portrait;
+    public static int width { get; internal set; } = 1080;
+    public static int height { get; internal set; } = 1920;
+    public static float dpi { get; set; } = 480;
+    public static int sleepTimeout { get; set; } = -2;
+    // Turning the device swaps width and height, as on a phone.
+    public static ScreenOrientation orientation
+    {
+        get => orientationValue;
+        set
+        {
+            orientationValue = value;
+            bool landscape = value == ScreenOrientation.LandscapeLeft || value == ScreenOrientation.LandscapeRight;
+            bool portrait = value == ScreenOrientation.Portrait || value == ScreenOrientation.PortraitUpsideDown;
+            if ((landscape && width < height) || (portrait && width > height)) (width, height) = (height, width);
+        }
+    }
+}
+
+public enum RuntimePlatform { WindowsEditor = 7, IPhonePlayer = 8, Android = 11 }
+public static class Application
+{
+    static string Dir(string sub) { var d = Path.Combine(Engine.DataRoot, sub); Directory.CreateDirectory(d); return d; }
+    public static bool isPlaying => true;
+    public static RuntimePlatform platform => RuntimePlatform.Android;
+    public static string dataPath => Dir("Data");
+    public static string persistentDataPath => Dir("Persistent");
+    public static string streamingAssetsPath => Dir(Path.Combine("Data", "StreamingAssets"));
+    public static string temporaryCachePath => Dir("Cache");
+    public static void OpenURL(string url) { Engine.OpenedURLs.Add(url); Debug.Log("Application.OpenURL: " + url); }
+    public static void Quit() => Debug.Log("Application.Quit");
+}
+
+public static class PlayerPrefs
+{
+    static readonly Dictionary<string, object> prefs = new();
+    public static void SetInt(string key, int value) => prefs[key] = value;
+    public static void SetFloat(string key, float value) => prefs[key] = value;
+    public static void SetString(string key, string value) => prefs[key] = value;
+    public static int GetInt(string key, int defaultValue = 0) => prefs.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
+    public static float GetFloat(string key, float defaultValue = 0) => prefs.TryGetValue(key, out var v) && v is float f ? f : defaultValue;
+    public static string GetString(string key, string defaultValue = "") => prefs.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
+    public static bool HasKey(string key) => prefs.ContainsKey(key);
+    public static void DeleteKey(string key) => prefs.Remove(key);
+    public static void DeleteAll() => prefs.Clear();
+    public static void Save() { }
+}
+
+public static class Debug
+{
+    static void Write(string prefix, object message)
+    {
+        var text = prefix + (message?.ToString() ?? "Null");
+        Engine.Logs.Add(text);
+        Console.Out.WriteLine(text);
+    }
+    public static void Log(object message) => Write("", message);
+    public static void Log(object message, Object context) => Write("", message);
+    public static void LogWarning(object message) => Write("Warning: ", message);
+    public static void LogError(object message) => Write("Error: ", message);
+    public static void LogError(object message, Object context) => Write("Error: ", message);
+    public static void LogException(Exception exception) => Write("Exception: ", exception);
+    public static void LogFormat(string format, params object[] args) => Write("", string.Format(format, args));
+    public static void LogErrorFormat(string format, params object[] args) => Write("Error: ", string.Format(format, args));
+}
+
+public sealed class GUILayoutOption { }
+public static class GUILayout
+{
+    public static bool Button(string text, params GUILayoutOption[] options) => false;
+    public static GUILayoutOption Width(float width) => new GUILayoutOption();
+    public static GUILayoutOption Height(float height) => new GUILayoutOption();
+}
+
+public static class QualitySettings
+{
+    public static int antiAliasing { get; set; }
+}
+public static class Resources
+{
+    public static AsyncOperation UnloadUnusedAssets() => new AsyncOperation();
+}
