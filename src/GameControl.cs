@@ -3317,6 +3317,12 @@ public class GameControl : MonoBehaviour
 		}
 	}
 
+	//模式切换完成后移除宿主的加载界面
+	public void InvokeRemove()
+	{
+		GameInteraction.MsgRemoveModelLoadingView();
+	}
+
 	//更新Nft的状态
 	public void UpdateNFTStats()
 	{
@@ -3457,6 +3463,7 @@ public class GameControl : MonoBehaviour
 			// The plane is created once, shared through GameGlobal, and then only re-parented and
 			// reset.
 			GameGlobal.videoTrackingPlane = Instantiate(videoGameObject);
+			GameGlobal.videoTrackingPlane.name = "VideoTrackingPlane";
 
 		}
 

@@ -109,8 +109,8 @@ public class KnowledgePointBtn : MonoBehaviour, IPointerEnterHandler, IPointerDo
         }
 
         m_LinkModelTrans.gameObject.SetActive(true);
-        // Starts from 1 minus the current alpha, and iTween.Stop cancels any running fade first.
-        float startValue = 1f - m_LinkModelRen.material.color.a;
+        // Starts from the current alpha, and iTween.Stop cancels any running fade first.
+        float startValue = m_LinkModelRen.material.color.a;
         iTween.Stop(gameObject);
         iTween.ValueTo(gameObject, iTween.Hash("from", startValue,
                 "to", 1,
@@ -132,7 +132,7 @@ public class KnowledgePointBtn : MonoBehaviour, IPointerEnterHandler, IPointerDo
         }
         if (m_LinkModelTrans)
         {
-            float startValue = 1f - m_LinkModelRen.material.color.a;
+            float startValue = m_LinkModelRen.material.color.a;
             iTween.Stop(gameObject);
             iTween.ValueTo(gameObject, iTween.Hash("from", startValue,
                     "to", 0,

@@ -111,7 +111,7 @@ public class MUI : MUI_Base {
 		}
 	}
 	#endregion
-	void OnDestroy()
+	protected virtual void OnDestroy()
 	{
 		TouchManage.WhenTouchDrag-=WhenTouchDrag;
 		TouchManage.WhenTouchStart-=WhenTouchStart;

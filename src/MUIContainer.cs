@@ -16,6 +16,7 @@ public class MUIContainer : MUI {
 	private Vector3 m_localPos;
 	public override void WhenStart1 ()
 	{
+		base.WhenStart1 ();
 		m_localPos = this.transform.localPosition;
 		// GetComponentsInChildren includes this container itself as index 0, which is why the
 		// loops below start at 1.
@@ -92,8 +93,9 @@ public class MUIContainer : MUI {
 
 		MUIContainerManager.SetTop(this);
 	}
-	void OnDestroy()
+	protected override void OnDestroy()
 	{
+		base.OnDestroy ();
 		MUIContainerManager.RemoveContainer(this);
 	}
 

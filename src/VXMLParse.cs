@@ -213,7 +213,7 @@ public class VXMLParse : MonoBehaviour {
         for(int i=0;i<markerHashLength;i++){
             // No separator is added: "book1" plus "/pages/p1.jpg" gives "book1/pages/p1.jpg". The
             // config path must therefore begin with "/".
-            markerPaths[i]=GameGlobal.appPath+bookName+MarkerPathList[i];
+            markerPaths[i]=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookName+MarkerPathList[i];
 		}
         
         GameGlobal.m_mxrsdkfunction.OnLineTrack(markerPaths, false);
@@ -650,12 +650,13 @@ public class VXMLParse : MonoBehaviour {
 			}
 	}
 	/// <summary>
-	/// Fills MarkerPathList in page_index order. Both the document and the list are cached: later
-	/// calls with another filePath reuse the first book's data until MarkerPathList is cleared.
+	/// Fills MarkerPathList in page_index order. Both the document and the list are cached until
+	/// filePath names another book.
 	/// </summary>
 	public void ReadMarkerPathByXml(){
 		if(File.Exists(filePath)){
-            if (null == xmlDocNFT) {
+            if (null == xmlDocNFT || !xmlDocNFTPath.Equals(filePath)) {
+                MarkerPathList = null;
                 xmlDocNFT = new XmlDocument();
                 xmlDocNFT.XmlResolver = null;
                 xmlDocNFT.Load(filePath);
@@ -1571,8 +1572,8 @@ public class VXMLParse : MonoBehaviour {
 
                                                     }
                                                 }
-                                            string allPath=GameGlobal.appPath+bookGUID+resourceURL+"/";
-                                            string allPath2=GameGlobal.appPath+bookGUID+resourceURL;
+                                            string allPath=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookGUID+resourceURL+"/";
+                                            string allPath2=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookGUID+resourceURL;
 
                                             // Type "2" resources live under the store root: root
                                             // "/r", path "abc" → "/r/abc_2/".
@@ -1631,12 +1632,12 @@ public class VXMLParse : MonoBehaviour {
 											GameGlobal.isNormalModel=true;
 											// The model path is book-relative ("b1" +
 											// "/models/x"). The video path below is prefixed with
-											// appPath.
+											// the books folder.
 											string modelResourcePath=bookGUID+resourceURL;
 											GameGlobal.m_gamecontrol.OnLineModelButtonClickEvent(buttonId,modelResourcePath,position,modelScale,
 												isModelAnimationLoop,modelAnimationName);
 										}else if(actionButtonType==5){
-											string videoResourcePath=GameGlobal.appPath+bookGUID+resourceURL;
+											string videoResourcePath=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookGUID+resourceURL;
 											GameGlobal.m_gamecontrol.PlayVideo(videoResourcePath);
 										}else if(actionButtonType==7){
                                             GameGlobal.isNormalModel=true;
@@ -1646,7 +1647,7 @@ public class VXMLParse : MonoBehaviour {
                                             GameGlobal.m_gamecontrol.LoadGame(gameResourcePath);
 											Debug.Log("=MsgHideHeadViews=LoadGame=333=");
                                         }else{
-											GameGlobal.m_gamecontrol.OnLineButtonClickEvent(actionButtonType,buttonId,string.Empty,position,isMoreButton);
+											GameGlobal.m_gamecontrol.OnLineButtonClickEvent(actionButtonType,buttonId,resourceURL,position,isMoreButton);
 										}
 									}else if(actionNumber==2){
 										// In the two-action case a model is only recorded. It
@@ -1658,9 +1659,9 @@ public class VXMLParse : MonoBehaviour {
 												isModelAnimationLoop,modelAnimationName);
 										}else{
 											if(containModel){//if 2 actions has one or more model animation action
-												SetOtherButtonClickParameter(actionButtonType,buttonId,string.Empty,position,isMoreButton);
+												SetOtherButtonClickParameter(actionButtonType,buttonId,resourceURL,position,isMoreButton);
 											}else{
-												GameGlobal.m_gamecontrol.OnLineButtonClickEvent(actionButtonType,buttonId,string.Empty,position,isMoreButton);//onblinebuttonclick
+												GameGlobal.m_gamecontrol.OnLineButtonClickEvent(actionButtonType,buttonId,resourceURL,position,isMoreButton);//onblinebuttonclick
 												isAlreadySendMessage=true;
 											}
 										}
@@ -1722,7 +1723,7 @@ public class VXMLParse : MonoBehaviour {
 	}
 	public void OnLineButtonClickEventTemp(){
         if(!buttonIdTemp.Equals(string.Empty)){
-            GameGlobal.m_gamecontrol.OnLineButtonClickEvent(buttonTypeTemp,buttonIdTemp,string.Empty,otherButtonPositionTemp,isMoreButtonTemp);
+            GameGlobal.m_gamecontrol.OnLineButtonClickEvent(buttonTypeTemp,buttonIdTemp,resourceURLTemp,otherButtonPositionTemp,isMoreButtonTemp);
         }
 	}
 	public void ResetParameter(){

@@ -189,6 +189,9 @@ public class AssetBundle : Object
     {
         if (name == null) return null;
         if (typeCache.TryGetValue(name, out var t) && t != null) return t;
+        // Referenced assemblies not loaded yet (e.g. the plugins) count too, as in a Unity build.
+        foreach (var a in AppDomain.CurrentDomain.GetAssemblies().ToList())
+            foreach (var r in a.GetReferencedAssemblies()) { try { Assembly.Load(r); } catch (Exception) { } }
         var all = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } }).ToList();
         t = all.FirstOrDefault(x => x.FullName == name) ?? all.FirstOrDefault(x => x.Name == name && typeof(Object).IsAssignableFrom(x)) ?? all.FirstOrDefault(x => x.Name == name);
         return typeCache[name] = t;

@@ -110,6 +110,8 @@ public static class Engine
 
     public static void Reset()
     {
+        // Like unloading a scene: its objects get OnDisable/OnDestroy (so static event handlers are removed).
+        foreach (var go in sceneObjects.Where(g => g.transform.parentT == null).ToList()) DestroyNow(go);
         foreach (var go in sceneObjects) { go.destroyed = true; foreach (var c in go.components) c.destroyed = true; }
         sceneObjects.Clear(); destroyQueue.Clear(); coroutines.Clear(); invokes.Clear(); triggerPairs.Clear();
         Logs.Clear(); OpenedURLs.Clear(); Input.Clear(); mouseTarget = null;

@@ -20,7 +20,8 @@ public class Object
     public override int GetHashCode() => id;
     public override bool Equals(object o) => o is Object ob ? this == ob : o == null && destroyed;
     public override string ToString() => name + " (" + GetType().FullName + ")";
-    internal static bool Dead(Object o) => ReferenceEquals(o, null) || o.destroyed;
+    // A component made with new, on no GameObject, counts as null, as in Unity.
+    internal static bool Dead(Object o) => ReferenceEquals(o, null) || o.destroyed || (o is Component c && c.go == null);
     public static implicit operator bool(Object o) => !Dead(o);
     public static bool operator ==(Object a, Object b) { bool an = Dead(a), bn = Dead(b); return an || bn ? an && bn : ReferenceEquals(a, b); }
     public static bool operator !=(Object a, Object b) => !(a == b);

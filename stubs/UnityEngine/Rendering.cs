@@ -53,6 +53,26 @@ public class Texture2D : Texture
         return true;
     }
     public void Apply(bool updateMipmaps = true, bool makeNoLongerReadable = false) { }
+    // A black RGB PNG of this size.
+    internal static byte[] BlankPng(int width, int height)
+    {
+        var png = new System.IO.MemoryStream();
+        void Chunk(string type, byte[] data)
+        {
+            var body = System.Text.Encoding.ASCII.GetBytes(type).Concat(data).ToArray();
+            uint crc = 0xFFFFFFFF;
+            foreach (var b in body) { crc ^= b; for (int k = 0; k < 8; k++) crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1)); }
+            png.Write(BigEndian((uint)data.Length)); png.Write(body); png.Write(BigEndian(~crc));
+        }
+        byte[] BigEndian(uint v) => new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v };
+        png.Write(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A });
+        Chunk("IHDR", BigEndian((uint)width).Concat(BigEndian((uint)height)).Concat(new byte[] { 8, 2, 0, 0, 0 }).ToArray());
+        var pixels = new System.IO.MemoryStream();
+        using (var z = new System.IO.Compression.ZLibStream(pixels, System.IO.Compression.CompressionLevel.Fastest)) z.Write(new byte[(1 + 3 * width) * height]);
+        Chunk("IDAT", pixels.ToArray());
+        Chunk("IEND", new byte[0]);
+        return png.ToArray();
+    }
     // Width and height from a PNG or JPEG header.
     internal static (int, int)? ImageSize(byte[] b)
     {

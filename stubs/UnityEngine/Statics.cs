@@ -91,6 +91,17 @@ public static class Input
     public static bool GetKeyDown(KeyCode key) => downNow.Contains(key);
     public static bool GetKeyUp(KeyCode key) => upNow.Contains(key);
     public static Vector3 acceleration => Engine.Acceleration;
+    public static Gyroscope gyro { get; } = new Gyroscope();
+}
+// This machine has no gyroscope: SystemInfo says so and the attitude stays at rest.
+public sealed class Gyroscope
+{
+    public bool enabled { get; set; }
+    public Quaternion attitude => Quaternion.identity;
+}
+public static class SystemInfo
+{
+    public static bool supportsGyroscope => false;
 }
 
 public enum ScreenOrientation { Unknown = 0, Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, Landscape = 3, LandscapeRight = 4, AutoRotation = 5 }
@@ -126,6 +137,8 @@ public static class Application
     public static string streamingAssetsPath => Dir(Path.Combine("Data", "StreamingAssets"));
     public static string temporaryCachePath => Dir("Cache");
     public static void OpenURL(string url) { Engine.OpenedURLs.Add(url); Debug.Log("Application.OpenURL: " + url); }
+    // Nothing is rendered here, so a shot is a black PNG of the screen's size; a relative name goes under persistentDataPath.
+    public static void CaptureScreenshot(string filename) => File.WriteAllBytes(Path.Combine(persistentDataPath, filename), Texture2D.BlankPng(Screen.width, Screen.height));
     public static void Quit() => Debug.Log("Application.Quit");
 }
 

@@ -267,8 +267,12 @@ EXPORT void CSharp_tellalorRecognition_setAim(tellalorRecognition *r, int x, int
 
 /* --- tracker thread --- */
 /* (camera index, width, height, fps, thread mode, pixel format) */
+/* A new tracker session: nothing runs and no page or card is loaded until the app says so. */
 EXPORT void CSharp_MILThread_Init__SWIG_4(int camIdx, int width, int height, float fps, int threadMode, int pixelFormat) {
   T.camIdx = camIdx; T.width = width; T.height = height; T.fps = fps; T.threadMode = threadMode; T.pixelFormat = pixelFormat;
+  T.runFrameTrack = T.runRecognition = T.runNFTStats = 0;
+  CSharp_tellalorNFTBasedDB_Clear(&Options.NFTBasedDB);
+  CSharp_tellalorRecognition_clearMarker(&Options.Recognizer);
 }
 EXPORT void CSharp_MILThread_Start(void) {
   if (!T.cameraSet) { free(T.camera); T.camera = getenv("MUNNARPC_CAMERA") ? strdup(getenv("MUNNARPC_CAMERA")) : NULL; }

@@ -92,7 +92,7 @@ namespace KeJian.Effect
 
 		/// <summary>
 		/// Blends each texture into the next, pairs (0,1), (1,2) and so on; with fewer than two
-		/// textures the loop body never runs.
+		/// textures the loop body never runs and nothing repeats.
 		/// </summary>
 		private IEnumerator SetTexture()
 		{
@@ -112,7 +112,7 @@ namespace KeJian.Effect
 
 			}
 
-			if (m_IsLoop)
+			if (m_IsLoop && m_Textures.Length > 1)
 				StartCoroutine("SetTexture");
 		}
 

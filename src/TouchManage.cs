@@ -117,6 +117,7 @@ public class TouchManage : MonoBehaviour {
 				if(touchNow)
 				{
 					touchNow=false;
+					m_touch.endTime=Time.time;
 					//if clicktime < 0.1 then call click function
 					//if there are no dragging,the touch will be leave.then call the leave function At once
 					if(m_touch.endTime-m_touch.startTime<0.1f)

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+/// <summary>J24: the tracker binding and the SDK components, as Globals finds them.</summary>
+public class TrackerTests
+{
+	static string Write(string dir, string name, string text)
+	{
+		string path = Path.Combine(dir, name);
+		File.WriteAllText(path, text);
+		return path;
+	}
+
+	[Fact]
+	public void APageInViewIsFoundWithItsIndexAndLostWhenTheCameraTurnsAway()
+	{
+		string dir = Directory.CreateTempSubdirectory("tracker").FullName;
+		string[] pages = { Write(dir, "p0.png", "page zero"), Write(dir, "p1.png", "page one") };
+		Scene.munnarpc_set_camera(Write(dir, "camera.png", "the table"));
+		Scene.Build(dir);
+		List<string> seen = new List<string>();
+		Action<TrackerMarker> appear = m => seen.Add("appear " + m.Index), disappear = m => seen.Add("disappear " + m.Index);
+		TrackerEvents.WhenMarkerAppear += appear;
+		TrackerEvents.WhenMarkerDisappear += disappear;
+		try
+		{
+			Assert.True(Globals.TrackMgr.SetMarkers(pages));
+			Globals.TrackMgr.RunFrameTrack = true;
+			Scene.munnarpc_set_camera(pages[1]);
+			Engine.Frame();
+			Assert.Equal(new[] { "appear 1" }, seen);
+
+			// Tracking off freezes the page: nothing is lost until it is on again.
+			Globals.TrackMgr.RunFrameTrack = false;
+			Scene.munnarpc_set_camera(Path.Combine(dir, "camera.png"));
+			Engine.Frame();
+			Assert.Single(seen);
+			Globals.TrackMgr.RunFrameTrack = true;
+			Engine.Frame();
+			Assert.Equal(new[] { "appear 1", "disappear 1" }, seen);
+		}
+		finally
+		{
+			TrackerEvents.WhenMarkerAppear -= appear;
+			TrackerEvents.WhenMarkerDisappear -= disappear;
+		}
+	}
+
+	[Fact]
+	public void ACardOfTheLoadedModelIsRecognisedByItsLineAndTheStatsReachVideoCam()
+	{
+		string dir = Directory.CreateTempSubdirectory("tracker").FullName;
+		string card = Write(dir, "c1.png", "card one");
+		Write(dir, "c0.png", "card zero");
+		Scene.munnarpc_set_camera(card);
+		Scene.Build(dir);
+		List<int> read = new List<int>();
+		Action<int> onRead = id => read.Add(id);
+		TrackerEvents.WhenReadRecognitionEvent += onRead;
+		try
+		{
+			Assert.True(milpc.Options.Recognizer.loadMarker(Write(dir, "cards.tellalor", "c0.png\nc1.png\n")));
+			Globals.TrackMgr.SetMarkers(new[] { card });
+			Globals.TrackMgr.RunRecognition = true;
+			Globals.TrackMgr.RunNFTStats = true;
+			Engine.Frame();
+			Assert.Equal(new[] { 1 }, read);
+			Assert.Equal(1, VideoCam.instance.getRecognitionIDValue);
+			Assert.Equal(1f, VideoCam.instance.nftStatsValue);
+		}
+		finally
+		{
+			TrackerEvents.WhenReadRecognitionEvent -= onRead;
+		}
+	}
+
+	[Fact]
+	public void AVectorKeepsItsItemsOnTheNativeSideAndRefusesABadIndex()
+	{
+		using (vecInt v = new vecInt())
+		{
+			v.Add(4);
+			v.Add(7);
+			v[0] = 5;
+			Assert.Equal(2, v.Count);
+			Assert.Equal(new[] { 5, 7 }, v);
+			Assert.Throws<ArgumentOutOfRangeException>(() => v[2]);
+		}
+	}
+}
