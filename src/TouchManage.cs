@@ -108,7 +108,7 @@ public class TouchManage : MonoBehaviour {
 				if(isDraging)
 				{
 					isDraging=false;
-					if(WhenTouchLeave!=null)
+					if(WhenTouchLeave!=null&&m_touch.obj)
 					{
 						WhenTouchLeave(m_touch);
 					}

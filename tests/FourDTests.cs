@@ -16,8 +16,6 @@ public class FourDTests
 		Scene.munnarpc_set_camera(null);
 		Scene.Build(root);
 		Scene.Host.Print = false;
-		// A store root that book paths do not contain (an empty one is contained in every path).
-		Scene.Host.ResStoreRootPath = "/storage/resstore";
 		Send("LoadBookMarker", SampleBook.Json);
 	}
 

@@ -82,7 +82,8 @@ public class SdkUiTests
 		Build();
 		Vector3 item = GameObject.Find("DragItem").transform.position;
 		Vector3 button = GameObject.Find("MenuButton").transform.position;
-		foreach (Vector2 from in new[] { new Vector2(810f, 420f), new Vector2(270f, 420f) })
+		// The last drag starts on nothing: it must reach no element.
+		foreach (Vector2 from in new[] { new Vector2(810f, 420f), new Vector2(270f, 420f), new Vector2(540f, 900f) })
 		{
 			Engine.TouchDown(from);
 			Engine.Frame();

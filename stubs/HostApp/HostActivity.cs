@@ -23,7 +23,7 @@ public class HostActivity
 	public string CommonPathPrefix = string.Empty;
 	public string CurrentBookName = string.Empty;
 	public string CurrentModelID = string.Empty;
-	public string ResStoreRootPath = string.Empty;
+	public string ResStoreRootPath = Application.persistentDataPath + "/ResStore";
 	public bool SuperColorEggs;
 	public bool NeedCloseAntiAliasing;
 
