@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using UnityEngine;
@@ -13,7 +14,8 @@ using UnityEngine;
 ///   host missing|found &lt;page&gt;    whether the host has a page's data
 ///   host &lt;setting&gt; &lt;value&gt;      CommonPath, CommonPathPrefix, CurrentBookName, CurrentModelID,
 ///                               ResStoreRootPath, SuperColorEggs, NeedCloseAntiAliasing
-///   show &lt;Object&gt;                the active objects under it
+///   show &lt;Object&gt;                the active objects under it (the first at its position), each
+///                               with "hidden" if its renderer is off and the clips and sounds it plays
 /// Lines starting with # are comments. The host's messages are printed as "[host] ...".
 /// </summary>
 public static class Program
@@ -127,7 +129,7 @@ public static class Program
 
 	static string Tree(Transform t, string indent)
 	{
-		StringBuilder sb = new StringBuilder(indent + t.name + "\n");
+		StringBuilder sb = new StringBuilder(indent + t.name + (indent == "" ? " at " + t.position : "") + Hint(t.gameObject) + "\n");
 		foreach (Transform child in t)
 		{
 			if (child.gameObject.activeSelf)
@@ -136,5 +138,36 @@ public static class Program
 			}
 		}
 		return sb.ToString();
+	}
+
+	/// <summary>" (hidden)" when the object's renderer is off, and the animation clip and sounds it plays, e.g. " (playing open, Tip5)".</summary>
+	static string Hint(GameObject go)
+	{
+		List<string> playing = new List<string>();
+		Animation animation = go.GetComponent<Animation>();
+		if (animation != null)
+		{
+			foreach (AnimationState state in animation)
+			{
+				if (animation.IsPlaying(state.name))
+				{
+					playing.Add(state.name);
+				}
+			}
+		}
+		foreach (AudioSource audio in go.GetComponents<AudioSource>())
+		{
+			if (audio.isPlaying && audio.clip != null)
+			{
+				playing.Add(audio.clip.name);
+			}
+		}
+		Renderer renderer = go.GetComponent<Renderer>();
+		string hint = renderer != null && !renderer.enabled ? "hidden" : "";
+		if (playing.Count > 0)
+		{
+			hint += (hint == "" ? "" : ", ") + "playing " + string.Join(", ", playing);
+		}
+		return hint == "" ? "" : " (" + hint + ")";
 	}
 }

@@ -5,7 +5,8 @@ using UnityEngine;
 /// "UIROOT" and the orthographic "SDKUICamera" (TouchManage), one unit a pixel, the top-left screen
 /// corner at UIROOT's origin. Two containers of MUI quads on layer UI (the menu along the bottom
 /// with a button and a draggable item, a dialog above it with a button) and a 3x2 grid window.
-/// It sits 1000 units behind the main camera, out of its view.
+/// It sits 1000 units behind the main camera, out of its view. Beside it, the XML demo
+/// "XMLParseControl" with the folder of its file under Application.dataPath.
 /// </summary>
 public static partial class Scene
 {
@@ -57,6 +58,9 @@ public static partial class Scene
 		window._subButton.layer = UILayer;
 
 		SdkUI.SetActive(true);
+
+		Add("XMLParseControl", null, typeof(XMLParseControl));
+		System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(Application.dataPath + XMLParseControl.EDITOR_PATH));
 	}
 
 	/// <summary>An MUI quad (mesh, renderer, collider come with it) on the UI layer.</summary>

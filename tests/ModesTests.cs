@@ -5,56 +5,18 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// J11-J14: the book modes driven through GameControl. One generated book serves every mode: page
-/// 0 (marker m0) has an audio button, page 1 (m1) a model button; its page images double as the
-/// recognition cards; a panorama (Button1, Button2) sits under panorama/.
+/// J11-J14: the book modes driven through GameControl with example's mode_book (see SampleBook):
+/// one book serves every mode, its mode set by the JSON's template_id and track_mode.
 /// </summary>
 public class ModesTests
 {
-	const string Book = "MB";
+	const string Book = SampleBook.ModesId;
 	static string root;
-
-	const string Config = @"<config>
-<markers><marker><id>m0</id><path>/markers/p0.png</path></marker><marker><id>m1</id><path>/markers/p1.png</path></marker></markers>
-<pages><page><page_index>0</page_index><marker_id>m0</marker_id></page><page><page_index>1</page_index><marker_id>m1</marker_id></page></pages>
-<buttons>
-<button><id>b0</id><action_type>DE_ACTION_3D_BUTTON</action_type><parameters><marker_id>m0</marker_id></parameters></button>
-<button><id>b1</id><action_type>DE_ACTION_3D_BUTTON</action_type><parameters><marker_id>m1</marker_id></parameters></button>
-</buttons>
-<events>
-<event><action_id>b0</action_id><triggers><trigger><actions><action><id>50</id><action_type>DE_ACTION_AUDIO</action_type><parameters><audio_id>a0</audio_id></parameters></action></actions></trigger></triggers></event>
-<event><action_id>b1</action_id><triggers><trigger><actions><action><id>60</id><action_type>DE_ACTION_3D_MODEL</action_type><parameters><model_id>mod1</model_id><marker_id>m1</marker_id></parameters></action></actions></trigger></triggers></event>
-</events>
-<models><model><id>mod1</id><path>/models/m1.obj</path></model></models>
-<audios><audio><id>a0</id><path>/audio/a0.mp3</path></audio></audios>
-</config>";
-
-	static byte[] Image(int seed)
-	{
-		return Enumerable.Range(0, 100).Select(i => (byte)(i * 7 + seed * 31)).ToArray();
-	}
-
-	static void Write(string path, string text)
-	{
-		Directory.CreateDirectory(Path.GetDirectoryName(path));
-		File.WriteAllText(path, text);
-	}
 
 	/// <summary>A fresh scene on a new data root holding the book; returns the book's JSON for template.</summary>
 	static string Open(string template, string trackMode = "0")
 	{
-		root = Path.Combine(Path.GetTempPath(), "h7-modes-" + System.Guid.NewGuid().ToString("N"));
-		string book = Path.Combine(root, "DreamBook", Book);
-		Write(Path.Combine(book, "others", "config.xml"), Config);
-		Write(Path.Combine(book, "models", "m15x_android.unity3d"), "AssetBundle\nModel1 : MeshRenderer");
-		Write(Path.Combine(book, "markers", "wordrecognition_Model3.tellalor"), "p0.png\np1.png\n");
-		File.WriteAllBytes(Path.Combine(book, "markers", "p0.png"), Image(0));
-		File.WriteAllBytes(Path.Combine(book, "markers", "p1.png"), Image(1));
-		Write(Path.Combine(book, "panorama", "Button1.json"), "{\"image\":\"panorama/hall.jpg\",\"points\":[" +
-			"{\"type\":\"scene\",\"button_id\":\"Button2\",\"position\":[-2,0,8]}," +
-			"{\"type\":\"video\",\"video_path\":\"panorama/v.mp4\",\"position\":[0,-3,8]}," +
-			"{\"type\":\"website\",\"url\":\"http://example.com/pano\",\"position\":[2,0,8]}]}");
-		Write(Path.Combine(book, "panorama", "Button2.json"), "{\"points\":[]}");
+		root = SampleBook.Copy();
 		Scene.munnarpc_set_camera(null);
 		Scene.Build(root);
 		return "{\"book_id\":\"" + Book + "\",\"template_id\":\"" + template + "\",\"track_mode\":\"" + trackMode + "\",\"page\":{\"0\":\"m0\",\"1\":\"m1\"}}";
@@ -68,7 +30,7 @@ public class ModesTests
 
 	static string Page(int index)
 	{
-		return Path.Combine(root, "DreamBook", Book, "markers", "p" + index + ".png");
+		return SampleBook.BookFile(root, "markers/page" + index + ".png", Book);
 	}
 
 	static void Send(string method, string arg = null)
@@ -148,8 +110,10 @@ public class ModesTests
 		Send("EnterDIYType");
 		GameControl control = GameGlobal.m_gamecontrol;
 		string near = Path.Combine(root, "near.png"), far = Path.Combine(root, "far.png");
-		File.WriteAllBytes(near, Image(0).Take(80).Concat(Image(5).Skip(80)).ToArray());
-		File.WriteAllBytes(far, Image(0).Select(b => (byte)~b).ToArray());
+		// Page 0's picture with its last fifth changed, and with every byte changed.
+		byte[] page = File.ReadAllBytes(Page(0));
+		File.WriteAllBytes(near, page.Select((b, i) => i < page.Length * 4 / 5 ? b : (byte)~b).ToArray());
+		File.WriteAllBytes(far, page.Select(b => (byte)~b).ToArray());
 
 		Camera(near);
 		Assert.Equal(3, control.mNftStartValueCrl.stars.Count(s => s.activeSelf));

@@ -2,13 +2,14 @@ using System.IO;
 using System.Runtime.CompilerServices;
 
 /// <summary>
-/// The sample book of example/ (book "sample_book": page 1 with an audio button, page 2 with a
-/// model, a link, a 3D video and a game button plus a custom button). Copy gives a fresh data
-/// root holding it, for a test to open and change.
+/// The sample books of example/data: "sample_book" (page 1 with an audio button, page 2 with a
+/// model, a link, a 3D video and a game button plus a custom button) and "mode_book" (the book
+/// modes: page 0 with an audio button, page 1 with a model button, its pages as recognition
+/// cards, a panorama). Copy gives a fresh data root holding both, for a test to open and change.
 /// </summary>
 public static class SampleBook
 {
-	public const string Id = "sample_book";
+	public const string Id = "sample_book", ModesId = "mode_book";
 
 	static string ExampleDir([CallerFilePath] string here = "")
 	{
@@ -35,9 +36,9 @@ public static class SampleBook
 		return root;
 	}
 
-	/// <summary>A file of the book in the data root, e.g. BookFile(root, "markers/page2.png").</summary>
-	public static string BookFile(string root, string relativePath)
+	/// <summary>A file of a book in the data root, e.g. BookFile(root, "markers/page2.png").</summary>
+	public static string BookFile(string root, string relativePath, string book = Id)
 	{
-		return Path.Combine(root, "DreamBook", Id, relativePath);
+		return Path.Combine(root, "DreamBook", book, relativePath);
 	}
 }
