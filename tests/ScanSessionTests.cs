@@ -216,6 +216,26 @@ public class ScanSessionTests
 	}
 
 	[Fact]
+	public void ALostPageLeavesAModelThatLocksWhenLostOnTheScreenUntilThePageReturns()
+	{
+		Open();
+		File.AppendAllText(SampleBook.BookFile(root, "models/car5x_android.unity3d"), "Car : MHS_TOUCHEVENT setting.lockWhenLost setting.pos=0,-1,4 setting.scale=2,2,2\n");
+		See(2);
+		Tap("btn_model");
+		GameObject car = Model("Car");
+		See(0);
+		Assert.True(car.activeSelf);
+		Assert.Equal(Camera.main.transform, car.transform.parent);
+		Assert.Equal(new Vector3(0f, -1f, 4f), car.transform.localPosition);
+		Assert.Equal(new Vector3(2f, 2f, 2f), car.transform.localScale);
+
+		See(2);
+		Assert.Equal("LoadModel", car.transform.parent.name);
+		Assert.Equal(Vector3.one, car.transform.localScale);
+		NoExceptions();
+	}
+
+	[Fact]
 	public void PageVideoPlaysOnThePlaneUntilThePageIsLost()
 	{
 		Open();

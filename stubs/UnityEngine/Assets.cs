@@ -201,6 +201,16 @@ public class AssetBundle : Object
         const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
         foreach (var (key, value) in kv)
         {
+            // a.b=v sets b of the serializable object in field a
+            int dot = key.IndexOf('.');
+            var outer = dot > 0 ? target.GetType().GetField(key.Substring(0, dot), flags) : null;
+            if (outer != null)
+            {
+                var inner = outer.GetValue(target) ?? Activator.CreateInstance(outer.FieldType);
+                SetMembers(inner, new List<(string, string)> { (key.Substring(dot + 1), value) });
+                outer.SetValue(target, inner);
+                continue;
+            }
             var f = target.GetType().GetField(key, flags);
             var p = f == null ? target.GetType().GetProperty(key, flags) : null;
             var type = f?.FieldType ?? p?.PropertyType;
