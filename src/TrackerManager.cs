@@ -1,9 +1,12 @@
+using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
 /// SDK scene component (found by Globals): starts the native tracker, polls it once per frame
 /// and raises TrackerEvents when a page or card comes into view or is lost. The tracking
-/// quality and the recognised card go to VideoCam.instance.
+/// quality and the recognised card go to VideoCam.instance. A switch that is off freezes its
+/// part: no events for it until it is on again.
 /// </summary>
 public class TrackerManager : MonoBehaviour {
   /// <summary>Aspect of the page found last (longer side 1); scales the video plane.</summary>
@@ -21,63 +24,119 @@ public class TrackerManager : MonoBehaviour {
   public int setTemplateModeValue;
   public DreamBookModes dreamBookMode;
 
-  readonly NativeTracker tracker = new NativeTracker();
+  readonly milTrackResults results = new milTrackResults();
+  // Pages in view (positions in the list given to SetMarkers).
+  readonly HashSet<int> found = new HashSet<int>();
+  // Card recognised last, -1 for none.
+  int recognitionID = -1;
+  // Tracking quality of the last new results.
+  float nftStats;
 
   /// <summary>Page tracking on/off; while off no page is found or lost.</summary>
   public bool RunFrameTrack {
-    get { return tracker.RunFrameTrack; }
-    set { tracker.RunFrameTrack = value; }
+    get { return milpc.MILThread_IsRunningFrameTrack(); }
+    set { milpc.MILThread_SetRunFrameTrack(value); }
   }
 
   /// <summary>Card recognition on/off; while off no card is recognised or lost.</summary>
   public bool RunRecognition {
-    get { return tracker.RunRecognition; }
-    set { tracker.RunRecognition = value; }
+    get { return milpc.MILThread_IsRunningRecognition(); }
+    set { milpc.MILThread_SetRunRecognition(value); }
   }
 
   /// <summary>Tracking-quality measurement on/off (VideoCam.nftStatsValue stays 0 while off).</summary>
   public bool RunNFTStats {
-    get { return tracker.RunNFTStats; }
-    set { tracker.RunNFTStats = value; }
+    get { return milpc.MILThread_IsRunningNFTStats(); }
+    set { milpc.MILThread_SetRunNFTStats(value); }
   }
 
   /// <summary>
   /// Hands the page marker images of the current book to the tracker, replacing the previous
-  /// ones; TrackerMarker.Index of a found page is its position in this array. Returns false if
-  /// a file could not be read.
+  /// ones; TrackerMarker.Index of a found page is its position in this array. Pages in view are
+  /// forgotten without a disappear event. Returns false if a file could not be read (it keeps
+  /// its index but is never found).
   /// </summary>
   public bool SetMarkers(string[] markerImagePaths) {
-    return tracker.SetMarkers(markerImagePaths);
-  }
-
-  void Awake() {
-    tracker.PageFound += page => {
-      markerScaleX = tracker.MarkerScaleX;
-      markerScaleZ = tracker.MarkerScaleZ;
-      TrackerEvents.RaiseMarkerAppear(new TrackerMarker(page));
-    };
-    tracker.PageLost += page => TrackerEvents.RaiseMarkerDisappear(new TrackerMarker(page));
-    tracker.RecognitionAimed += TrackerEvents.RaisePreReadRecognition;
-    tracker.RecognitionFound += TrackerEvents.RaiseReadRecognition;
-    tracker.RecognitionLost += TrackerEvents.RaiseReadRecognitionLost;
+    tellalorNFTBasedDB db = milpc.Options.NFTBasedDB;
+    db.Clear();
+    found.Clear();
+    bool allRead = true;
+    foreach (string path in markerImagePaths ?? new string[0])
+      allRead &= db.AddNFT(path ?? "");
+    return allRead;
   }
 
   void Start() {
-    tracker.Start(CameraWidth, CameraHeight);
+    milpc.MILThread_Init(0, CameraWidth, CameraHeight, 30f, (int)ThreadMode.THREAD_AUTO, 0);
+    milpc.MILThread_Start();
   }
 
+  /// <summary>
+  /// Reads the tracker's latest results and raises the events for what changed: lost pages
+  /// before found ones, a lost card before a new one. Setting VideoCam's recognitionIDValue to
+  /// -1 makes a card still in view count as new.
+  /// </summary>
   void Update() {
     VideoCam cam = VideoCam.instance;
     if (cam != null)
-      tracker.RecognitionID = cam.recognitionIDValue;
-    tracker.Poll();
+      recognitionID = cam.recognitionIDValue;
+    milpc.MILThread_RequestImg(results);
+    if (results.IsNew) {
+      if (RunFrameTrack)
+        PollPages();
+      if (RunRecognition)
+        PollCards();
+      nftStats = RunNFTStats ? results.Stats.Overall : 0f;
+    }
     if (cam != null) {
-      cam.recognitionIDValue = tracker.RecognitionID;
-      cam.nftStatsValue = tracker.NFTStats;
+      cam.recognitionIDValue = recognitionID;
+      cam.nftStatsValue = nftStats;
+    }
+  }
+
+  void PollPages() {
+    vecResult vec = results.Vec;
+    HashSet<int> now = new HashSet<int>();
+    for (int i = 0; i < vec.Count; i++) {
+      milTrackResult r = vec[i];
+      if (r.FoundFlag)
+        now.Add(r.PageIdx);
+    }
+    foreach (int page in new List<int>(found)) {
+      if (!now.Contains(page)) {
+        found.Remove(page);
+        TrackerEvents.RaiseMarkerDisappear(new TrackerMarker(page));
+      }
+    }
+    foreach (int page in now) {
+      if (found.Add(page)) {
+        milSize size = milpc.MILThread_GetMarkerSize((uint)page);
+        float longer = size == null ? 0f : Math.Max(size.Width, size.Height);
+        markerScaleX = longer > 0f ? size.Width / longer : 1f;
+        markerScaleZ = longer > 0f ? size.Height / longer : 1f;
+        TrackerEvents.RaiseMarkerAppear(new TrackerMarker(page));
+      }
+    }
+  }
+
+  void PollCards() {
+    int id = results.RecognitionID;
+    if (id == recognitionID)
+      return;
+    int lost = recognitionID;
+    recognitionID = -1;
+    if (lost >= 0)
+      TrackerEvents.RaiseReadRecognitionLost(lost);
+    if (id >= 0) {
+      if (results.IsRecognitionAim)
+        TrackerEvents.RaisePreReadRecognition(id);
+      recognitionID = id;
+      TrackerEvents.RaiseReadRecognition(id);
     }
   }
 
   void OnDestroy() {
-    tracker.Dispose();
+    milpc.MILThread_Stop();
+    results.Dispose();
   }
 }
