@@ -140,7 +140,17 @@ public class PointControl : MonoBehaviour
 			{
 				playing.Stop();
 			}
-			Destroy(point);
+			// A tapped scene point leads here: its sound plays on into the new panorama.
+			AudioSource sound = point.GetComponent<AudioSource>();
+			if (sound != null && sound.isPlaying && sound.clip != null)
+			{
+				point.GetComponent<Collider>().enabled = false;
+				Destroy(point, sound.clip.length);
+			}
+			else
+			{
+				Destroy(point);
+			}
 		}
 		points.Clear();
 		if (moviePlayer != null)

@@ -1647,7 +1647,7 @@ public class VXMLParse : MonoBehaviour {
                                             GameGlobal.m_gamecontrol.LoadGame(gameResourcePath);
 											Debug.Log("=MsgHideHeadViews=LoadGame=333=");
                                         }else{
-											GameGlobal.m_gamecontrol.OnLineButtonClickEvent(actionButtonType,buttonId,resourceURL,position,isMoreButton);
+											GameGlobal.m_gamecontrol.OnLineButtonClickEvent(actionButtonType,buttonId,string.Empty,position,isMoreButton);
 										}
 									}else if(actionNumber==2){
 										// In the two-action case a model is only recorded. It
@@ -1659,9 +1659,9 @@ public class VXMLParse : MonoBehaviour {
 												isModelAnimationLoop,modelAnimationName);
 										}else{
 											if(containModel){//if 2 actions has one or more model animation action
-												SetOtherButtonClickParameter(actionButtonType,buttonId,resourceURL,position,isMoreButton);
+												SetOtherButtonClickParameter(actionButtonType,buttonId,string.Empty,position,isMoreButton);
 											}else{
-												GameGlobal.m_gamecontrol.OnLineButtonClickEvent(actionButtonType,buttonId,resourceURL,position,isMoreButton);//onblinebuttonclick
+												GameGlobal.m_gamecontrol.OnLineButtonClickEvent(actionButtonType,buttonId,string.Empty,position,isMoreButton);//onblinebuttonclick
 												isAlreadySendMessage=true;
 											}
 										}
@@ -1723,7 +1723,7 @@ public class VXMLParse : MonoBehaviour {
 	}
 	public void OnLineButtonClickEventTemp(){
         if(!buttonIdTemp.Equals(string.Empty)){
-            GameGlobal.m_gamecontrol.OnLineButtonClickEvent(buttonTypeTemp,buttonIdTemp,resourceURLTemp,otherButtonPositionTemp,isMoreButtonTemp);
+            GameGlobal.m_gamecontrol.OnLineButtonClickEvent(buttonTypeTemp,buttonIdTemp,string.Empty,otherButtonPositionTemp,isMoreButtonTemp);
         }
 	}
 	public void ResetParameter(){

@@ -40,7 +40,7 @@ public static class Program
 	static void Run(string line)
 	{
 		string[] w = line.Split(' ');
-		string rest = w.Length > 2 ? line.Substring(w[0].Length + w[1].Length + 2) : null;
+		string rest = w.Length > 2 ? line.Substring(w[0].Length + w[1].Length + 2) : "";
 		switch (w[0])
 		{
 			case "camera":
@@ -82,6 +82,11 @@ public static class Program
 				Console.Write(root == null ? "(none)\n" : Tree(root.transform, ""));
 				break;
 			default:
+				// The host knows the book it opens.
+				if (w[0] == "GameControl" && (w[1] == "LoadBookMarker" || w[1] == "LoadMagicGlass") && MiniJSON.Json.Deserialize(rest) is Dictionary<string, object> book && book.ContainsKey("book_id"))
+				{
+					Scene.Host.CurrentBookName = book["book_id"].ToString();
+				}
 				if (!Engine.SendMessage(w[0], w.Length > 1 ? w[1] : "", rest))
 				{
 					Console.WriteLine("no active object " + w[0]);

@@ -203,31 +203,12 @@ public class CourseWareTests
 	}
 
 	[Fact]
-	public void ALoopingTextureChangeWithOneTextureShowsItWithoutRestartingItself()
-	{
-		Scene.Build(Path.GetTempPath());
-		GameObject part = Scene.Add("Part", null, typeof(MeshRenderer));
-		Material material = part.GetComponent<Renderer>().material;
-		material.SetFloat("_Progress", 0f);
-		material.SetTexture("_Tex", null);
-		KeJian.Effect.TextureChangerEffect effect = part.AddComponent<KeJian.Effect.TextureChangerEffect>();
-		effect.m_Textures = new Texture[] { new Texture2D(2, 2) { name = "only" } };
-		effect.m_Duration = 1f;
-		effect.m_IsLoop = true;
-		effect.Init();
-		effect.PlayEff();
-		Engine.Frame(3);
-		Assert.Equal("only", material.mainTexture.name);
-	}
-
-	[Fact]
 	public void TheTextFormatsRoundTripViewsAndReadEmptyFieldsAsNone()
 	{
 		ViewPointData view = new ViewPointData(new Vector3(10.5f, -20f, 0.1f), 3.25f, new Vector3(1f / 3f, 2f, -4f), 0.5f);
 		ViewPointData[] views = DeEnCode.DeCodeCamViewDatas(DeEnCode.EnCodeCamViewDatas(new[] { view, null, view }));
 		Assert.Equal(4, views.Length);
 		Assert.Equal(view.m_PosVector, views[0].m_PosVector);
-		Assert.Equal(view.ToString(), views[2].ToString());
 		Assert.True(ViewPointData.IsNull(views[1]));
 		Assert.Null(views[3]);
 

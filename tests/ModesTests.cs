@@ -52,7 +52,7 @@ public class ModesTests
 	{
 		Send("LoadBookMarker", Open(template, trackMode));
 		Camera(Page(0));
-		Assert.Contains("MsgBtnClick 1 b0 /audio/a0.mp3 540 960", Scene.Host.Received);
+		Assert.Contains("MsgBtnClick 1 b0  540 960", Scene.Host.Received);
 		NoExceptions();
 	}
 
@@ -82,7 +82,7 @@ public class ModesTests
 	public void APanoramaBuildsItsPointsAndKeepsLockedButtonsShut()
 	{
 		string json = Open("26");
-		Send("MsgGetSecurityBookLockedBtn", "[\"Button2\"]");
+		Send("MsgGetSecurityBookLockedBtn", "[\"Button3\"]");
 		Send("LoadBookMarker", json);
 		Send("ShowPanoramaEvent", Book + ",Button1");
 		Assert.Single(Object.FindObjectsOfType<ScenePoint>());
@@ -92,13 +92,22 @@ public class ModesTests
 		Engine.Tap(UnityEngine.Camera.main.WorldToScreenPoint(website.transform.position));
 		Assert.Contains("http://example.com/pano", Engine.OpenedURLs);
 
+		// The scene point opens Button2; its door sound plays on into it.
+		AudioSource door = Object.FindObjectOfType<ScenePoint>().GetComponent<AudioSource>();
+		Engine.Tap(UnityEngine.Camera.main.WorldToScreenPoint(door.transform.position));
+		Engine.Frame();
+		Assert.Null(Object.FindObjectOfType<WebsitePoint>());
+		Assert.True(door != null && door.isPlaying);
+		Engine.Run(1f);
+
+		// Button2's scene point leads to the locked Button3: the host's unlock view, Button2 stays.
 		Engine.Tap(UnityEngine.Camera.main.WorldToScreenPoint(Object.FindObjectOfType<ScenePoint>().transform.position));
 		Engine.Frame();
 		Assert.Contains("MsgGoToActiveView", Scene.Host.Received);
-		Assert.NotNull(Object.FindObjectOfType<WebsitePoint>());
+		Assert.NotNull(Object.FindObjectOfType<ScenePoint>());
 
 		Send("ResetParameterWhenBack");
-		Assert.Null(Object.FindObjectOfType<WebsitePoint>());
+		Assert.Null(Object.FindObjectOfType<ScenePoint>());
 		Assert.Contains("MsgClickBackBtnWhenCustomBooksMode", Scene.Host.Received);
 		NoExceptions();
 	}

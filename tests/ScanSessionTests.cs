@@ -123,7 +123,7 @@ public class ScanSessionTests
 		Host.MissingPages.Clear();
 		See(0);
 		See(1);
-		Assert.Contains("MsgBtnClick 1 btn_audio /audios/page1.wav 540 960", Host.Received);
+		Assert.Contains("MsgBtnClick 1 btn_audio  540 960", Host.Received);
 		Assert.Contains("MsgActiveResetButton", Host.Received);
 		Assert.Empty(Shown("OnLineButton"));
 
@@ -178,7 +178,7 @@ public class ScanSessionTests
 		See(2);
 		Vector2 link = ScreenPoint(GameObject.Find("btn_link"));
 		Tap("btn_link");
-		Assert.Contains("MsgBtnClick 3 btn_link https://example.com/page2 " + link.x + " " + (Screen.height - link.y), Host.Received);
+		Assert.Contains("MsgBtnClick 3 btn_link  " + link.x + " " + (Screen.height - link.y), Host.Received);
 
 		Vector2 note = ScreenPoint(GameObject.Find("my_note"));
 		Tap("my_note");

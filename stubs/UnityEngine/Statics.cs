@@ -142,19 +142,15 @@ public static class Application
     public static void Quit() => Debug.Log("Application.Quit");
 }
 
+// Kept in a file under persistentDataPath, one "key=value" a line, as a device keeps them between runs.
 public static class PlayerPrefs
 {
-    static readonly Dictionary<string, object> prefs = new();
-    public static void SetInt(string key, int value) => prefs[key] = value;
-    public static void SetFloat(string key, float value) => prefs[key] = value;
-    public static void SetString(string key, string value) => prefs[key] = value;
-    public static int GetInt(string key, int defaultValue = 0) => prefs.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
-    public static float GetFloat(string key, float defaultValue = 0) => prefs.TryGetValue(key, out var v) && v is float f ? f : defaultValue;
-    public static string GetString(string key, string defaultValue = "") => prefs.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
-    public static bool HasKey(string key) => prefs.ContainsKey(key);
-    public static void DeleteKey(string key) => prefs.Remove(key);
-    public static void DeleteAll() => prefs.Clear();
-    public static void Save() { }
+    static string FilePath => Path.Combine(Application.persistentDataPath, "PlayerPrefs.txt");
+    static Dictionary<string, string> Load() => File.Exists(FilePath) ? File.ReadAllLines(FilePath).Select(l => l.Split('=', 2)).ToDictionary(p => p[0], p => p[1]) : new();
+    static void Store(Dictionary<string, string> prefs) => File.WriteAllLines(FilePath, prefs.Select(p => p.Key + "=" + p.Value));
+    public static void SetInt(string key, int value) { var prefs = Load(); prefs[key] = value.ToString(); Store(prefs); }
+    public static int GetInt(string key) => Load().TryGetValue(key, out var v) && int.TryParse(v, out int i) ? i : 0;
+    public static void DeleteKey(string key) { var prefs = Load(); prefs.Remove(key); Store(prefs); }
 }
 
 public static class Debug

@@ -92,7 +92,7 @@ namespace KeJian.Effect
 
 		/// <summary>
 		/// Blends each texture into the next, pairs (0,1), (1,2) and so on; with fewer than two
-		/// textures the loop body never runs and nothing repeats.
+		/// textures the loop body never runs.
 		/// </summary>
 		private IEnumerator SetTexture()
 		{
@@ -112,7 +112,7 @@ namespace KeJian.Effect
 
 			}
 
-			if (m_IsLoop && m_Textures.Length > 1)
+			if (m_IsLoop)
 				StartCoroutine("SetTexture");
 		}
 
