@@ -3,9 +3,10 @@ using System.IO;
 using UnityEngine;
 
 /// <summary>
-/// Plays the movie files of Movies on a screen object: PlayMovie starts the chosen movie (if its
-/// file exists) on the screen's material; its time runs on while this component is enabled,
-/// until Pause or Stop. There is no decoder behind it, so a movie ends only when stopped.
+/// Plays the movie files of Movies on a screen object through the tracker library's movie player
+/// (milpc.MIL_MoviePlayer*, one player for the whole app, whose status is a VideoStatus):
+/// PlayMovie opens the chosen movie with the loop setting and puts its picture on the screen's
+/// material; a file the player cannot open leaves the screen without a picture.
 /// </summary>
 public class MoviePlayer : MonoBehaviour
 {
@@ -17,12 +18,9 @@ public class MoviePlayer : MonoBehaviour
 
 	public List<Movie> Movies = new List<Movie> { new Movie() };
 	public bool loop = false;
-	//当前视频播放的时间（秒）
-	public float movieTime = 0f;
 
 	private int movieIndex = 0;
 	private Transform movieScreen;
-	private bool isPlaying = false;
 
 	public void Set_PlayMovie(int index, Transform screen)
 	{
@@ -33,41 +31,32 @@ public class MoviePlayer : MonoBehaviour
 	public void PlayMovie()
 	{
 		string movieFile = Movies[movieIndex].MovieFile;
-		movieTime = 0f;
-		isPlaying = File.Exists(movieFile);
-		if (isPlaying)
+		milpc.MIL_MoviePlayerPlayFile(movieFile, loop);
+		Texture2D movieTexture = null;
+		if (milpc.MIL_MoviePlayerGetStatus() != (int)VideoStatus.VID_STATUS_STOPPED)
 		{
-			Texture2D movieTexture = new Texture2D(2, 2);
+			movieTexture = new Texture2D(2, 2);
 			movieTexture.name = Path.GetFileNameWithoutExtension(movieFile);
-			movieScreen.GetComponent<Renderer>().material.mainTexture = movieTexture;
 		}
 		else
 		{
 			Debug.LogError("MoviePlayer: cannot open " + movieFile);
 		}
+		movieScreen.GetComponent<Renderer>().material.mainTexture = movieTexture;
 	}
 
 	public void Play()
 	{
-		isPlaying = true;
+		milpc.MIL_MoviePlayerPlay();
 	}
 
 	public void Pause()
 	{
-		isPlaying = false;
+		milpc.MIL_MoviePlayerPause();
 	}
 
 	public void Stop()
 	{
-		isPlaying = false;
-		movieTime = 0f;
-	}
-
-	void Update()
-	{
-		if (isPlaying)
-		{
-			movieTime += Time.deltaTime;
-		}
+		milpc.MIL_MoviePlayerStop();
 	}
 }

@@ -102,4 +102,23 @@ public class milpc {
     return milpcPINVOKE.MIL_MoviePlayerGetStatus();
   }
 
+  /// <summary>
+  /// Opens a movie file in the library's one movie player and plays it; Loop: again from the start at its end.
+  /// </summary>
+  public static void MIL_MoviePlayerPlayFile(string FileName, bool Loop) {
+    milpcPINVOKE.MIL_MoviePlayerPlayFile__SWIG_0(FileName, Loop);
+  }
+
+  public static void MIL_MoviePlayerPlay() {
+    milpcPINVOKE.MIL_MoviePlayerPlay();
+  }
+
+  public static void MIL_MoviePlayerPause() {
+    milpcPINVOKE.MIL_MoviePlayerPause();
+  }
+
+  public static void MIL_MoviePlayerStop() {
+    milpcPINVOKE.MIL_MoviePlayerStop();
+  }
+
 }

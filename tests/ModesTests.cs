@@ -104,6 +104,22 @@ public class ModesTests
 	}
 
 	[Fact]
+	public void APanoramaVideoPointPlaysUntilThePanoramaIsLeft()
+	{
+		Send("LoadBookMarker", Open("26"));
+		Send("ShowPanoramaEvent", Book + ",Button1");
+		VideoPoint video = Object.FindObjectOfType<VideoPoint>();
+		Engine.Tap(UnityEngine.Camera.main.WorldToScreenPoint(video.transform.position));
+		Engine.Frame(5);
+		Assert.True(video.transform.Find("Plane").GetComponent<Renderer>().enabled);
+		Assert.Equal((int)VideoStatus.VID_STATUS_PLAYING, milpc.MIL_MoviePlayerGetStatus());
+
+		Send("ResetParameterWhenBack");
+		Assert.Equal((int)VideoStatus.VID_STATUS_STOPPED, milpc.MIL_MoviePlayerGetStatus());
+		NoExceptions();
+	}
+
+	[Fact]
 	public void DiyStarsFollowTheStatsAndAMarkerBringsTheLamp()
 	{
 		Send("LoadBookMarker", Open("1"));

@@ -247,12 +247,27 @@ public class ScanSessionTests
 		Assert.Equal("LoadModel", plane.transform.parent.name);
 		Assert.True(plane.GetComponent<Renderer>().enabled);
 		Assert.Equal(SampleBook.BookFile(root, "videos/page2.mp4"), Path.GetFullPath(player.Movies[0].MovieFile));
-		Assert.True(player.movieTime > 0f);
+		Assert.Equal("page2", plane.GetComponent<Renderer>().material.mainTexture.name);
+		Assert.Equal((int)VideoStatus.VID_STATUS_PLAYING, milpc.MIL_MoviePlayerGetStatus());
 
 		See(0);
 		Assert.False(plane.GetComponent<Renderer>().enabled);
-		Assert.Equal(0f, player.movieTime);
+		Assert.Equal((int)VideoStatus.VID_STATUS_STOPPED, milpc.MIL_MoviePlayerGetStatus());
 		NoExceptions();
+	}
+
+	[Fact]
+	public void AVideoWhoseFileIsMissingLeavesThePlaneWithoutAPicture()
+	{
+		Open();
+		See(2);
+		Tap("btn_video");
+		File.Delete(SampleBook.BookFile(root, "videos/page2.mp4"));
+		Tap("btn_video");
+		Renderer plane = GameObject.Find("VideoTrackingPlane").GetComponent<Renderer>();
+		Assert.True(plane.enabled);
+		Assert.Null(plane.material.mainTexture);
+		Assert.Equal((int)VideoStatus.VID_STATUS_STOPPED, milpc.MIL_MoviePlayerGetStatus());
 	}
 
 	[Fact]

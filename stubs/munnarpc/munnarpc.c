@@ -29,8 +29,12 @@
  * Marker size (MILThread_GetMarkerSize): width and height in pixels read from the marker file's
  * PNG, JPEG, GIF or BMP header; 0 x 0 when the format is not recognised.
  *
- * Camera image size: the width/height passed to MILThread_Init (480 x 360 before it). The movie
- * player is not stood in: nothing ever plays, so MIL_MoviePlayerGetStatus is always 0 (stopped).
+ * Camera image size: the width/height passed to MILThread_Init (480 x 360 before it).
+ *
+ * Movie player (one for the library): its status is computed from the calls and decodes nothing.
+ * PlayFile plays a file that can be opened and stops (status 0) on one that cannot; Pause pauses a
+ * playing movie, Play plays the opened file again, Stop stops it. A movie never ends by itself,
+ * so the loop flag changes nothing.
  *
  * Marshalling as in the binding: bool is a 4-byte int, strings are UTF-8 char*, HandleRef and
  * IntPtr are pointers. new_X allocates, delete_X frees; getters of nested objects return
@@ -289,7 +293,21 @@ EXPORT void CSharp_MILThread_SetRunNFTStats(int on) { T.runNFTStats = on; }
 EXPORT int CSharp_MILThread_IsRunningFrameTrack(void) { return T.runFrameTrack; }
 EXPORT int CSharp_MILThread_IsRunningRecognition(void) { return T.runRecognition; }
 EXPORT int CSharp_MILThread_IsRunningNFTStats(void) { return T.runNFTStats; }
-EXPORT int CSharp_MIL_MoviePlayerGetStatus(void) { return 0; }
+
+/* --- movie player: status as the binding's VideoStatus --- */
+enum { VID_STATUS_STOPPED, VID_STATUS_PLAYING, VID_STATUS_PAUSED };
+static struct { int opened, status; } M;
+EXPORT void CSharp_MIL_MoviePlayerPlayFile__SWIG_0(const char *path, int loop) {
+  FILE *f = path && *path ? fopen(path, "rb") : NULL;
+  (void)loop;
+  M.opened = f != NULL;
+  M.status = f ? VID_STATUS_PLAYING : VID_STATUS_STOPPED;
+  if (f) fclose(f);
+}
+EXPORT void CSharp_MIL_MoviePlayerPlay(void) { if (M.opened) M.status = VID_STATUS_PLAYING; }
+EXPORT void CSharp_MIL_MoviePlayerPause(void) { if (M.status == VID_STATUS_PLAYING) M.status = VID_STATUS_PAUSED; }
+EXPORT void CSharp_MIL_MoviePlayerStop(void) { M.status = VID_STATUS_STOPPED; }
+EXPORT int CSharp_MIL_MoviePlayerGetStatus(void) { return M.status; }
 
 /* Pointer into the database entry: valid until the next AddNFT or Clear. NULL for a bad index. */
 EXPORT milSize *CSharp_MILThread_GetMarkerSize(unsigned idx) {
