@@ -15,7 +15,8 @@ using UnityEngine;
 ///   host &lt;setting&gt; &lt;value&gt;      CommonPath, CommonPathPrefix, CurrentBookName, CurrentModelID,
 ///                               ResStoreRootPath, SuperColorEggs, NeedCloseAntiAliasing
 ///   show &lt;Object&gt;                the active objects under it (the first at its position), each
-///                               with "hidden" if its renderer is off and the clips and sounds it plays
+///                               with "hidden" if its renderer is off, the clips and sounds it plays,
+///                               its picture (texture) and a MoviePlayer's movie status
 /// Lines starting with # are comments. The host's messages are printed as "[host] ...".
 /// </summary>
 public static class Program
@@ -140,7 +141,8 @@ public static class Program
 		return sb.ToString();
 	}
 
-	/// <summary>" (hidden)" when the object's renderer is off, and the animation clip and sounds it plays, e.g. " (playing open, Tip5)".</summary>
+	/// <summary>" (hidden)" when the object's renderer is off, the animation clip and sounds it plays, e.g. " (playing open, Tip5)",
+	/// the texture on its material (" (picture page2)") and, on a MoviePlayer, the tracker library's movie status.</summary>
 	static string Hint(GameObject go)
 	{
 		List<string> playing = new List<string>();
@@ -164,6 +166,14 @@ public static class Program
 		}
 		Renderer renderer = go.GetComponent<Renderer>();
 		string hint = renderer != null && !renderer.enabled ? "hidden" : "";
+		if (renderer != null && renderer.sharedMaterial != null && renderer.sharedMaterial.mainTexture != null)
+		{
+			hint += (hint == "" ? "" : ", ") + "picture " + renderer.sharedMaterial.mainTexture.name;
+		}
+		if (go.GetComponent<MoviePlayer>() != null)
+		{
+			hint += (hint == "" ? "" : ", ") + "movie " + (VideoStatus)milpc.MIL_MoviePlayerGetStatus();
+		}
 		if (playing.Count > 0)
 		{
 			hint += (hint == "" ? "" : ", ") + "playing " + string.Join(", ", playing);

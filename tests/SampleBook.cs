@@ -4,8 +4,9 @@ using System.Runtime.CompilerServices;
 /// <summary>
 /// The sample books of example/data: "sample_book" (page 1 with an audio button, page 2 with a
 /// model, a link, a 3D video and a game button plus a custom button) and "mode_book" (the book
-/// modes: page 0 with an audio button, page 1 with a model button, its pages as recognition
-/// cards, a panorama). Copy gives a fresh data root holding both, for a test to open and change.
+/// modes: page 0 with an audio button, page 1 with a model button, page 2 with a video button
+/// whose file is missing, pages 0 and 1 as recognition cards, a panorama). Copy gives a fresh
+/// data root holding both, for a test to open and change.
 /// </summary>
 public static class SampleBook
 {
