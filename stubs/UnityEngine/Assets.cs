@@ -131,6 +131,8 @@ public class AssetBundle : Object
         var lines = Encoding.UTF8.GetString(data).TrimStart('\uFEFF').Split('\n').Select(l => l.TrimEnd('\r')).ToList();
         if (lines.Count == 0 || lines[0].Trim() != "AssetBundle") return null;
         var b = new AssetBundle { name = "AssetBundle" };
+        // Fields are set once every object exists, so a reference may name a later line.
+        var sets = new List<(object, List<(string, string)>)>();
         foreach (var raw in lines.Skip(1))
         {
             var line = raw.Trim();
@@ -151,7 +153,7 @@ public class AssetBundle : Object
             }
             if (!(asset.obj is GameObject go))
             {
-                foreach (var (t, kv) in comps.Where(c => c.Item1 != null && c.Item1.IsInstanceOfType(asset.obj))) SetMembers(asset.obj, kv);
+                foreach (var (t, kv) in comps.Where(c => c.Item1 != null && c.Item1.IsInstanceOfType(asset.obj))) sets.Add((asset.obj, kv));
                 continue;
             }
             foreach (var seg in path.Skip(1))
@@ -162,12 +164,13 @@ public class AssetBundle : Object
             }
             foreach (var (t, kv) in comps)
             {
-                if (t == null || t == typeof(GameObject)) { if (t == typeof(GameObject)) SetMembers(go, kv); continue; }
+                if (t == null || t == typeof(GameObject)) { if (t == typeof(GameObject)) sets.Add((go, kv)); continue; }
                 if (!typeof(Component).IsAssignableFrom(t)) { Debug.LogWarning($"AssetBundle: {t.Name} is not a component of {line}"); continue; }
                 var c = typeof(Transform).IsAssignableFrom(t) ? go.GetComponent(t) ?? Engine.AddComponent(go, t, false) : Engine.AddComponent(go, t, true);
-                if (c != null) SetMembers(c, kv);
+                if (c != null) sets.Add((c, kv));
             }
         }
+        foreach (var (target, kv) in sets) b.SetMembers(target, kv);
         return b;
     }
     static (Type, List<(string, string)>) ParseComponent(string spec)
@@ -196,35 +199,53 @@ public class AssetBundle : Object
         t = all.FirstOrDefault(x => x.FullName == name) ?? all.FirstOrDefault(x => x.Name == name && typeof(Object).IsAssignableFrom(x)) ?? all.FirstOrDefault(x => x.Name == name);
         return typeCache[name] = t;
     }
-    static void SetMembers(object target, List<(string key, string value)> kv)
+    void SetMembers(object target, List<(string key, string value)> kv)
     {
-        const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
         foreach (var (key, value) in kv)
         {
-            // a.b=v sets b of the serializable object in field a
-            int dot = key.IndexOf('.');
-            var outer = dot > 0 ? target.GetType().GetField(key.Substring(0, dot), flags) : null;
-            if (outer != null)
-            {
-                var inner = outer.GetValue(target) ?? Activator.CreateInstance(outer.FieldType);
-                SetMembers(inner, new List<(string, string)> { (key.Substring(dot + 1), value) });
-                outer.SetValue(target, inner);
-                continue;
-            }
-            var f = target.GetType().GetField(key, flags);
-            var p = f == null ? target.GetType().GetProperty(key, flags) : null;
-            var type = f?.FieldType ?? p?.PropertyType;
-            if (type == null || (p != null && p.SetMethod == null)) { Debug.LogWarning($"AssetBundle: {target.GetType().Name} has no settable member {key}"); continue; }
-            object v;
-            try { v = ParseValue(value, type); }
-            catch (Exception) { Debug.LogWarning($"AssetBundle: cannot read '{value}' as {type.Name} for {key}"); continue; }
-            if (f != null) f.SetValue(target, v); else p.SetValue(target, v);
+            try { Set(target, target.GetType(), key, value); }
+            catch (Exception) { Debug.LogWarning($"AssetBundle: cannot set {key}={value} on {target.GetType().Name}"); }
         }
     }
-    static object ParseValue(string s, Type t)
+    // Returns obj (of type t, made if null) with the member at key set: a.b is b of the settings
+    // object in field a, a.0 is element 0 of the array or list in field a.
+    object Set(object obj, Type t, string key, string value)
+    {
+        const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
+        int dot = key.IndexOf('.');
+        string head = dot < 0 ? key : key.Substring(0, dot), rest = dot < 0 ? null : key.Substring(dot + 1);
+        if (t.IsArray || (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)))
+        {
+            int i = int.Parse(head);
+            var et = t.IsArray ? t.GetElementType() : t.GetGenericArguments()[0];
+            var list = (System.Collections.IList)obj ?? (t.IsArray ? Array.CreateInstance(et, 0) : (System.Collections.IList)Activator.CreateInstance(t));
+            if (t.IsArray && list.Count <= i) { var a = Array.CreateInstance(et, i + 1); list.CopyTo(a, 0); list = a; }
+            while (list.Count <= i) list.Add(et.IsValueType ? Activator.CreateInstance(et) : null);
+            list[i] = rest == null ? ParseValue(value, et) : Set(list[i], et, rest, value);
+            return list;
+        }
+        obj ??= Activator.CreateInstance(t, true);
+        var f = t.GetField(head, flags);
+        var p = f == null ? t.GetProperty(head, flags) : null;
+        var mt = f?.FieldType ?? p?.PropertyType;
+        if (mt == null || (p != null && p.SetMethod == null)) throw new MissingMemberException(t.Name, head);
+        var v = rest == null ? ParseValue(value, mt) : Set(f != null ? f.GetValue(obj) : p.GetValue(obj), mt, rest, value);
+        if (f != null) f.SetValue(obj, v); else p.SetValue(obj, v);
+        return obj;
+    }
+    object ParseValue(string s, Type t)
     {
         var ci = CultureInfo.InvariantCulture;
         float[] F() => s.Split(',').Select(x => float.Parse(x.Trim(), ci)).ToArray();
+        if (typeof(Object).IsAssignableFrom(t))
+        {
+            // An asset of this bundle by name, or an object inside it by path: Asset/Child/...
+            var path = s.Split('/');
+            var o = Find(path[0])?.obj;
+            foreach (var seg in path.Skip(1)) o = ((GameObject)o).transform.Find(seg)?.gameObject;
+            var found = o is GameObject go && t != typeof(GameObject) && t != typeof(Object) ? go.GetComponent(t) : o;
+            return t.IsInstanceOfType(found) ? found : throw new ArgumentException(s);
+        }
         if (t == typeof(string)) return s;
         if (t.IsEnum) return Enum.Parse(t, s, true);
         if (t == typeof(Vector3)) { var f = F(); return new Vector3(f[0], f[1], f.Length > 2 ? f[2] : 0); }
