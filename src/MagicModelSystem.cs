@@ -60,6 +60,7 @@ public class MagicModelSystem : MonoBehaviour
 	public MoveingState moveState = MoveingState.NotStart;
 	public RotateState rotateState = RotateState.NotRotate;
 	float rotateTime;
+	Vector3 center, standPos;
 
 	void OnMouseDown()
 	{
@@ -84,6 +85,12 @@ public class MagicModelSystem : MonoBehaviour
 		}
 		if (RotateAroundSystem.RotateAroundTime > 0)
 		{
+			// Fixed at the touch, as the model may hang under the camera and move with it. The
+			// stand point: Radius from the centre on the camera's side, at the centre's height.
+			center = PathSystem.CameraTrackObj != null ? PathSystem.CameraTrackObj.transform.position : transform.position;
+			Vector3 away = Camera.main.transform.position - center;
+			away.y = 0;
+			standPos = center + (away == Vector3.zero ? Vector3.zero : away / away.magnitude * RotateAroundSystem.Radius);
 			rotateState = RotateState.MoveingTo;
 		}
 	}
@@ -133,13 +140,8 @@ public class MagicModelSystem : MonoBehaviour
 			return;
 		}
 		Transform cam = Camera.main.transform;
-		Vector3 center = PathSystem.CameraTrackObj != null ? PathSystem.CameraTrackObj.transform.position : transform.position;
 		if (rotateState == RotateState.MoveingTo)
 		{
-			// The stand point: Radius from the centre on the camera's side, at the centre's height.
-			Vector3 away = cam.position - center;
-			away.y = 0;
-			Vector3 standPos = center + (away == Vector3.zero ? Vector3.zero : away / away.magnitude * RotateAroundSystem.Radius);
 			cam.position = Vector3.Lerp(cam.position, standPos, Mathf.Min(1, 3 * Time.deltaTime));
 			if (Vector3.Distance(cam.position, standPos) < 0.01f)
 			{

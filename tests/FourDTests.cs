@@ -133,6 +133,35 @@ public class FourDTests
 	}
 
 	[Fact]
+	public void AModelSystemSetUpByItsBundleTakesTheCameraRoundItAtItsRadius()
+	{
+		Open();
+		// References to the bundle's objects and assets, and list elements by index.
+		Bundle("deer", "Deer : BoxCollider; Animation; MagicModelSystem PathSystem.CameraTrackObj=Deer TimeDelayEventSystem.0.EventName=PlayAudio TimeDelayEventSystem.0.Target=Deer/Voice\n"
+			+ "Deer/Voice : AudioSource\nDeer/Ctrl : AniPlayCtrl m_MagicModelSystem=Deer m_EventAudio=Deer/Voice m_TeachAudio=Deer/Voice m_PlayAnimDatas.0.m_Anim=Jump m_PlayAnimDatas.0.m_ActionClip=Roar "
+			+ "m_PlayAnimDatas.0.m_PlayTime=2 m_PlayAnimDatas.0.m_Radius=2 m_PlayAnimDatas.0.m_RotateCirle=0.5 m_PlayAnimDatas.0.showIndexs.0=0\nRoar : AudioClip length=1\n");
+		Send("ShowFourDModelDetailEvent", "sample_book/models/deer.mxrfbx");
+		Engine.SendMessage("Ctrl", "SetPlayAnimation", null);
+		Vector3 centre = FourDModel.transform.position;
+		Tap(FourDModel.transform);
+		AudioSource voice = FourDModel.transform.Find("Voice").GetComponent<AudioSource>();
+		Assert.Equal("Roar", voice.clip.name);
+		Assert.True(voice.isPlaying);
+		Assert.True(FourDModel.GetComponent<Animation>().IsPlaying("Jump"));
+
+		// The model hangs under the camera; the camera still circles where the deer stood.
+		Engine.Run(1.8f);
+		for (int i = 0; i < 3; i++)
+		{
+			Assert.Equal(2f, Vector3.Distance(centre, Camera.main.transform.position), 2);
+			Engine.Run(0.5f);
+		}
+		// Half a round: behind the deer.
+		Assert.Equal(centre.z + 2f, Camera.main.transform.position.z, 1);
+		NoExceptions();
+	}
+
+	[Fact]
 	public void PageModelGoesToTheEnlargedViewWhenItsPageIsLostAndBack()
 	{
 		Open();
