@@ -10,12 +10,14 @@ using UnityEngine;
 ///   camera &lt;image file&gt;          the tracker's camera now sees this file
 ///   tap &lt;x&gt; &lt;y&gt; | tap &lt;Object&gt;   a finger tap at a screen point, or on a named object
 ///   drag &lt;x1&gt; &lt;y1&gt; &lt;x2&gt; &lt;y2&gt;     a one-finger drag
+///   key &lt;name&gt;                   a key (a KeyCode name, e.g. G) pressed and released
 ///   frames &lt;n&gt; | wait &lt;seconds&gt;  run the scene
 ///   host missing|found &lt;page&gt;    whether the host has a page's data
 ///   host &lt;setting&gt; &lt;value&gt;      CommonPath, CommonPathPrefix, CurrentBookName, CurrentModelID,
 ///                               ResStoreRootPath, SuperColorEggs, NeedCloseAntiAliasing
 ///   show &lt;Object&gt;                the active objects under it (the first at its position), each
-///                               with "hidden" if its renderer is off and the clips and sounds it plays
+///                               with "hidden" if its renderer or UI image is off, a line's end point
+///                               and the clips and sounds it plays
 /// Lines starting with # are comments. The host's messages are printed as "[host] ...".
 /// </summary>
 public static class Program
@@ -72,6 +74,13 @@ public static class Program
 					Engine.Frame();
 				}
 				Engine.TouchUp();
+				Engine.Frame();
+				break;
+			case "key":
+				KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), w[1], true);
+				Engine.KeyDown(key);
+				Engine.Frame();
+				Engine.KeyUp(key);
 				Engine.Frame();
 				break;
 			case "host":
@@ -140,7 +149,7 @@ public static class Program
 		return sb.ToString();
 	}
 
-	/// <summary>" (hidden)" when the object's renderer is off, and the animation clip and sounds it plays, e.g. " (playing open, Tip5)".</summary>
+	/// <summary>" (hidden)" when the object's renderer or UI image is off, a line's end point, and the animation clip and sounds it plays, e.g. " (playing open, Tip5)".</summary>
 	static string Hint(GameObject go)
 	{
 		List<string> playing = new List<string>();
@@ -163,7 +172,13 @@ public static class Program
 			}
 		}
 		Renderer renderer = go.GetComponent<Renderer>();
-		string hint = renderer != null && !renderer.enabled ? "hidden" : "";
+		UnityEngine.UI.Graphic graphic = go.GetComponent<UnityEngine.UI.Graphic>();
+		string hint = renderer != null && !renderer.enabled || graphic != null && !graphic.enabled ? "hidden" : "";
+		LineRenderer line = renderer as LineRenderer;
+		if (line != null && line.positionCount > 0)
+		{
+			hint += (hint == "" ? "" : ", ") + "line to " + line.GetPosition(line.positionCount - 1);
+		}
 		if (playing.Count > 0)
 		{
 			hint += (hint == "" ? "" : ", ") + "playing " + string.Join(", ", playing);
