@@ -5,8 +5,8 @@ using UnityEngine;
 
 /// <summary>
 /// The SDK side of the scan session: hands the book's page images to the tracker, builds the page
-/// buttons on the tracked page (LoadModel) and takes the taps on them and on the shown model's
-/// colliders, loads the book's model and game bundles onto the page, switches between page
+/// buttons on the tracked page (TrackerManager.Page) and takes the taps on them and on the shown
+/// model's colliders, loads the book's model and game bundles onto the page, switches between page
 /// (normal) and gyro tracking, and captures the view.
 /// </summary>
 public class MXRSDKFunction : MonoBehaviour
@@ -70,7 +70,7 @@ public class MXRSDKFunction : MonoBehaviour
 		onLineButton.actionType = actionType;
 		onLineButton.isCustomButton = isCustomButton;
 
-		button.transform.parent = GameObject.Find("LoadModel").transform;
+		button.transform.parent = Globals.TrackMgr.Page.transform;
 		button.transform.localPosition = new Vector3(x, 0f, z);
 		button.transform.localEulerAngles = Vector3.zero;
 		button.transform.localScale = Vector3.one;
@@ -395,10 +395,10 @@ public class MXRSDKFunction : MonoBehaviour
 		Resources.UnloadUnusedAssets();
 	}
 
+	//销毁LoadModel下的模型；按钮在页上，保留
 	public void DestroyLoadModelChilds()
 	{
 		ModelControl.modelDestroyThisChilds(GameObject.Find("LoadModel"));
-		pageButtons.Clear();
 	}
 	#endregion
 

@@ -6,7 +6,8 @@ using UnityEngine;
 /// SDK scene component (found by Globals): starts the native tracker, polls it once per frame
 /// and raises TrackerEvents when a page or card comes into view or is lost. The tracking
 /// quality and the recognised card go to VideoCam.instance. A switch that is off freezes its
-/// part: no events for it until it is on again.
+/// part: no events for it until it is on again; page tracking off also forgets the pages in view
+/// (no disappear event), so a page still in view when it is on again appears anew.
 /// </summary>
 public class TrackerManager : MonoBehaviour {
   /// <summary>Aspect of the page found last (longer side 1); scales the video plane.</summary>
@@ -32,7 +33,7 @@ public class TrackerManager : MonoBehaviour {
   // Tracking quality of the last new results.
   float nftStats;
 
-  /// <summary>Page tracking on/off; while off no page is found or lost.</summary>
+  /// <summary>Page tracking on/off; while off no page is found or lost (those in view are forgotten).</summary>
   public bool RunFrameTrack {
     get { return milpc.MILThread_IsRunningFrameTrack(); }
     set { milpc.MILThread_SetRunFrameTrack(value); }
@@ -53,17 +54,39 @@ public class TrackerManager : MonoBehaviour {
   /// <summary>
   /// Hands the page marker images of the current book to the tracker, replacing the previous
   /// ones; TrackerMarker.Index of a found page is its position in this array. Pages in view are
-  /// forgotten without a disappear event. Returns false if a file could not be read (it keeps
-  /// its index but is never found).
+  /// forgotten without a disappear event, and the tracked page is replaced by a new one (the old
+  /// one leaves the view at once, before it is destroyed at the frame's end). Returns false if a
+  /// file could not be read (it keeps its index but is never found).
   /// </summary>
   public bool SetMarkers(string[] markerImagePaths) {
     tellalorNFTBasedDB db = milpc.Options.NFTBasedDB;
     db.Clear();
     found.Clear();
+    if (Page != null) {
+      Page.SetActive(false);
+      Destroy(Page);
+    }
+    MakePage();
     bool allRead = true;
     foreach (string path in markerImagePaths ?? new string[0])
       allRead &= db.AddNFT(path ?? "");
     return allRead;
+  }
+
+  /// <summary>
+  /// The tracked page, tagged TrackMarker (GameControl.DestroyOldMarker removes it): the page
+  /// buttons sit on it, the models on its LoadModel anchor. SetMarkers makes a new one, and so does
+  /// a page appearing when there is none.
+  /// </summary>
+  public GameObject Page { get; private set; }
+
+  // The page's x/z plane faces the camera 10 units ahead.
+  void MakePage() {
+    Page = new GameObject("TrackedPage");
+    Page.tag = "TrackMarker";
+    Page.transform.position = new Vector3(0f, 0f, 10f);
+    Page.transform.eulerAngles = new Vector3(-90f, 0f, 0f);
+    new GameObject("LoadModel").transform.SetParent(Page.transform, false);
   }
 
   void Start() {
@@ -81,6 +104,8 @@ public class TrackerManager : MonoBehaviour {
     if (cam != null)
       recognitionID = cam.recognitionIDValue;
     milpc.MILThread_RequestImg(results);
+    if (!RunFrameTrack)
+      found.Clear();
     if (results.IsNew) {
       if (RunFrameTrack)
         PollPages();
@@ -114,6 +139,8 @@ public class TrackerManager : MonoBehaviour {
         float longer = size == null ? 0f : Math.Max(size.Width, size.Height);
         markerScaleX = longer > 0f ? size.Width / longer : 1f;
         markerScaleZ = longer > 0f ? size.Height / longer : 1f;
+        if (Page == null)
+          MakePage();
         TrackerEvents.RaiseMarkerAppear(new TrackerMarker(page));
       }
     }

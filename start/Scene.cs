@@ -10,7 +10,7 @@ using UnityEngine;
 public static partial class Scene
 {
 	public static HostActivity Host;
-	public static GameObject Camera, Sdk, LoadModel, GameControl;
+	public static GameObject Camera, Sdk, GameControl;
 
 	/// <summary>The native tracker's camera: the image file it sees from now on.</summary>
 	[DllImport("munnarpc")]
@@ -30,11 +30,6 @@ public static partial class Scene
 		Camera.tag = "MainCamera";
 		Camera.AddComponent<Camera>();
 		Camera.AddComponent<GyroGameUpdate>();
-
-		// The tracked page: its x/z plane faces the camera 10 units ahead.
-		LoadModel = new GameObject("LoadModel");
-		LoadModel.transform.position = new Vector3(0f, 0f, 10f);
-		LoadModel.transform.eulerAngles = new Vector3(-90f, 0f, 0f);
 
 		Sdk = new GameObject("SDK");
 		Sdk.AddComponent<TrackerManager>();

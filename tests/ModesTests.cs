@@ -106,7 +106,8 @@ public class ModesTests
 	[Fact]
 	public void DiyStarsFollowTheStatsAndAMarkerBringsTheLamp()
 	{
-		Send("LoadBookMarker", Open("1"));
+		string json = Open("1");
+		Send("LoadBookMarker", json);
 		Send("EnterDIYType");
 		GameControl control = GameGlobal.m_gamecontrol;
 		string near = Path.Combine(root, "near.png"), far = Path.Combine(root, "far.png");
@@ -124,6 +125,17 @@ public class ModesTests
 
 		Camera(Page(0));
 		Assert.NotNull(GameObject.Find("LoadModel/ShenDeng(Clone)"));
+
+		// resetShenDeng takes the page away; seen anew (tracking off, then on) it brings the lamp
+		// back, and a page-model book opened then shows its model.
+		Send("resetShenDeng");
+		Send("MsgCloseRecFunc");
+		Send("MsgOpenRecFunc");
+		Assert.NotNull(GameObject.Find("LoadModel/ShenDeng(Clone)"));
+		Send("LoadBookMarker", json.Replace("\"template_id\":\"1\"", "\"template_id\":\"10\""));
+		Camera(Page(1));
+		Assert.NotNull(GameObject.Find("LoadModel/Model1(Clone)"));
+		NoExceptions();
 	}
 
 	/// <summary>

@@ -82,7 +82,7 @@ public class ScanSessionTests
 		Assert.Contains("MsgSetCurMarkerIndex 1", Host.Received);
 		Assert.Equal(new[] { "btn_game", "btn_link", "btn_model", "btn_video" }, Shown("OnLineButton"));
 		Assert.Equal(new[] { "my_note" }, Shown("CustomButton"));
-		Assert.Equal("LoadModel", GameObject.Find("btn_model").transform.parent.name);
+		Assert.Equal("TrackMarker", GameObject.Find("btn_model").transform.parent.tag);
 		Assert.True(GameGlobal.m_gamecontrol.yaoyiyaoUI.activeSelf);
 		NoExceptions();
 	}
@@ -96,17 +96,18 @@ public class ScanSessionTests
 		See(2);
 		Assert.Contains("MsgSetCurMarkerIndex 1", Host.Received);
 
-		// A second book: its only page (index 1) uses the picture of the sample's page 2.
+		// A second book, opened with page 2 still in view: its buttons go. Its only page (index 1)
+		// uses the picture of the sample's page 1.
 		string other = Path.Combine(root, "DreamBook", "other_book");
 		Directory.CreateDirectory(Path.Combine(other, "others"));
 		Directory.CreateDirectory(Path.Combine(other, "markers"));
-		File.Copy(SampleBook.BookFile(root, "markers/page2.png"), Path.Combine(other, "markers", "p.png"));
+		File.Copy(SampleBook.BookFile(root, "markers/page1.png"), Path.Combine(other, "markers", "p.png"));
 		File.WriteAllText(Path.Combine(other, "others", "config.xml"),
 			"<config><markers><marker><id>m5</id><path>/markers/p.png</path></marker></markers><pages><page><page_index>1</page_index><marker_id>m5</marker_id></page></pages></config>");
-		See(0);
 		Host.Received.Clear();
 		Send("LoadBookMarker", "{\"book_id\":\"other_book\",\"template_id\":\"1\",\"page\":{\"1\":\"m5\"}}");
-		See(2);
+		Assert.Empty(Shown("OnLineButton"));
+		See(1);
 		Assert.Contains("MsgSetCurMarkerIndex 0", Host.Received);
 	}
 
@@ -286,6 +287,13 @@ public class ScanSessionTests
 		Assert.Null(Model("Race"));
 		Assert.NotNull(Model("Truck"));
 		Assert.Contains("MsgShowHeadViews", Host.Received);
+
+		// After Back the page seen again has its buttons.
+		Send("ResetParameterWhenBack");
+		See(0);
+		See(2);
+		Tap("btn_link");
+		Assert.Contains(Host.Received, m => m.StartsWith("MsgBtnClick 3 btn_link"));
 		NoExceptions();
 	}
 
@@ -400,8 +408,11 @@ public class ScanSessionTests
 		Assert.True(shot.LoadImage(File.ReadAllBytes(picture)));
 		Assert.Equal(Screen.width, shot.width);
 
+		Host.Received.Clear();
 		Send("LeavePickerImageAndVideo");
 		Assert.True(Globals.TrackMgr.RunFrameTrack);
+		Assert.Contains("MsgSetCurMarkerIndex 1", Host.Received);
+		Assert.Equal(4, Shown("OnLineButton").Length);
 		NoExceptions();
 	}
 

@@ -33,14 +33,15 @@ public class TrackerTests
 			Engine.Frame();
 			Assert.Equal(new[] { "appear 1" }, seen);
 
-			// Tracking off freezes the page: nothing is lost until it is on again.
+			// Tracking off forgets the page: on again, still in view, it appears anew.
 			Globals.TrackMgr.RunFrameTrack = false;
-			Scene.munnarpc_set_camera(Path.Combine(dir, "camera.png"));
 			Engine.Frame();
-			Assert.Single(seen);
 			Globals.TrackMgr.RunFrameTrack = true;
 			Engine.Frame();
-			Assert.Equal(new[] { "appear 1", "disappear 1" }, seen);
+			Assert.Equal(new[] { "appear 1", "appear 1" }, seen);
+			Scene.munnarpc_set_camera(Path.Combine(dir, "camera.png"));
+			Engine.Frame();
+			Assert.Equal(new[] { "appear 1", "appear 1", "disappear 1" }, seen);
 		}
 		finally
 		{
