@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: WWW for local files, text-file asset bundles, ScriptableObject and TextAsset.
+// Stand-in for the Unity engine: WWW for local files, text-file asset bundles and ScriptableObject.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -11,7 +11,6 @@ namespace UnityEngine;
 
 public class ScriptableObject : Object
 {
-    public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
     public static ScriptableObject CreateInstance(Type type)
     {
         if (type == null || type.IsAbstract || !typeof(ScriptableObject).IsAssignableFrom(type)) return null;
@@ -20,15 +19,6 @@ public class ScriptableObject : Object
             type.GetMethod(msg, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(so, null);
         return so;
     }
-}
-
-public class TextAsset : Object
-{
-    public TextAsset() { }
-    public TextAsset(string text) { this.text = text; }
-    public string text { get => bytes == null ? "" : Encoding.UTF8.GetString(bytes); set => bytes = Encoding.UTF8.GetBytes(value ?? ""); }
-    public byte[] bytes { get; set; }
-    public override string ToString() => text;
 }
 
 /// Loads file:// URLs and plain paths at once; any other URL fails, as there is no network.
@@ -40,7 +30,6 @@ public class WWW : CustomYieldInstruction, IDisposable
     bool bundleRead;
     public WWW(string url)
     {
-        this.url = url;
         if (url == null) { error = "URL is null"; return; }
         path = url.StartsWith("file://", StringComparison.OrdinalIgnoreCase) ? url.Substring(7) : url.Contains("://") ? null : url;
         if (path == null) { error = "Cannot connect to destination host"; return; }
@@ -48,8 +37,6 @@ public class WWW : CustomYieldInstruction, IDisposable
         try { data = File.ReadAllBytes(path); }
         catch (Exception) { error = "Couldn't open file " + path; }
     }
-    public string url { get; }
-    public bool isDone => true;
     public string error { get; }
     public override bool keepWaiting => false;
     public byte[] bytes => data ?? new byte[0];
@@ -89,8 +76,6 @@ public class AssetBundle : Object
     bool unloaded;
 
     public static AssetBundleCreateRequest CreateFromMemory(byte[] binary) => new AssetBundleCreateRequest { assetBundle = Parse(binary) };
-    public static AssetBundle LoadFromMemory(byte[] binary) => Parse(binary);
-    public static AssetBundle LoadFromFile(string path) => File.Exists(path) ? Parse(File.ReadAllBytes(path)) : null;
 
     public Object mainAsset => assets.Count > 0 && !unloaded ? assets[0].obj : null;
     public Object LoadAsset(string name) => LoadAsset(name, typeof(Object));
@@ -115,8 +100,6 @@ public class AssetBundle : Object
         }
         return null;
     }
-    public Object[] LoadAllAssets() => LoadAllAssets(typeof(Object));
-    public T[] LoadAllAssets<T>() where T : Object => LoadAllAssets(typeof(T)).Cast<T>().ToArray();
     public Object[] LoadAllAssets(Type type) => unloaded ? new Object[0] : assets.Where(a => type.IsAssignableFrom(a.declared)).Select(a => a.obj).ToArray();
     public void Unload(bool unloadAllLoadedObjects)
     {

@@ -12,7 +12,6 @@ public class YieldInstruction { }
 public sealed class Coroutine : YieldInstruction
 {
     internal MonoBehaviour owner;
-    internal IEnumerator root;
     internal string methodName;
     internal readonly Stack<IEnumerator> stack = new();
     internal bool done;
@@ -30,8 +29,6 @@ public abstract class CustomYieldInstruction : IEnumerator
     public bool MoveNext() => keepWaiting;
     public void Reset() { }
 }
-public sealed class WaitUntil : CustomYieldInstruction { readonly Func<bool> p; public WaitUntil(Func<bool> predicate) { p = predicate; } public override bool keepWaiting => !p(); }
-public sealed class WaitWhile : CustomYieldInstruction { readonly Func<bool> p; public WaitWhile(Func<bool> predicate) { p = predicate; } public override bool keepWaiting => p(); }
 public class AsyncOperation : YieldInstruction
 {
     public bool isDone { get; internal set; } = true;
@@ -46,9 +43,6 @@ public class AndroidJavaObject : IDisposable
     public AndroidJavaObject(object target) { this.target = target; }
     public void Call(string methodName, params object[] args) => Invoke(methodName, args, false);
     public T Call<T>(string methodName, params object[] args) => Convert<T>(Invoke(methodName, args, false));
-    public void CallStatic(string methodName, params object[] args) => Invoke(methodName, args, true);
-    public T CallStatic<T>(string methodName, params object[] args) => Convert<T>(Invoke(methodName, args, true));
-    public T Get<T>(string fieldName) => Convert<T>(Read(fieldName));
     public T GetStatic<T>(string fieldName) => Convert<T>(Read(fieldName));
     public void Dispose() { }
 
@@ -143,17 +137,15 @@ public static class Engine
     public static void Click(GameObject target)
     {
         if (Object.Dead(target) || !target.activeInHierarchy) { Debug.LogWarning("Click: target is missing or inactive"); return; }
-        var data = new EventSystems.PointerEventData(EventSystems.EventSystem.current) { pointerEnter = target, rawPointerPress = target, clickCount = 1, clickTime = Time.unscaledTime };
+        var data = new EventSystems.PointerEventData(EventSystems.EventSystem.current);
         var chain = new List<GameObject>();
         for (var t = target.transform; t != null; t = t.parent) chain.Add(t.gameObject);
         foreach (var g in chain) Each<EventSystems.IPointerEnterHandler>(g, h => h.OnPointerEnter(data));
         var down = chain.FirstOrDefault(g => Handlers<EventSystems.IPointerDownHandler>(g).Count > 0);
         var click = chain.FirstOrDefault(g => Handlers<EventSystems.IPointerClickHandler>(g).Count > 0);
-        data.pointerPress = down ?? click;
         Each<EventSystems.IPointerDownHandler>(down, h => h.OnPointerDown(data));
         Each<EventSystems.IPointerUpHandler>(down, h => h.OnPointerUp(data));
         if (down == null || click == down) Each<EventSystems.IPointerClickHandler>(click, h => h.OnPointerClick(data));
-        data.pointerPress = null;
         foreach (var g in chain) Each<EventSystems.IPointerExitHandler>(g, h => h.OnPointerExit(data));
     }
     static List<T> Handlers<T>(GameObject g) => Object.Dead(g) ? new() : g.components.Where(c => !c.destroyed && c is T && !(c is Behaviour b && !b.isActiveAndEnabled)).Cast<T>().ToList();
@@ -371,7 +363,7 @@ public static class Engine
         {
             Debug.LogError($"Coroutine couldn't be started because the the game object '{owner?.name}' is inactive!"); return null;
         }
-        var co = new Coroutine { owner = owner, root = routine, methodName = name };
+        var co = new Coroutine { owner = owner, methodName = name };
         co.stack.Push(routine);
         coroutines.Add(co);
         Step(co);

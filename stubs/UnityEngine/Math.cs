@@ -9,23 +9,13 @@ public struct Vector2
     public float x, y;
     public Vector2(float x, float y) { this.x = x; this.y = y; }
     public static Vector2 zero => new Vector2(0, 0);
-    public static Vector2 one => new Vector2(1, 1);
-    public static Vector2 up => new Vector2(0, 1);
-    public static Vector2 right => new Vector2(1, 0);
-    public float sqrMagnitude => x * x + y * y;
     public float magnitude => (float)Math.Sqrt(x * x + y * y);
-    public Vector2 normalized { get { float m = magnitude; return m > 1e-5f ? this / m : zero; } }
-    public static float Dot(Vector2 a, Vector2 b) => a.x * b.x + a.y * b.y;
     public static float Distance(Vector2 a, Vector2 b) => (a - b).magnitude;
     public static Vector2 Lerp(Vector2 a, Vector2 b, float t) => a + (b - a) * Mathf.Clamp01(t);
     public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.x + b.x, a.y + b.y);
     public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
-    public static Vector2 operator -(Vector2 a) => new Vector2(-a.x, -a.y);
     public static Vector2 operator *(Vector2 a, float d) => new Vector2(a.x * d, a.y * d);
-    public static Vector2 operator *(float d, Vector2 a) => a * d;
     public static Vector2 operator /(Vector2 a, float d) => new Vector2(a.x / d, a.y / d);
-    public static bool operator ==(Vector2 a, Vector2 b) => (a - b).sqrMagnitude < 9.99999944E-11f;
-    public static bool operator !=(Vector2 a, Vector2 b) => !(a == b);
     public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0);
     public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
     public override string ToString() => string.Format(CultureInfo.InvariantCulture, "({0:F1}, {1:F1})", x, y);
@@ -35,20 +25,15 @@ public struct Vector3
 {
     public float x, y, z;
     public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-    public Vector3(float x, float y) : this(x, y, 0) { }
-    public float this[int i] { get => i == 0 ? x : i == 1 ? y : z; set { if (i == 0) x = value; else if (i == 1) y = value; else z = value; } }
+    public float this[int i] => i == 0 ? x : i == 1 ? y : z;
     public static Vector3 zero => new Vector3(0, 0, 0);
     public static Vector3 one => new Vector3(1, 1, 1);
     public static Vector3 forward => new Vector3(0, 0, 1);
-    public static Vector3 back => new Vector3(0, 0, -1);
     public static Vector3 up => new Vector3(0, 1, 0);
-    public static Vector3 down => new Vector3(0, -1, 0);
     public static Vector3 right => new Vector3(1, 0, 0);
-    public static Vector3 left => new Vector3(-1, 0, 0);
     public float sqrMagnitude => x * x + y * y + z * z;
     public float magnitude => (float)Math.Sqrt(sqrMagnitude);
     public Vector3 normalized { get { float m = magnitude; return m > 1e-5f ? this / m : zero; } }
-    public void Normalize() => this = normalized;
     public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
     public static Vector3 Cross(Vector3 a, Vector3 b) => new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
     public static Vector3 Scale(Vector3 a, Vector3 b) => new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
@@ -64,9 +49,7 @@ public struct Vector3
     public static Vector3 Max(Vector3 a, Vector3 b) => new Vector3(Math.Max(a.x, b.x), Math.Max(a.y, b.y), Math.Max(a.z, b.z));
     public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
     public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
-    public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
     public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
-    public static Vector3 operator *(float d, Vector3 a) => a * d;
     public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
     public static bool operator ==(Vector3 a, Vector3 b) => (a - b).sqrMagnitude < 9.99999944E-11f;
     public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
@@ -96,10 +79,8 @@ public struct Quaternion
             else { ex = Math.Asin(sx); ey = Math.Atan2(2.0 * (w * y + z * x), 1 - 2.0 * (x * x + y * y)); ez = Math.Atan2(2.0 * (w * z + x * y), 1 - 2.0 * (z * z + x * x)); }
             return new Vector3(Deg(ex), Deg(ey), Deg(ez));
         }
-        set => this = Euler(value);
     }
     static float Deg(double rad) { float d = (float)(rad * Mathf.Rad2Deg) % 360f; if (d < 0) d += 360f; return d >= 359.9999f ? 0 : d; }
-    public static Quaternion LookRotation(Vector3 forward) => LookRotation(forward, Vector3.up);
     public static Quaternion LookRotation(Vector3 forward, Vector3 up)
     {
         var f = forward.normalized;
@@ -130,24 +111,7 @@ public struct Quaternion
     }
     public static Quaternion Inverse(Quaternion q) => new Quaternion(-q.x, -q.y, -q.z, q.w);
     public static float Dot(Quaternion a, Quaternion b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
-    public static float Angle(Quaternion a, Quaternion b) { float d = Math.Min(Math.Abs(Dot(a, b)), 1f); return d > 0.999999f ? 0 : (float)(Math.Acos(d) * 2 * Mathf.Rad2Deg); }
     static Quaternion Normalize(Quaternion q) { float m = Mathf.Sqrt(Dot(q, q)); return m < 1e-8f ? identity : new Quaternion(q.x / m, q.y / m, q.z / m, q.w / m); }
-    public static Quaternion Lerp(Quaternion a, Quaternion b, float t)
-    {
-        t = Mathf.Clamp01(t);
-        if (Dot(a, b) < 0) b = new Quaternion(-b.x, -b.y, -b.z, -b.w);
-        return Normalize(new Quaternion(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t, a.w + (b.w - a.w) * t));
-    }
-    public static Quaternion Slerp(Quaternion a, Quaternion b, float t)
-    {
-        t = Mathf.Clamp01(t);
-        float d = Dot(a, b);
-        if (d < 0) { d = -d; b = new Quaternion(-b.x, -b.y, -b.z, -b.w); }
-        if (d > 0.9995f) return Lerp(a, b, t);
-        double th = Math.Acos(d), s = Math.Sin(th);
-        float wa = (float)(Math.Sin((1 - t) * th) / s), wb = (float)(Math.Sin(t * th) / s);
-        return Normalize(new Quaternion(a.x * wa + b.x * wb, a.y * wa + b.y * wb, a.z * wa + b.z * wb, a.w * wa + b.w * wb));
-    }
     public static Quaternion operator *(Quaternion a, Quaternion b) => new Quaternion(
         a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y, a.w * b.y + a.y * b.w + a.z * b.x - a.x * b.z,
         a.w * b.z + a.z * b.w + a.x * b.y - a.y * b.x, a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
@@ -158,8 +122,6 @@ public struct Quaternion
         return new Vector3((1 - (yy + zz)) * v.x + (xy - wz) * v.y + (xz + wy) * v.z,
             (xy + wz) * v.x + (1 - (xx + zz)) * v.y + (yz - wx) * v.z, (xz - wy) * v.x + (yz + wx) * v.y + (1 - (xx + yy)) * v.z);
     }
-    public static bool operator ==(Quaternion a, Quaternion b) => Dot(a, b) > 0.999999f;
-    public static bool operator !=(Quaternion a, Quaternion b) => !(a == b);
     public override string ToString() => string.Format(CultureInfo.InvariantCulture, "({0:F1}, {1:F1}, {2:F1}, {3:F1})", x, y, z, w);
 }
 
@@ -169,16 +131,8 @@ public struct Color
     public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
     public Color(float r, float g, float b) : this(r, g, b, 1) { }
     public static Color white => new Color(1, 1, 1);
-    public static Color black => new Color(0, 0, 0);
-    public static Color red => new Color(1, 0, 0);
-    public static Color green => new Color(0, 1, 0);
-    public static Color blue => new Color(0, 0, 1);
     public static Color gray => new Color(0.5f, 0.5f, 0.5f);
-    public static Color clear => new Color(0, 0, 0, 0);
     public static Color Lerp(Color x, Color y, float t) { t = Mathf.Clamp01(t); return new Color(x.r + (y.r - x.r) * t, x.g + (y.g - x.g) * t, x.b + (y.b - x.b) * t, x.a + (y.a - x.a) * t); }
-    public static Color operator *(Color x, float d) => new Color(x.r * d, x.g * d, x.b * d, x.a * d);
-    public static bool operator ==(Color x, Color y) => Math.Abs(x.r - y.r) < 1e-5f && Math.Abs(x.g - y.g) < 1e-5f && Math.Abs(x.b - y.b) < 1e-5f && Math.Abs(x.a - y.a) < 1e-5f;
-    public static bool operator !=(Color x, Color y) => !(x == y);
     public override string ToString() => string.Format(CultureInfo.InvariantCulture, "RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a);
 }
 
@@ -186,13 +140,6 @@ public struct Rect
 {
     public float x, y, width, height;
     public Rect(float x, float y, float width, float height) { this.x = x; this.y = y; this.width = width; this.height = height; }
-    public float xMin => x;
-    public float yMin => y;
-    public float xMax => x + width;
-    public float yMax => y + height;
-    public Vector2 center => new Vector2(x + width / 2, y + height / 2);
-    public Vector2 size => new Vector2(width, height);
-    public bool Contains(Vector2 p) => p.x >= x && p.x < xMax && p.y >= y && p.y < yMax;
     public override string ToString() => string.Format(CultureInfo.InvariantCulture, "(x:{0:F2}, y:{1:F2}, width:{2:F2}, height:{3:F2})", x, y, width, height);
 }
 
@@ -200,11 +147,9 @@ public struct Bounds
 {
     public Vector3 center, extents;
     public Bounds(Vector3 center, Vector3 size) { this.center = center; extents = size * 0.5f; }
-    public Vector3 size { get => extents * 2; set => extents = value * 0.5f; }
     public Vector3 min => center - extents;
     public Vector3 max => center + extents;
     public void SetMinMax(Vector3 mn, Vector3 mx) { extents = (mx - mn) * 0.5f; center = mn + extents; }
-    public bool Contains(Vector3 p) { Vector3 a = min, b = max; return p.x >= a.x && p.y >= a.y && p.z >= a.z && p.x <= b.x && p.y <= b.y && p.z <= b.z; }
     public void Encapsulate(Vector3 p) => SetMinMax(Vector3.Min(min, p), Vector3.Max(max, p));
     public bool Intersects(Bounds o) { Vector3 a0 = min, a1 = max, b0 = o.min, b1 = o.max; return a0.x <= b1.x && a1.x >= b0.x && a0.y <= b1.y && a1.y >= b0.y && a0.z <= b1.z && a1.z >= b0.z; }
 }
@@ -214,7 +159,7 @@ public struct Ray
     Vector3 d;
     public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; d = direction.normalized; }
     public Vector3 origin { get; set; }
-    public Vector3 direction { get => d; set => d = value.normalized; }
+    public Vector3 direction => d;
     public Vector3 GetPoint(float distance) => origin + d * distance;
 }
 
@@ -224,47 +169,27 @@ public struct Plane
     public Vector3 normal { get; set; }
     public float distance { get; set; }
     public float GetDistanceToPoint(Vector3 p) => Vector3.Dot(normal, p) + distance;
-    public bool GetSide(Vector3 p) => GetDistanceToPoint(p) > 0;
-    public bool Raycast(Ray ray, out float enter)
-    {
-        float vd = Vector3.Dot(ray.direction, normal);
-        enter = Math.Abs(vd) < 1e-6f ? 0 : (-Vector3.Dot(ray.origin, normal) - distance) / vd;
-        return enter > 0;
-    }
 }
 
 public static class Mathf
 {
-    public const float PI = (float)Math.PI, Deg2Rad = PI / 180f, Rad2Deg = 180f / PI, Infinity = float.PositiveInfinity;
+    public const float PI = (float)Math.PI, Deg2Rad = PI / 180f, Rad2Deg = 180f / PI;
     public static float Abs(float f) => Math.Abs(f);
-    public static int Abs(int v) => Math.Abs(v);
     public static float Clamp(float v, float min, float max) => v < min ? min : v > max ? max : v;
-    public static int Clamp(int v, int min, int max) => v < min ? min : v > max ? max : v;
     public static float Clamp01(float v) => Clamp(v, 0, 1);
     public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
     public static float LerpAngle(float a, float b, float t) { float d = Repeat(b - a, 360); if (d > 180) d -= 360; return a + d * Clamp01(t); }
     public static float Repeat(float t, float len) => Clamp(t - (float)Math.Floor(t / len) * len, 0, len);
     public static float Max(float a, float b) => a > b ? a : b;
-    public static int Max(int a, int b) => a > b ? a : b;
     public static float Min(float a, float b) => a < b ? a : b;
-    public static int Min(int a, int b) => a < b ? a : b;
     public static float Sin(float f) => (float)Math.Sin(f);
-    public static float Cos(float f) => (float)Math.Cos(f);
     public static float Tan(float f) => (float)Math.Tan(f);
-    public static float Atan2(float y, float x) => (float)Math.Atan2(y, x);
     public static float Sqrt(float f) => (float)Math.Sqrt(f);
-    public static float Pow(float f, float p) => (float)Math.Pow(f, p);
-    public static float Sign(float f) => f >= 0 ? 1 : -1;
-    public static int RoundToInt(float f) => (int)Math.Round(f, MidpointRounding.ToEven);
-    public static int FloorToInt(float f) => (int)Math.Floor(f);
-    public static bool Approximately(float a, float b) => Abs(b - a) < Max(1E-06f * Max(Abs(a), Abs(b)), float.Epsilon * 8);
 }
 
 public static class Random
 {
     static System.Random rng = new System.Random();
-    public static void InitState(int seed) => rng = new System.Random(seed);
-    public static float value => (float)rng.NextDouble();
     public static int Range(int min, int max) => max <= min ? min : rng.Next(min, max);
     public static float Range(float min, float max) => min + (float)rng.NextDouble() * (max - min);
 }

@@ -16,7 +16,6 @@ public class Object
     internal bool destroyed;
     string objName = "";
     public virtual string name { get => objName; set => objName = value; }
-    public int GetInstanceID() => id;
     public override int GetHashCode() => id;
     public override bool Equals(object o) => o is Object ob ? this == ob : o == null && destroyed;
     public override string ToString() => name + " (" + GetType().FullName + ")";
@@ -28,14 +27,8 @@ public class Object
 
     public static void Destroy(Object obj) => Destroy(obj, 0f);
     public static void Destroy(Object obj, float t) { if (!Dead(obj)) Engine.destroyQueue.Add((obj, Engine.now + t)); }
-    public static void DestroyImmediate(Object obj) => Engine.DestroyNow(obj);
-    public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) => Engine.DestroyNow(obj);
-    public static void DontDestroyOnLoad(Object target) { }
 
     public static Object Instantiate(Object original) => Engine.Clone(original, null, false, null);
-    public static Object Instantiate(Object original, Transform parent, bool worldPositionStays = false) => Engine.Clone(original, parent, worldPositionStays, null);
-    public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Engine.Clone(original, null, true, (position, rotation));
-    public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent) => Engine.Clone(original, parent, true, (position, rotation));
     public static T Instantiate<T>(T original) where T : Object => (T)Engine.Clone(original, null, false, null);
     public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays = false) where T : Object => (T)Engine.Clone(original, parent, worldPositionStays, null);
     public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Engine.Clone(original, null, true, (position, rotation));
@@ -84,7 +77,6 @@ public sealed class GameObject : Object
     public GameObject gameObject => this;
     public string tag { get; set; } = "Untagged";
     public int layer { get; set; }
-    public bool CompareTag(string tag) => this.tag == tag;
     public bool activeSelf => selfActive;
     public bool activeInHierarchy => selfActive && (t.parentT == null || t.parentT.go.activeInHierarchy);
     internal bool Live => !asset && !destroyed;
@@ -143,7 +135,6 @@ public sealed class GameObject : Object
         return null;
     }
     public static GameObject[] FindGameObjectsWithTag(string tag) => Engine.sceneObjects.Where(g => !g.destroyed && g.tag == tag && g.activeInHierarchy).ToArray();
-    public static GameObject FindWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
 }
 
 public class Component : Object
@@ -152,19 +143,12 @@ public class Component : Object
     public GameObject gameObject => go;
     public Transform transform => go?.transform;
     public override string name { get => go?.name; set { if (go != null) go.name = value; } }
-    public string tag { get => go.tag; set => go.tag = value; }
-    public bool CompareTag(string tag) => go.tag == tag;
     public T GetComponent<T>() => go.GetComponent<T>();
-    public Component GetComponent(Type type) => go.GetComponent(type);
     public T[] GetComponents<T>() => go.GetComponents<T>();
-    public Component[] GetComponents(Type type) => go.GetComponents(type);
     public T GetComponentInChildren<T>(bool includeInactive = false) => go.GetComponentInChildren<T>(includeInactive);
-    public Component GetComponentInChildren(Type type, bool includeInactive = false) => go.GetComponentInChildren(type, includeInactive);
     public T[] GetComponentsInChildren<T>(bool includeInactive = false) => go.GetComponentsInChildren<T>(includeInactive);
-    public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => go.GetComponentsInChildren(type, includeInactive);
     public T GetComponentInParent<T>() => go.GetComponentInParent<T>();
     public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) => go.SendMessage(methodName, value, options);
-    public void SendMessage(string methodName, SendMessageOptions options) => go.SendMessage(methodName, options);
 }
 
 public class Behaviour : Component
@@ -197,16 +181,10 @@ public class MonoBehaviour : Behaviour
         return Engine.StartCoroutine(this, r, methodName);
     }
     public void StopCoroutine(string methodName) => Engine.StopCoroutines(this, c => c.methodName == methodName);
-    public void StopCoroutine(IEnumerator routine) => Engine.StopCoroutines(this, c => c.root == routine);
-    public void StopCoroutine(Coroutine routine) => Engine.StopCoroutines(this, c => c == routine);
     public void StopAllCoroutines() => Engine.StopCoroutines(this, c => true);
 
     public void Invoke(string methodName, float time) => Engine.invokes.Add(new Engine.InvokeEntry { owner = this, method = methodName, due = Engine.now + time, repeat = -1 });
-    public void InvokeRepeating(string methodName, float time, float repeatRate) => Engine.invokes.Add(new Engine.InvokeEntry { owner = this, method = methodName, due = Engine.now + time, repeat = repeatRate });
-    public void CancelInvoke() => Engine.invokes.RemoveAll(i => i.owner == (object)this);
     public void CancelInvoke(string methodName) => Engine.invokes.RemoveAll(i => i.owner == (object)this && i.method == methodName);
-    public bool IsInvoking() => Engine.invokes.Any(i => i.owner == (object)this);
-    public bool IsInvoking(string methodName) => Engine.invokes.Any(i => i.owner == (object)this && i.method == methodName);
 }
 
 public class Transform : Component, IEnumerable
@@ -223,9 +201,9 @@ public class Transform : Component, IEnumerable
     public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
     public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
     public Vector3 lossyScale => parentT == null ? localScale : Vector3.Scale(parentT.lossyScale, localScale);
-    public Vector3 forward { get => rotation * Vector3.forward; set => rotation = Quaternion.LookRotation(value); }
-    public Vector3 up { get => rotation * Vector3.up; set => rotation = Quaternion.FromToRotation(Vector3.up, value); }
-    public Vector3 right { get => rotation * Vector3.right; set => rotation = Quaternion.FromToRotation(Vector3.right, value); }
+    public Vector3 forward => rotation * Vector3.forward;
+    public Vector3 up => rotation * Vector3.up;
+    public Vector3 right => rotation * Vector3.right;
 
     public Vector3 TransformPoint(Vector3 p)
     {
@@ -239,10 +217,7 @@ public class Transform : Component, IEnumerable
         return new Vector3(Div(v.x, localScale.x), Div(v.y, localScale.y), Div(v.z, localScale.z));
     }
     static float Div(float a, float b) => b == 0 ? 0 : a / b;
-    public Vector3 TransformDirection(Vector3 d) => rotation * d;
-    public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
 
-    public void Translate(Vector3 t, Space relativeTo = Space.Self) => position += relativeTo == Space.Self ? TransformDirection(t) : t;
     public void Rotate(Vector3 euler, Space relativeTo = Space.Self)
     {
         var q = Quaternion.Euler(euler);
@@ -284,10 +259,6 @@ public class Transform : Component, IEnumerable
     public int childCount => children.Count;
     public Transform GetChild(int index) => children[index];
     public bool IsChildOf(Transform p) { for (var x = this; x != null; x = x.parentT) if (x == p) return true; return false; }
-    public int GetSiblingIndex() => parentT?.children.IndexOf(this) ?? 0;
-    public void SetSiblingIndex(int i) { if (parentT == null) return; var l = parentT.children; l.Remove(this); l.Insert(Mathf.Clamp(i, 0, l.Count), this); }
-    public void SetAsFirstSibling() => SetSiblingIndex(0);
-    public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
     public Transform Find(string name)
     {
         var x = this;
@@ -306,14 +277,11 @@ public class Transform : Component, IEnumerable
 public class RectTransform : Transform
 {
     public Vector2 sizeDelta { get; set; } = new Vector2(100, 100);
-    public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);
-    public Vector2 anchorMax { get; set; } = new Vector2(0.5f, 0.5f);
-    public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
     public Vector2 anchoredPosition { get => localPosition; set => localPosition = new Vector3(value.x, value.y, localPosition.z); }
     internal override void CopyFrom(Transform o)
     {
         base.CopyFrom(o);
-        if (o is RectTransform r) { sizeDelta = r.sizeDelta; anchorMin = r.anchorMin; anchorMax = r.anchorMax; pivot = r.pivot; }
+        if (o is RectTransform r) sizeDelta = r.sizeDelta;
     }
 }
 
@@ -323,7 +291,3 @@ public sealed class RequireComponent : Attribute { internal Type[] types; public
 [AttributeUsage(AttributeTargets.Class)] public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
 [AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
 [AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
-[AttributeUsage(AttributeTargets.Field)] public sealed class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }
-[AttributeUsage(AttributeTargets.Field)] public sealed class HeaderAttribute : Attribute { public HeaderAttribute(string header) { } }
-[AttributeUsage(AttributeTargets.Field)] public sealed class TooltipAttribute : Attribute { public TooltipAttribute(string tooltip) { } }
-[AttributeUsage(AttributeTargets.Field)] public sealed class TextAreaAttribute : Attribute { public TextAreaAttribute(int minLines = 3, int maxLines = 3) { } }

@@ -15,8 +15,7 @@ public class Camera : Behaviour
     public Rect rect { get; set; } = new Rect(0, 0, 1, 1);
     public float depth { get; set; }
     public int cullingMask { get; set; } = -1;
-    float? aspectOverride;
-    public float aspect { get => aspectOverride ?? (pixelHeight > 0 ? pixelWidth / pixelHeight : 1); set => aspectOverride = value; }
+    public float aspect => pixelHeight > 0 ? pixelWidth / pixelHeight : 1;
     public Rect pixelRect => new Rect(rect.x * Screen.width, rect.y * Screen.height, rect.width * Screen.width, rect.height * Screen.height);
     public float pixelWidth => pixelRect.width;
     public float pixelHeight => pixelRect.height;
@@ -54,13 +53,7 @@ public class Camera : Behaviour
     public Ray ScreenPointToRay(Vector3 screen) => ViewportPointToRay(ScreenToViewportPoint(screen));
 }
 
-public class Rigidbody : Component
-{
-    public bool isKinematic { get; set; }
-    public bool useGravity { get; set; } = true;
-    public float mass { get; set; } = 1;
-    public Vector3 velocity { get; set; }
-}
+public class Rigidbody : Component { }
 
 public abstract class Collider : Component
 {
@@ -85,21 +78,19 @@ public abstract class Collider : Component
         hit = default;
         var (c, s) = LocalBox;
         Vector3 o = transform.InverseTransformPoint(ray.origin), d = transform.InverseTransformPoint(ray.origin + ray.direction) - o;
-        float tmin = 0, tmax = maxDistance; int axis = -1; float sign = 0;
+        float tmin = 0, tmax = maxDistance; int axis = -1;
         for (int i = 0; i < 3; i++)
         {
             float lo = c[i] - s[i] / 2, hi = c[i] + s[i] / 2;
             if (Math.Abs(d[i]) < 1e-9f) { if (o[i] < lo || o[i] > hi) return false; continue; }
             float t1 = (lo - o[i]) / d[i], t2 = (hi - o[i]) / d[i];
-            float sg = -1;
-            if (t1 > t2) { (t1, t2) = (t2, t1); sg = 1; }
-            if (t1 > tmin) { tmin = t1; axis = i; sign = sg; }
+            if (t1 > t2) (t1, t2) = (t2, t1);
+            if (t1 > tmin) { tmin = t1; axis = i; }
             tmax = Math.Min(tmax, t2);
             if (tmin > tmax) return false;
         }
         if (axis < 0) return false;
-        var n = Vector3.zero; n[axis] = sign;
-        hit = new RaycastHit { point = ray.GetPoint(tmin), distance = tmin, normal = transform.TransformDirection(n).normalized, collider = this };
+        hit = new RaycastHit { point = ray.GetPoint(tmin), distance = tmin, collider = this };
         return true;
     }
 }
@@ -109,42 +100,27 @@ public class BoxCollider : Collider
     public Vector3 size { get; set; } = Vector3.one;
     internal override (Vector3, Vector3) LocalBox => (center, size);
 }
-public class SphereCollider : Collider
-{
-    public Vector3 center { get; set; }
-    public float radius { get; set; } = 0.5f;
-    internal override (Vector3, Vector3) LocalBox => (center, Vector3.one * radius * 2);
-}
 public class MeshCollider : Collider
 {
-    public Mesh sharedMesh { get; set; }
-    public bool convex { get; set; }
-    internal override (Vector3, Vector3) LocalBox => sharedMesh != null ? (sharedMesh.bounds.center, sharedMesh.bounds.size) : (Vector3.zero, Vector3.one);
+    internal override (Vector3, Vector3) LocalBox => (Vector3.zero, Vector3.one);
 }
 
 public struct RaycastHit
 {
     public Vector3 point { get; set; }
-    public Vector3 normal { get; set; }
     public float distance { get; set; }
     public Collider collider { get; internal set; }
-    public Transform transform => collider?.transform;
-    public Rigidbody rigidbody => collider?.attachedRigidbody;
 }
 
 public struct LayerMask
 {
-    static readonly string[] builtin = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
     public int value { get; set; }
-    public static implicit operator int(LayerMask m) => m.value;
     public static implicit operator LayerMask(int v) => new LayerMask { value = v };
-    public static int NameToLayer(string name) => string.IsNullOrEmpty(name) ? -1 : Array.IndexOf(builtin, name);
-    public static int GetMask(params string[] names) => names.Select(NameToLayer).Where(l => l >= 0).Aggregate(0, (m, l) => m | (1 << l));
 }
 
 public static class Physics
 {
-    public const int IgnoreRaycastLayer = 4, DefaultRaycastLayers = -5, AllLayers = -1;
+    public const int DefaultRaycastLayers = -5;
     internal static List<Collider> LiveColliders() => Engine.sceneObjects.Where(g => !g.destroyed && g.activeInHierarchy)
         .SelectMany(g => g.components.OfType<Collider>()).Where(c => c.enabled && !c.destroyed).ToList();
 
@@ -161,5 +137,4 @@ public static class Physics
         hitInfo = all.FirstOrDefault();
         return all.Length > 0;
     }
-    public static bool Raycast(Ray ray, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers) => Raycast(ray, out _, maxDistance, layerMask);
 }

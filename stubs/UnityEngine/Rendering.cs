@@ -11,7 +11,6 @@ public class Shader : Object
     static readonly Dictionary<string, Shader> found = new();
     public static Shader Find(string name) => found.TryGetValue(name ?? "", out var s) ? s : found[name ?? ""] = new Shader { name = name };
     public int renderQueue => 2000;
-    public bool isSupported => true;
 }
 
 public class Material : Object
@@ -35,12 +34,10 @@ public class Material : Object
     public Texture GetTexture(string name) => Get<Texture>(name, null);
 }
 
-public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
 public class Texture : Object
 {
     public virtual int width { get; set; }
     public virtual int height { get; set; }
-    public TextureWrapMode wrapMode { get; set; }
 }
 public class Texture2D : Texture
 {
@@ -52,7 +49,6 @@ public class Texture2D : Texture
         (width, height) = size.Value;
         return true;
     }
-    public void Apply(bool updateMipmaps = true, bool makeNoLongerReadable = false) { }
     // A black RGB PNG of this size.
     internal static byte[] BlankPng(int width, int height)
     {
@@ -95,52 +91,19 @@ public class Texture2D : Texture
 
 public class Sprite : Object
 {
-    public Texture2D texture { get; private set; }
-    public Rect rect { get; private set; }
-    public Vector2 pivot { get; private set; }
-    public float pixelsPerUnit { get; private set; } = 100;
     public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit = 100f) =>
-        new Sprite { texture = texture, rect = rect, pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height), pixelsPerUnit = pixelsPerUnit, name = texture?.name ?? "" };
+        new Sprite { name = texture?.name ?? "" };
 }
 
-public class Mesh : Object
-{
-    public Vector3[] vertices { get; set; } = new Vector3[0];
-    public int[] triangles { get; set; } = new int[0];
-    public Bounds bounds { get; set; }
-    public void RecalculateBounds()
-    {
-        if (vertices.Length == 0) { bounds = default; return; }
-        var b = new Bounds(vertices[0], Vector3.zero);
-        foreach (var v in vertices) b.Encapsulate(v);
-        bounds = b;
-    }
-}
-public class MeshFilter : Component
-{
-    [NonSerialized] bool instanced;
-    public Mesh sharedMesh { get; set; }
-    public Mesh mesh
-    {
-        get
-        {
-            if (!instanced) { sharedMesh = sharedMesh != null ? (Mesh)sharedMesh.CloneAsset() : new Mesh(); instanced = true; }
-            return sharedMesh;
-        }
-        set { sharedMesh = value; instanced = true; }
-    }
-}
+public class MeshFilter : Component { }
 
 public class Renderer : Component
 {
     [NonSerialized] bool instanced;
     Material[] mats = new Material[0];
     public bool enabled { get; set; } = true;
-    public int sortingOrder { get; set; }
     public Material sharedMaterial { get => mats.Length > 0 ? mats[0] : null; set { if (mats.Length == 0) mats = new Material[1]; mats[0] = value; } }
-    public Material[] sharedMaterials { get => (Material[])mats.Clone(); set => mats = (Material[])(value ?? new Material[0]).Clone(); }
-    public Material material { get { Instance(); return mats[0]; } set { sharedMaterial = value; instanced = true; } }
-    public Material[] materials { get { Instance(); return (Material[])mats.Clone(); } set { sharedMaterials = value; instanced = true; } }
+    public Material material { get { Instance(); return mats[0]; } }
     // Like Unity, the first read of .material gives this renderer its own copy.
     void Instance()
     {
@@ -149,41 +112,21 @@ public class Renderer : Component
         else mats = mats.Select(m => m == null ? null : new Material(m) { name = m.name + " (Instance)" }).ToArray();
         instanced = true;
     }
-    public Bounds bounds
-    {
-        get
-        {
-            var mesh = GetComponent<MeshFilter>()?.sharedMesh;
-            var lb = mesh != null && mesh.bounds.size != Vector3.zero ? mesh.bounds : new Bounds(Vector3.zero, Vector3.one);
-            var b = new Bounds(transform.TransformPoint(lb.center), Vector3.zero);
-            for (int i = 0; i < 8; i++)
-                b.Encapsulate(transform.TransformPoint(lb.center + Vector3.Scale(lb.extents, new Vector3((i & 1) == 0 ? -1 : 1, (i & 2) == 0 ? -1 : 1, (i & 4) == 0 ? -1 : 1))));
-            return b;
-        }
-    }
 }
 public class MeshRenderer : Renderer { }
 public class ParticleRenderer : Renderer { }
 public class LineRenderer : Renderer
 {
     Vector3[] points = new Vector3[0];
-    public bool useWorldSpace { get; set; } = true;
-    public float startWidth { get; set; } = 1;
-    public float endWidth { get; set; } = 1;
-    public Color startColor { get; set; } = Color.white;
-    public Color endColor { get; set; } = Color.white;
     public int positionCount { get => points.Length; set => Array.Resize(ref points, Math.Max(0, value)); }
     public void SetVertexCount(int count) => positionCount = count;
     public void SetPosition(int index, Vector3 position) => points[index] = position;
     public Vector3 GetPosition(int index) => points[index];
-    public void SetWidth(float start, float end) { startWidth = start; endWidth = end; }
-    public void SetColors(Color start, Color end) { startColor = start; endColor = end; }
 }
 
 public class AudioClip : Object
 {
     public float length { get; internal set; }
-    public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream) => new AudioClip { name = name, length = (float)lengthSamples / frequency };
 }
 public class AudioListener : Behaviour
 {
@@ -191,28 +134,24 @@ public class AudioListener : Behaviour
 }
 public class AudioSource : Behaviour
 {
-    [NonSerialized] bool playing, paused;
+    [NonSerialized] bool playing;
     [NonSerialized] double started;
-    [NonSerialized] float pausedAt;
     public AudioClip clip { get; set; }
     public float volume { get; set; } = 1;
     public float pitch { get; set; } = 1;
     public bool loop { get; set; }
     public bool mute { get; set; }
     public bool playOnAwake { get; set; } = true;
-    float Elapsed => paused ? pausedAt : (float)(Engine.realNow - started) * pitch;
+    float Elapsed => (float)(Engine.realNow - started) * pitch;
     // Audio plays in real time; a clip of known length ends by itself unless it loops.
-    public bool isPlaying => playing && !paused && (clip == null || loop || clip.length <= 0 || Elapsed < clip.length);
-    public void Play() { playing = true; paused = false; started = Engine.realNow; }
-    public void PlayOneShot(AudioClip clip, float volumeScale = 1f) { }
-    public void Stop() { playing = false; paused = false; }
-    public void Pause() { if (isPlaying) { pausedAt = Elapsed; paused = true; } }
-    public void UnPause() { if (paused) { paused = false; started = Engine.realNow - pausedAt / (pitch == 0 ? 1 : pitch); } }
+    public bool isPlaying => playing && (clip == null || loop || clip.length <= 0 || Elapsed < clip.length);
+    public void Play() { playing = true; started = Engine.realNow; }
+    public void Stop() { playing = false; }
 }
 
-public enum WrapMode { Default = 0, Once = 1, Clamp = 1, Loop = 2, PingPong = 4, ClampForever = 8 }
+public enum WrapMode { Default = 0, Once = 1, Loop = 2 }
 public enum QueueMode { CompleteOthers = 0, PlayNow = 2 }
-public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
+public enum PlayMode { StopSameLayer = 0 }
 public class AnimationClip : Object
 {
     public float length { get; set; }
@@ -227,10 +166,8 @@ public class AnimationState
     public float speed = 1;
     public WrapMode wrapMode;
     public bool enabled;
-    float storedTime;
     public float length => clip != null ? clip.length : 0;
-    public float time { get => owner != null && owner.current == name ? (float)(Engine.now - owner.started) * speed : storedTime; set { storedTime = value; if (owner != null && owner.current == name) owner.started = Engine.now - value / (speed == 0 ? 1 : speed); } }
-    public float normalizedTime { get => length > 0 ? time / length : 0; set => time = value * length; }
+    public float time => owner != null && owner.current == name ? (float)(Engine.now - owner.started) * speed : 0;
 }
 // Legacy animation: the playing clip name is remembered; a clip of known length that does not loop ends by itself.
 public class Animation : Behaviour, IEnumerable
@@ -250,8 +187,6 @@ public class Animation : Behaviour, IEnumerable
         return s;
     }
     public AnimationState this[string name] => State(name);
-    public void AddClip(AnimationClip clip, string newName) { var s = State(newName); s.clip = clip; s.wrapMode = clip?.wrapMode ?? wrapMode; }
-    public AnimationClip GetClip(string name) => states.FirstOrDefault(s => s.name == name)?.clip;
     void Tick()
     {
         if (current == null) return;
@@ -295,31 +230,21 @@ public struct AnimatorStateInfo
     public float normalizedTime { get; internal set; }
     public bool IsName(string name) => name == stateName || name == "Base Layer." + stateName;
 }
-// Remembers the state it was told to play and the parameters it was given.
+// Remembers the state it was told to play.
 public class Animator : Behaviour
 {
-    [NonSerialized] Dictionary<string, object> parameters = new();
     [NonSerialized] string state;
     [NonSerialized] double stateStart;
     public RuntimeAnimatorController runtimeAnimatorController { get; set; }
     public float speed { get; set; } = 1;
     public void Play(string stateName, int layer = -1, float normalizedTime = 0) { state = stateName; stateStart = Engine.now; }
-    public void CrossFade(string stateName, float transitionDuration, int layer = -1, float normalizedTime = 0) => Play(stateName, layer, normalizedTime);
     public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo { stateName = state, normalizedTime = (float)(Engine.now - stateStart) * speed };
-    public void SetTrigger(string name) => parameters[name] = true;
-    public void ResetTrigger(string name) => parameters.Remove(name);
-    public void SetBool(string name, bool value) => parameters[name] = value;
-    public bool GetBool(string name) => parameters.TryGetValue(name, out var v) && v is bool b && b;
-    public void SetInteger(string name, int value) => parameters[name] = value;
-    public int GetInteger(string name) => parameters.TryGetValue(name, out var v) && v is int i ? i : 0;
-    public void SetFloat(string name, float value) => parameters[name] = value;
-    public float GetFloat(string name) => parameters.TryGetValue(name, out var v) && v is float f ? f : 0;
 }
 
 // Plays on creation unless playOnAwake is off; a non-looping system is alive for duration + startLifetime.
 public class ParticleSystem : Component
 {
-    [NonSerialized] bool played, paused;
+    [NonSerialized] bool played;
     [NonSerialized] double start = Engine.now;
     [NonSerialized] double? stopped;
     public bool loop { get; set; } = true;
@@ -328,21 +253,14 @@ public class ParticleSystem : Component
     public bool playOnAwake { get; set; } = true;
     public bool enableEmission { get; set; } = true;
     bool Started => played || playOnAwake;
-    public bool isPlaying => Started && !paused && stopped == null && (loop || Engine.now - start < duration);
-    public bool isPaused => paused;
-    public bool isStopped => !isPlaying && !paused;
     IEnumerable<ParticleSystem> Family(bool withChildren) => withChildren ? GetComponentsInChildren<ParticleSystem>(true) : new[] { this };
-    public void Play(bool withChildren = true) { foreach (var p in Family(withChildren)) { p.played = true; p.paused = false; p.stopped = null; p.start = Engine.now; } }
+    public void Play(bool withChildren = true) { foreach (var p in Family(withChildren)) { p.played = true; p.stopped = null; p.start = Engine.now; } }
     public void Stop(bool withChildren = true) { foreach (var p in Family(withChildren)) if (p.stopped == null) p.stopped = Engine.now; }
-    public void Pause(bool withChildren = true) { foreach (var p in Family(withChildren)) p.paused = true; }
-    public void Clear(bool withChildren = true) { }
     public bool IsAlive(bool withChildren = true) => Family(withChildren).Any(p => p.Alive);
-    bool Alive => Started && (paused || (stopped == null ? loop || Engine.now - start < duration + startLifetime : Engine.now - stopped.Value < startLifetime));
+    bool Alive => Started && (stopped == null ? loop || Engine.now - start < duration + startLifetime : Engine.now - stopped.Value < startLifetime);
 }
 
 public class CanvasGroup : Behaviour
 {
     public float alpha { get; set; } = 1;
-    public bool interactable { get; set; } = true;
-    public bool blocksRaycasts { get; set; } = true;
 }

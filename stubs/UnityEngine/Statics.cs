@@ -10,12 +10,9 @@ public static class Time
 {
     public static float time => (float)Engine.now;
     public static float deltaTime => Engine.deltaTime;
-    public static float unscaledTime => (float)Engine.realNow;
-    public static float unscaledDeltaTime => Engine.frameCount == 0 ? 0 : Engine.FrameStep;
     public static float realtimeSinceStartup => (float)Engine.realNow;
     public static int frameCount => Engine.frameCount;
     public static float timeScale { get => Engine.timeScale; set => Engine.timeScale = Math.Max(0, value); }
-    public static float fixedDeltaTime { get; set; } = 0.02f;
 }
 
 public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
@@ -24,14 +21,11 @@ public struct Touch
     public int fingerId { get; set; }
     public Vector2 position { get; set; }
     public Vector2 deltaPosition { get; set; }
-    public int tapCount { get; set; }
     public TouchPhase phase { get; set; }
 }
 public enum KeyCode
 {
-    None = 0, Backspace = 8, Return = 13, Escape = 27, Space = 32,
-    A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-    UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276, Menu = 319
+    G = 103, H = 104, J = 106
 }
 
 public static class Input
@@ -39,10 +33,10 @@ public static class Input
     internal static readonly List<(int finger, TouchPhase phase, Vector2 pos)> queue = new List<(int, TouchPhase, Vector2)>();
     internal static readonly List<(KeyCode key, bool down)> keyQueue = new List<(KeyCode, bool)>();
     internal static readonly List<Touch> touchList = new();
-    static readonly HashSet<KeyCode> held = new(), downNow = new HashSet<KeyCode>(), upNow = new HashSet<KeyCode>();
+    static readonly HashSet<KeyCode> upNow = new HashSet<KeyCode>();
     static Vector3 lastMouse;
 
-    internal static void Clear() { queue.Clear(); keyQueue.Clear(); touchList.Clear(); held.Clear(); downNow.Clear(); upNow.Clear(); lastMouse = Vector3.zero; }
+    internal static void Clear() { queue.Clear(); keyQueue.Clear(); touchList.Clear(); upNow.Clear(); lastMouse = Vector3.zero; }
     internal static void Apply()
     {
         foreach (var (finger, phase, pos) in queue)
@@ -50,7 +44,7 @@ public static class Input
             int i = touchList.FindIndex(t => t.fingerId == finger);
             if (phase == TouchPhase.Began)
             {
-                var nt = new Touch { fingerId = finger, position = pos, phase = TouchPhase.Began, tapCount = 1 };
+                var nt = new Touch { fingerId = finger, position = pos, phase = TouchPhase.Began };
                 if (i >= 0) touchList[i] = nt; else touchList.Add(nt);
             }
             else if (i >= 0)
@@ -65,8 +59,7 @@ public static class Input
         queue.Clear();
         foreach (var (key, down) in keyQueue)
         {
-            if (down) { if (held.Add(key)) downNow.Add(key); }
-            else { held.Remove(key); upNow.Add(key); }
+            if (!down) upNow.Add(key);
         }
         keyQueue.Clear();
     }
@@ -75,20 +68,15 @@ public static class Input
     {
         touchList.RemoveAll(t => t.phase == TouchPhase.Ended || t.phase == TouchPhase.Canceled);
         for (int i = 0; i < touchList.Count; i++) { var t = touchList[i]; t.phase = TouchPhase.Stationary; t.deltaPosition = Vector2.zero; touchList[i] = t; }
-        downNow.Clear(); upNow.Clear();
+        upNow.Clear();
     }
     static TouchPhase? Mouse => touchList.Any(t => t.fingerId == 0) ? touchList.First(t => t.fingerId == 0).phase : (TouchPhase?)null;
 
     public static int touchCount => touchList.Count;
     public static Touch[] touches => touchList.ToArray();
     public static Touch GetTouch(int index) => touchList[index];
-    public static bool multiTouchEnabled { get; set; } = true;
     public static Vector3 mousePosition => lastMouse;
-    public static bool GetMouseButton(int button) => button == 0 && Mouse != null && Mouse != TouchPhase.Ended && Mouse != TouchPhase.Canceled;
     public static bool GetMouseButtonDown(int button) => button == 0 && Mouse == TouchPhase.Began;
-    public static bool GetMouseButtonUp(int button) => button == 0 && (Mouse == TouchPhase.Ended || Mouse == TouchPhase.Canceled);
-    public static bool GetKey(KeyCode key) => held.Contains(key);
-    public static bool GetKeyDown(KeyCode key) => downNow.Contains(key);
     public static bool GetKeyUp(KeyCode key) => upNow.Contains(key);
     public static Vector3 acceleration => Engine.Acceleration;
     public static Gyroscope gyro { get; } = new Gyroscope();
@@ -104,14 +92,12 @@ public static class SystemInfo
     public static bool supportsGyroscope => false;
 }
 
-public enum ScreenOrientation { Unknown = 0, Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, Landscape = 3, LandscapeRight = 4, AutoRotation = 5 }
+public enum ScreenOrientation { Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, LandscapeRight = 4 }
 public static class Screen
 {
     internal static ScreenOrientation orientationValue = ScreenOrientation.Portrait;
     public static int width { get; internal set; } = 1080;
     public static int height { get; internal set; } = 1920;
-    public static float dpi { get; set; } = 480;
-    public static int sleepTimeout { get; set; } = -2;
     // Turning the device swaps width and height, as on a phone.
     public static ScreenOrientation orientation
     {
@@ -126,20 +112,15 @@ public static class Screen
     }
 }
 
-public enum RuntimePlatform { WindowsEditor = 7, IPhonePlayer = 8, Android = 11 }
 public static class Application
 {
     static string Dir(string sub) { var d = Path.Combine(Engine.DataRoot, sub); Directory.CreateDirectory(d); return d; }
     public static bool isPlaying => true;
-    public static RuntimePlatform platform => RuntimePlatform.Android;
     public static string dataPath => Dir("Data");
     public static string persistentDataPath => Dir("Persistent");
-    public static string streamingAssetsPath => Dir(Path.Combine("Data", "StreamingAssets"));
-    public static string temporaryCachePath => Dir("Cache");
     public static void OpenURL(string url) { Engine.OpenedURLs.Add(url); Debug.Log("Application.OpenURL: " + url); }
     // Nothing is rendered here, so a shot is a black PNG of the screen's size; a relative name goes under persistentDataPath.
     public static void CaptureScreenshot(string filename) => File.WriteAllBytes(Path.Combine(persistentDataPath, filename), Texture2D.BlankPng(Screen.width, Screen.height));
-    public static void Quit() => Debug.Log("Application.Quit");
 }
 
 // Kept in a file under persistentDataPath, one "key=value" a line, as a device keeps them between runs.
@@ -162,13 +143,9 @@ public static class Debug
         Console.Out.WriteLine(text);
     }
     public static void Log(object message) => Write("", message);
-    public static void Log(object message, Object context) => Write("", message);
     public static void LogWarning(object message) => Write("Warning: ", message);
     public static void LogError(object message) => Write("Error: ", message);
-    public static void LogError(object message, Object context) => Write("Error: ", message);
     public static void LogException(Exception exception) => Write("Exception: ", exception);
-    public static void LogFormat(string format, params object[] args) => Write("", string.Format(format, args));
-    public static void LogErrorFormat(string format, params object[] args) => Write("Error: ", string.Format(format, args));
 }
 
 public sealed class GUILayoutOption { }
