@@ -76,18 +76,4 @@ public class TrackerTests
 			TrackerEvents.WhenReadRecognitionEvent -= onRead;
 		}
 	}
-
-	[Fact]
-	public void AVectorKeepsItsItemsOnTheNativeSideAndRefusesABadIndex()
-	{
-		using (vecInt v = new vecInt())
-		{
-			v.Add(4);
-			v.Add(7);
-			v[0] = 5;
-			Assert.Equal(2, v.Count);
-			Assert.Equal(new[] { 5, 7 }, v);
-			Assert.Throws<ArgumentOutOfRangeException>(() => v[2]);
-		}
-	}
 }

@@ -146,15 +146,6 @@ EXPORT void munnarpc_set_camera(const char *path) {
   T.cameraSet = 1;
 }
 
-/* --- vecInt --- */
-EXPORT vec *CSharp_new_vecInt__SWIG_0(void) { return calloc(1, sizeof(vec)); }
-EXPORT void CSharp_delete_vecInt(vec *v) { if (v) { vec_free(v); free(v); } }
-EXPORT void CSharp_vecInt_Add(vec *v, int x) { *(int *)vec_push(v, sizeof(int)) = x; }
-EXPORT unsigned CSharp_vecInt_size(vec *v) { return (unsigned)v->n; }
-EXPORT void CSharp_vecInt_Clear(vec *v) { v->n = 0; }
-EXPORT int CSharp_vecInt_getitem(vec *v, int i) { return bad_index(i, v->n) ? 0 : *(int *)vec_at(v, sizeof(int), i); }
-EXPORT void CSharp_vecInt_setitem(vec *v, int i, int x) { if (!bad_index(i, v->n)) *(int *)vec_at(v, sizeof(int), i) = x; }
-
 /* --- results --- */
 EXPORT milTrackResults *CSharp_new_milTrackResults(void) {
   milTrackResults *r = calloc(1, sizeof *r);
