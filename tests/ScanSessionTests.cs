@@ -82,7 +82,7 @@ public class ScanSessionTests
 		Assert.Contains("MsgSetCurMarkerIndex 1", Host.Received);
 		Assert.Equal(new[] { "btn_game", "btn_link", "btn_model", "btn_video" }, Shown("OnLineButton"));
 		Assert.Equal(new[] { "my_note" }, Shown("CustomButton"));
-		Assert.Equal("TrackMarker", GameObject.Find("btn_model").transform.parent.tag);
+		Assert.Equal("TrackMarker", GameObject.Find("btn_model").transform.parent.gameObject.tag);
 		Assert.True(GameGlobal.m_gamecontrol.yaoyiyaoUI.activeSelf);
 		NoExceptions();
 	}
