@@ -9,6 +9,7 @@ using UnityEngine;
 ///   &lt;Object&gt; &lt;Method&gt; [argument]   the host app's UnitySendMessage (the rest of the line is the argument)
 ///   camera &lt;image file&gt;          the tracker's camera now sees this file
 ///   tap &lt;x&gt; &lt;y&gt; | tap &lt;Object&gt;   a finger tap at a screen point, or on a named object
+///   press &lt;Object&gt; | release     a finger put down and held on a named UI element, then lifted
 ///   drag &lt;x1&gt; &lt;y1&gt; &lt;x2&gt; &lt;y2&gt;     a one-finger drag
 ///   key &lt;name&gt;                   a key (a KeyCode name, e.g. G) pressed and released
 ///   frames &lt;n&gt; | wait &lt;seconds&gt;  run the scene
@@ -64,6 +65,17 @@ public static class Program
 				{
 					Tap(GameObject.Find(line.Substring(4)), line.Substring(4));
 				}
+				break;
+			case "press":
+				GameObject pressed = GameObject.Find(line.Substring(6));
+				if (pressed == null || !Engine.Press(pressed))
+				{
+					Console.WriteLine("no active object " + line.Substring(6));
+				}
+				break;
+			case "release":
+				Engine.Release();
+				Engine.Frame();
 				break;
 			case "drag":
 				Vector2 from = new Vector2(float.Parse(w[1]), float.Parse(w[2])), to = new Vector2(float.Parse(w[3]), float.Parse(w[4]));

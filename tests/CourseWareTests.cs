@@ -133,19 +133,18 @@ public class CourseWareTests
 	public void HoldingAKnowledgeButtonFadesItsPointInEveryTime()
 	{
 		Open(Setup());
-		KnowledgePointBtn button = GameObject.Find("Buttons/0").GetComponent<KnowledgePointBtn>();
 		for (int hold = 0; hold < 2; hold++)
 		{
-			button.OnPointerDown(null);
+			Engine.Press(GameObject.Find("Buttons/0"));
 			Engine.Run(0.3f);
 			Renderer point = GameObject.Find("Head/LinkPoint0").GetComponent<Renderer>();
 			Assert.InRange(point.material.color.a, 0.01f, 0.9f);
 			Engine.Run(0.5f);
 			Assert.Equal(1f, point.material.color.a, 3);
-			button.OnPointerUp(null);
-			button.OnPointerExit(null);
+			Engine.Release();
 			Engine.Run(1.1f);
 			Assert.Null(GameObject.Find("Head/LinkPoint0"));
+			Assert.Null(GameObject.Find("Full/KnowledgePage"));
 		}
 		NoExceptions();
 	}

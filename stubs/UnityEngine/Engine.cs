@@ -108,7 +108,7 @@ public static class Engine
         foreach (var go in sceneObjects.Where(g => g.transform.parentT == null).ToList()) DestroyNow(go);
         foreach (var go in sceneObjects) { go.destroyed = true; foreach (var c in go.components) c.destroyed = true; }
         sceneObjects.Clear(); destroyQueue.Clear(); coroutines.Clear(); invokes.Clear(); triggerPairs.Clear();
-        Logs.Clear(); OpenedURLs.Clear(); Input.Clear(); mouseTarget = null;
+        Logs.Clear(); OpenedURLs.Clear(); Input.Clear(); mouseTarget = null; pressed = null;
         now = realNow = 0; deltaTime = 0; timeScale = 1; frameCount = 0;
         Screen.width = 1080; Screen.height = 1920; Screen.orientationValue = ScreenOrientation.Portrait;
     }
@@ -136,17 +136,33 @@ public static class Engine
     /// A pointer press and release on a UI element, the way the EventSystem delivers a touch: enter, down, up, click, exit.
     public static void Click(GameObject target)
     {
-        if (Object.Dead(target) || !target.activeInHierarchy) { Debug.LogWarning("Click: target is missing or inactive"); return; }
-        var data = new EventSystems.PointerEventData(EventSystems.EventSystem.current);
-        var chain = new List<GameObject>();
-        for (var t = target.transform; t != null; t = t.parent) chain.Add(t.gameObject);
-        foreach (var g in chain) Each<EventSystems.IPointerEnterHandler>(g, h => h.OnPointerEnter(data));
-        var down = chain.FirstOrDefault(g => Handlers<EventSystems.IPointerDownHandler>(g).Count > 0);
-        var click = chain.FirstOrDefault(g => Handlers<EventSystems.IPointerClickHandler>(g).Count > 0);
-        Each<EventSystems.IPointerDownHandler>(down, h => h.OnPointerDown(data));
-        Each<EventSystems.IPointerUpHandler>(down, h => h.OnPointerUp(data));
-        if (down == null || click == down) Each<EventSystems.IPointerClickHandler>(click, h => h.OnPointerClick(data));
-        foreach (var g in chain) Each<EventSystems.IPointerExitHandler>(g, h => h.OnPointerExit(data));
+        if (Press(target)) Release();
+    }
+    static List<GameObject> pressed;
+    static GameObject pressedDown, pressedClick;
+    static EventSystems.PointerEventData pressData;
+    /// A finger put down on a UI element and held: enter, down.
+    public static bool Press(GameObject target)
+    {
+        if (Object.Dead(target) || !target.activeInHierarchy) { Debug.LogWarning("Click: target is missing or inactive"); return false; }
+        pressData = new EventSystems.PointerEventData(EventSystems.EventSystem.current);
+        pressed = new List<GameObject>();
+        for (var t = target.transform; t != null; t = t.parent) pressed.Add(t.gameObject);
+        foreach (var g in pressed) Each<EventSystems.IPointerEnterHandler>(g, h => h.OnPointerEnter(pressData));
+        pressedDown = pressed.FirstOrDefault(g => Handlers<EventSystems.IPointerDownHandler>(g).Count > 0);
+        pressedClick = pressed.FirstOrDefault(g => Handlers<EventSystems.IPointerClickHandler>(g).Count > 0);
+        Each<EventSystems.IPointerDownHandler>(pressedDown, h => h.OnPointerDown(pressData));
+        return true;
+    }
+    /// The held finger lifted: up, click, exit.
+    public static void Release()
+    {
+        if (pressed == null) return;
+        var chain = pressed;
+        pressed = null;
+        Each<EventSystems.IPointerUpHandler>(pressedDown, h => h.OnPointerUp(pressData));
+        if (pressedDown == null || pressedClick == pressedDown) Each<EventSystems.IPointerClickHandler>(pressedClick, h => h.OnPointerClick(pressData));
+        foreach (var g in chain) Each<EventSystems.IPointerExitHandler>(g, h => h.OnPointerExit(pressData));
     }
     static List<T> Handlers<T>(GameObject g) => Object.Dead(g) ? new() : g.components.Where(c => !c.destroyed && c is T && !(c is Behaviour b && !b.isActiveAndEnabled)).Cast<T>().ToList();
     // Like Unity's ExecuteEvents, an exception in a handler is logged and the rest go on.
