@@ -627,9 +627,10 @@ public class KnowledgeButtonControl : MonoBehaviour
         if (isCanShowOrHidePlayCtrl)
         {
             var detaTime = Time.realtimeSinceStartup - last_LerpTime;
-            // lerpTime grows by the real time elapsed since the fade began on every frame, so the
-            // fade speeds up as it goes.
+            // lerpTime grows by the real time elapsed since the last frame, so the fade takes 2
+            // seconds.
             lerpTime += detaTime;
+            last_LerpTime = Time.realtimeSinceStartup;
             for (int i = 0, playLength = play_Ctrls.Length; i < playLength; i++)
             {
                 // The factor lerpTime*0.5 reaches 1 at lerpTime 2, so alpha lands exactly on the

@@ -44,6 +44,7 @@ public class KnowledgePointBtn : MonoBehaviour, IPointerEnterHandler, IPointerDo
     public void OnPointerDown(PointerEventData eventData)
     {
         isDown = true;
+        isclick = false;
         lastIsDownTime = Time.realtimeSinceStartup;
     }
 

@@ -86,6 +86,10 @@ public class NewCourseWareControl : MonoBehaviour
     /// it uses the u3dPath already set.
     /// </summary>
     void teststart() {
+        if (funcObj != null)
+        {
+            Destroy(funcObj);
+        }
         switch (courseWareMode)
         {
             case NewCourseWareModes.NewFourDCourseWare:

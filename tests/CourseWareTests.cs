@@ -150,6 +150,29 @@ public class CourseWareTests
 	}
 
 	[Fact]
+	public void ALoopingTextureEffectWithOneTexturePlaysInItsStep()
+	{
+		string folder = Setup();
+		string model = Path.Combine(folder, "ZiYuanKu", "Model", "modelAnim.unity3d");
+		File.WriteAllText(model, File.ReadAllText(model).Replace("m_AbleType=Enable", "m_AbleType=Enable; TextureChangerEffect m_IsLoop m_Duration=1 m_MaxProgress=1 m_Textures.0=Feather") + "Feather : Texture\n");
+		Engine.SendMessage("GameControl", "Show4DCourseWareTemplates", folder);
+		for (int frame = 0; frame < 100 && GameObject.Find("Model/Wing") == null; frame++)
+		{
+			Engine.Frame();
+		}
+		// The wing's shader blends _MainTex into _Tex by _Progress.
+		Material wing = GameObject.Find("Model/Wing").GetComponent<Renderer>().material;
+		wing.SetFloat("_Progress", 0f);
+		wing.SetTexture("_Tex", null);
+		Engine.Run(1f);
+		Click("Buttons/1");
+		Engine.Run(1f);
+		Assert.True(Model.GetCurrentAnimatorStateInfo(0).IsName("Fly"));
+		Assert.Equal("Feather", wing.mainTexture.name);
+		NoExceptions();
+	}
+
+	[Fact]
 	public void TheLayoutSwitchScreenshotModeAndExitWorkOnTheOpenCourseWare()
 	{
 		string folder = Setup();

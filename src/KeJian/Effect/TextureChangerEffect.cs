@@ -92,7 +92,8 @@ namespace KeJian.Effect
 
 		/// <summary>
 		/// Blends each texture into the next, pairs (0,1), (1,2) and so on; with fewer than two
-		/// textures the loop body never runs.
+		/// textures the loop body never runs. It loops only when a pass waits for frames (two
+		/// textures or more and a positive m_MaxProgress), else the restart would never yield.
 		/// </summary>
 		private IEnumerator SetTexture()
 		{
@@ -112,7 +113,7 @@ namespace KeJian.Effect
 
 			}
 
-			if (m_IsLoop)
+			if (m_IsLoop && m_Textures.Length > 1 && m_MaxProgress > 0)
 				StartCoroutine("SetTexture");
 		}
 

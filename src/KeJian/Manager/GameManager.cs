@@ -95,7 +95,7 @@ namespace KeJian.Manager
             { return false; }
         }
 
-        int m_CurrentActionIndex;
+        int m_CurrentActionIndex = -1;
         public void PlayAction(int actionIndex)
         {
             if (actionIndex < 0 || actionIndex >= m_ActionDatas.Length)

@@ -227,7 +227,7 @@ namespace KeJian.Manager
         }
 
         /// <summary>
-        /// The BGM is optional: an empty m_BGMName skips it. Note that bgmwww is never disposed.
+        /// The BGM is optional: an empty m_BGMName skips it.
         /// </summary>
         private IEnumerator LoadRealSound(SoundClipData data)
         {
@@ -243,6 +243,7 @@ namespace KeJian.Manager
                 {
                     data.m_BGM = bgmwww.audioClip;
                 }
+                bgmwww.Dispose();
             }
             for (int i = 0; i < data.m_ClipDatas.Length; i++)
             {
