@@ -16,8 +16,7 @@ public class MUI : MUI_Base {
 		base.WhenStart1 ();
 		m_posOffset=Vector3.zero;
 		m_defaultZDepth=m_defaultScreenPos.z;
-		// WhenTouchOver is never subscribed here, so WhenTouchOver_sub only runs if something else
-		// calls WhenTouchOver.
+		TouchManage.WhenTouchOver+=WhenTouchOver;
 		TouchManage.WhenTouchDrag+=WhenTouchDrag;
 		TouchManage.WhenTouchStart+=WhenTouchStart;
 		TouchManage.WhenTouchClick+=WhenTouchClick;

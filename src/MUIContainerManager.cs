@@ -43,6 +43,10 @@ public class MUIContainerManager
 			// them stay the same.
 			sub.SetContainerRenderQueue(sub.m_renderQueue-minRenderQueue);
 		}
+		if(m_allContainers.Count>0)
+		{
+			m_endQueue=m_endQueue-minRenderQueue;
+		}
 	}
 
 	public static void SetUPContainerRenderQueue(MUIContainer Container)
@@ -62,7 +66,7 @@ public class MUIContainerManager
 			}
 		}
 		
-		m_endQueue=m_endQueue-deltaRenderQueue;
+		m_endQueue=m_endQueue-deltaRenderQueue-1;
 	}
 
 	public static void SetTop(MUIContainer Container)

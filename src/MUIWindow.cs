@@ -36,8 +36,8 @@ public class MUIWindow : MonoBehaviour {
 		{
 			return false;
 		}
-		// The item is appended to the list while the icon goes onto the existing entry at index.
-		_Items.Add(obj);
+		// The item takes the existing entry at index, and its icon goes onto that entry.
+		obj._obj = _Items[index] as Transform;
 		(_Items[index] as Transform).GetComponent<Renderer>().material.mainTexture = obj._icon;
 		return true;
 	}

@@ -43,7 +43,7 @@ public class MUI_Base : MonoBehaviour
         {
             // Falls back to the scene object named SDKUICamera when TouchManage has not set its
             // camera yet.
-            cam = GameObject.Find("SDKUICamera").GetComponent<Camera>();
+            cam = GameObject.Find("SDKUICamera")?.GetComponent<Camera>();
             if (cam == null)
             {
                 yield break;
@@ -98,7 +98,7 @@ public class MUI_Base : MonoBehaviour
 
     }
 
-    public void WhenStartEnd()
+    virtual public void WhenStartEnd()
     {
 
 
@@ -110,7 +110,7 @@ public class MUI_Base : MonoBehaviour
         cam = TouchManage.m_cam;
         if (cam == null)
         {
-            cam = GameObject.Find("SDKUICamera").GetComponent<Camera>();
+            cam = GameObject.Find("SDKUICamera")?.GetComponent<Camera>();
             if (cam == null)
             {
                 return;

@@ -80,7 +80,7 @@ public class TouchManage : MonoBehaviour {
 					}
 
 				}
-				else
+				else if(touchNow||isDraging)
 				{
 					Vector3 vec=new Vector3(Input.GetTouch(0).position.x,Input.GetTouch(0).position.y,0);
 					//if distanse>10,enter the draging
@@ -146,8 +146,9 @@ public class TouchManage : MonoBehaviour {
 	{
 		Ray ray=cam.ScreenPointToRay(pos);
 		// Only hits within 100 units on the masked layers count; RaycastAll gives hits in no set
-		// order, so hits[0] is not surely the nearest.
+		// order, so they are sorted to make hits[0] the nearest.
 		RaycastHit[] hits=Physics.RaycastAll(ray,100,m_mask.value);
+		System.Array.Sort(hits,(a,b)=>a.distance.CompareTo(b.distance));
 		if(hits.Length!=0)
 		{
 			return hits[0].collider.gameObject;

@@ -100,6 +100,30 @@ public class SdkUiTests
 	}
 
 	[Fact]
+	public void AFingerLeftFromTwoReachesNoElement()
+	{
+		Build();
+		Vector3 item = GameObject.Find("DragItem").transform.position;
+		// Before any one-finger touch, then after a tap on the draggable item.
+		for (int i = 0; i < 2; i++)
+		{
+			Engine.TouchDown(new Vector2(270f, 420f));
+			Engine.TouchDown(new Vector2(540f, 900f), 1);
+			Engine.Frame();
+			Engine.TouchUp(0);
+			Engine.Frame(2);
+			Engine.TouchMove(new Vector2(640f, 1100f), 1);
+			Engine.Frame();
+			Engine.TouchUp(1);
+			Engine.Frame(2);
+			Engine.Tap(new Vector2(810f, 420f));
+			Engine.Frame();
+		}
+		Assert.Equal(item, GameObject.Find("DragItem").transform.position);
+		NoExceptions();
+	}
+
+	[Fact]
 	public void ANewScreenSizeRescalesTheRootAndTouchesFollow()
 	{
 		Build();
@@ -145,5 +169,6 @@ public class SdkUiTests
 		Assert.True(window.GetComponent<MUIWindow>().ChangeItem(new MUI_item { _icon = icon }, 4));
 		Assert.Same(icon, window.FindChild("4").GetComponent<Renderer>().material.mainTexture);
 		Assert.False(window.GetComponent<MUIWindow>().ChangeItem(new MUI_item { _icon = icon }, 7));
+		Assert.False(window.GetComponent<MUIWindow>().ChangeItem(new MUI_item { _icon = icon }, 6));
 	}
 }
