@@ -582,15 +582,17 @@ public class BaiKeBookControl : MonoBehaviour
                 }
             }
             SetModelTransform m_setmodeltransform = modelGameObject.GetComponent<SetModelTransform>();
-            // SetModelTransform is added only once, but FourDExperienceModelControl is added on
-            // every call.
+            // SetModelTransform and FourDExperienceModelControl are added only once.
             if (m_setmodeltransform == null)
             {
                 modelGameObject.AddComponent<SetModelTransform>();
                 m_setmodeltransform = modelGameObject.GetComponent<SetModelTransform>();
             }
 
-            modelGameObject.AddComponent<FourDExperienceModelControl>();
+            if (modelGameObject.GetComponent<FourDExperienceModelControl>() == null)
+            {
+                modelGameObject.AddComponent<FourDExperienceModelControl>();
+            }
             FourDExperienceModelControl m_fourDExperienceModelControl = modelGameObject.GetComponent<FourDExperienceModelControl>();
             if (m_fourDExperienceModelControl != null)
             {

@@ -18,7 +18,7 @@ public class DestroyParticle : MonoBehaviour
             if(ps.IsAlive())
             {
                 return;  //播放中
-            }else{
+            }else if(ps == particles[particles.Length - 1]){
 
                 Destroy(this.transform.gameObject);//播放结束可以销毁
             }

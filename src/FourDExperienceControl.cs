@@ -71,6 +71,7 @@ public class FourDExperienceControl : MonoBehaviour
 		Debug.Log ("GameInteraction.MsgGetCommonPath()"+ GameInteraction.MsgGetResStoreRootPath ());
 		string u3dModelPath2=string.Empty;
 		if (u3dModelPath.Contains (GameInteraction.MsgGetResStoreRootPath ())) {
+			tempPath=u3dModelPath;
 			u3dModelPath += "/customModel5x_android.unity3d";
 
 			Debug.Log("======================u3dModelPath========000================"+u3dModelPath);
@@ -106,7 +107,7 @@ public class FourDExperienceControl : MonoBehaviour
 
 
 		// The primary path is tried first, then the model.mxrfbx fallback; when neither exists the
-		// page path is stored as the one being downloaded.
+		// path asked for is stored as the one being downloaded.
 		if (File.Exists (u3dModelPath))
 		{
 			if (GameGlobal.m_gamecontrol.isGameMode) {
@@ -175,6 +176,7 @@ public class FourDExperienceControl : MonoBehaviour
 			Debug.Log("======MsgHideHeadViews=====");
 			GameInteraction.MsgRemoveModelLoadingView ();
 			GameInteraction.MsgHideHeadViews ();
+			isModelLoading = false;
 		}
 	}
 	public void MsgHideHeadViews()

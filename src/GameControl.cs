@@ -1634,6 +1634,7 @@ public class GameControl : MonoBehaviour
 			string foldPath = modelResourcePathTemp.Substring(0, modelResourcePathTemp.LastIndexOf('/'));
 			if (Directory.Exists(foldPath))
 			{
+				isMXRFBXFile = true;
 				string[] files = System.IO.Directory.GetFiles(foldPath);
 				foreach (string s in files)
 				{

@@ -235,6 +235,7 @@ public class VXMLParse : MonoBehaviour {
 		markerHash=book.getMarkHashTable();
 		int markerHashLength=markerHash.Count;
 		Debug.Log("===========markerHash 长度=========="+markerHashLength);
+		markersCount=markerHashLength;
 		markerPaths=new string[markerHashLength];
 		markerIdValues=new int[markerHashLength];
 		markerIdNames=new string[markerHashLength];
@@ -784,6 +785,7 @@ public class VXMLParse : MonoBehaviour {
 				xmlDocBaiKe.XmlResolver = null;
 				xmlDocBaiKe.Load (filePath);
 				xmlDocBaiKePath = filePath;
+				baiKeMarkerType = null;
 		}
 	
 			XmlNodeList actionGUIDList=xmlDocBaiKe.GetElementsByTagName("action_type");
@@ -900,6 +902,7 @@ public class VXMLParse : MonoBehaviour {
                 xmlDocClassSchedule.XmlResolver = null;
                 xmlDocClassSchedule.Load(filePath);
                 xmlDocClassSchedulePath = filePath;
+                classScheduleMarkerType = null;
             }
             XmlNodeList actionGUIDList = xmlDocClassSchedule.GetElementsByTagName("action_type");
             foreach (XmlNode action_type in actionGUIDList)
@@ -1008,9 +1011,9 @@ public class VXMLParse : MonoBehaviour {
     public void ReadBaiKeMarkerButtonLast(int markerIndex) {
         if (File.Exists(filePath))
         {
-            // The arrays are rebuilt only when filePath differs from the cached path. On the first
-            // call the cached path is empty, so any real path triggers a build.
-            if (!xmlDocBaiKePath.Equals(filePath))
+            // The arrays are rebuilt when filePath differs from the cached path or when they were not
+            // built for it (the tap handler loads the document without them).
+            if (!xmlDocBaiKePath.Equals(filePath) || baiKeMarkerType == null)
             {
                 xmlDocBaiKe = new XmlDocument();
                 xmlDocBaiKe.XmlResolver = null;
@@ -1086,7 +1089,7 @@ public class VXMLParse : MonoBehaviour {
     public void ReadClassScheduleMarkerButtonLast(int markerIndex) {
         if (File.Exists(filePath))
         {
-            if (!xmlDocClassSchedulePath.Equals(filePath))
+            if (!xmlDocClassSchedulePath.Equals(filePath) || classScheduleMarkerType == null)
             {
                 xmlDocClassSchedule = new XmlDocument();
                 xmlDocClassSchedule.XmlResolver = null;

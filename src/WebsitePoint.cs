@@ -28,10 +28,10 @@ public class WebsitePoint : IPoint
         if (m_url != null)
         {
             Application.OpenURL(m_url);
-            // Removal of the loading view goes through Invoke instead of a direct call.
-            Invoke("removeLoadingView", 0f);
             isScriptBool = true;
         }
+        // Removal of the loading view goes through Invoke instead of a direct call.
+        Invoke("removeLoadingView", 0f);
     }
 
     public override void Stop()

@@ -93,6 +93,18 @@ public class FourDTests
 	}
 
 	[Fact]
+	public void AGameShownInTheEnlargedViewEndsLoading()
+	{
+		Open();
+		Send("IsGameTypeModel");
+		Send("ShowFourDModelDetailEvent", "sample_book/games/race5x_android.unity3d");
+		Engine.Run(2f);
+		Assert.Equal("Race(Clone)", FourDModel.name);
+		Assert.False(GameGlobal.m_fourdexperiencecontrol.getIsModelLoading);
+		NoExceptions();
+	}
+
+	[Fact]
 	public void TapOnAColliderReachesTheModelsTouchEventOrItsNewerAnimationControl()
 	{
 		Open();

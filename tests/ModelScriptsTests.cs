@@ -54,6 +54,15 @@ public class ModelScriptsTests
 		model.AddComponent<DestroyModelByTime>().destroyTime = 1f;
 		GameObject kept = new GameObject("Kept");
 		DestroyModelByTime keep = kept.AddComponent<DestroyModelByTime>();
+		// Two particle systems side by side, done after 0.4 s and after 2 s.
+		GameObject sparks = new GameObject("Sparks", typeof(DestroyParticle));
+		foreach (float time in new[] { 0.2f, 1f })
+		{
+			ParticleSystem system = new GameObject("Spark", typeof(ParticleSystem)).GetComponent<ParticleSystem>();
+			system.transform.parent = sparks.transform;
+			system.loop = false;
+			system.duration = system.startLifetime = time;
+		}
 		Engine.Frame();
 		keep.enabled = false;
 		Engine.Run(0.4f);
@@ -62,8 +71,10 @@ public class ModelScriptsTests
 		Assert.True(model.GetComponent<Animation>().IsPlaying("Run"));
 		Engine.Run(0.3f);
 		Assert.True(model);
+		Assert.True(sparks);
 		Engine.Run(2f);
 		Assert.False(model);
+		Assert.False(sparks);
 		Assert.True(kept);
 	}
 

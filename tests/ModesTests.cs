@@ -79,6 +79,46 @@ public class ModesTests
 	}
 
 	[Fact]
+	public void AnEncyclopediaModelLostAgainKeepsOneFourDControl()
+	{
+		// Opened as a picture book first, so the tracker holds its pages; then as an encyclopedia.
+		string json = Open("1");
+		Send("LoadBookMarker", json);
+		Send("LoadBookMarker", json.Replace("\"template_id\":\"1\"", "\"template_id\":\"22\""));
+		// The 4D-experience style (an inspector setting of BaiKeBookControl).
+		GameGlobal.m_baikebookcontrol.isZhongShaoFun = true;
+		Send("BaiKeBookModelMarkerChanged", "1");
+		Engine.Run(4f);
+		// The host turns page tracking on; the model's page is seen, then lost.
+		Send("MsgOpenRecFunc");
+		Camera(Page(1));
+		Camera(Path.Combine(root, "none.png"));
+		Assert.Single(GameObject.Find("Model1(Clone)").GetComponents<FourDExperienceModelControl>());
+		NoExceptions();
+	}
+
+	[Theory]
+	[InlineData("22")]
+	[InlineData("17")]
+	public void TheFallbackHandlerRunsACardsButtonAfterItsTapHandler(string template)
+	{
+		Send("LoadBookMarker", Open(template));
+		// Card 0 seen runs its tap handler; then its fallback handler runs the same button.
+		Camera(Page(0));
+		Scene.Host.Received.Clear();
+		if (template == "22")
+		{
+			GameGlobal.m_vxmlparse.ReadBaiKeMarkerButtonLast(0);
+		}
+		else
+		{
+			GameGlobal.m_vxmlparse.ReadClassScheduleMarkerButtonLast(0);
+		}
+		Assert.Contains("MsgBtnClick 1 b0  540 960", Scene.Host.Received);
+		NoExceptions();
+	}
+
+	[Fact]
 	public void APanoramaBuildsItsPointsAndKeepsLockedButtonsShut()
 	{
 		string json = Open("26");
