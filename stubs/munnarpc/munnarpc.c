@@ -64,19 +64,19 @@ static int bad_index(int i, size_t n) {
 }
 
 /* --- growable array of fixed-size items --- */
-typedef struct { char *a; size_t n, cap; } vec;
-static void *vec_at(vec *v, size_t esz, size_t i) { return v->a + esz * i; }
-static void *vec_push(vec *v, size_t esz) {
+typedef struct { char *items; size_t n, cap; } vec;
+static void *vec_at(vec *v, size_t item_size, size_t i) { return v->items + item_size * i; }
+static void *vec_push(vec *v, size_t item_size) {
   if (v->n == v->cap) {
     size_t cap = v->cap ? v->cap * 2 : 8;
-    char *a = realloc(v->a, esz * cap);
-    if (!a) abort();
-    v->a = a; v->cap = cap;
+    char *items = realloc(v->items, item_size * cap);
+    if (!items) abort();
+    v->items = items; v->cap = cap;
   }
-  memset(v->a + esz * v->n, 0, esz);
-  return v->a + esz * v->n++;
+  memset(v->items + item_size * v->n, 0, item_size);
+  return v->items + item_size * v->n++;
 }
-static void vec_free(vec *v) { free(v->a); v->a = NULL; v->n = v->cap = 0; }
+static void vec_free(vec *v) { free(v->items); v->items = NULL; v->n = v->cap = 0; }
 
 /* --- files --- */
 typedef struct { char *path; unsigned char *bytes; size_t len; int ok; } image;
@@ -138,12 +138,12 @@ static struct {
   int runFrameTrack, runRecognition, runNFTStats;
   int nftSize; double nftScale;
   char *camera; int cameraSet;
-} T = { .width = 480, .height = 360, .fps = 30.f };
+} tracker = { .width = 480, .height = 360, .fps = 30.f };
 
 EXPORT void munnarpc_set_camera(const char *path) {
-  free(T.camera);
-  T.camera = path ? strdup(path) : NULL;
-  T.cameraSet = 1;
+  free(tracker.camera);
+  tracker.camera = path ? strdup(path) : NULL;
+  tracker.cameraSet = 1;
 }
 
 /* --- results --- */
@@ -264,41 +264,41 @@ EXPORT void CSharp_tellalorRecognition_setAim(tellalorRecognition *r, int x, int
 /* (camera index, width, height, fps, thread mode, pixel format) */
 /* A new tracker session: nothing runs and no page or card is loaded until the app says so. */
 EXPORT void CSharp_MILThread_Init__SWIG_4(int camIdx, int width, int height, float fps, int threadMode, int pixelFormat) {
-  T.camIdx = camIdx; T.width = width; T.height = height; T.fps = fps; T.threadMode = threadMode; T.pixelFormat = pixelFormat;
-  T.runFrameTrack = T.runRecognition = T.runNFTStats = 0;
+  tracker.camIdx = camIdx; tracker.width = width; tracker.height = height; tracker.fps = fps; tracker.threadMode = threadMode; tracker.pixelFormat = pixelFormat;
+  tracker.runFrameTrack = tracker.runRecognition = tracker.runNFTStats = 0;
   CSharp_tellalorNFTBasedDB_Clear(&Options.NFTBasedDB);
   CSharp_tellalorRecognition_clearMarker(&Options.Recognizer);
 }
 EXPORT void CSharp_MILThread_Start(void) {
-  if (!T.cameraSet) { free(T.camera); T.camera = getenv("MUNNARPC_CAMERA") ? strdup(getenv("MUNNARPC_CAMERA")) : NULL; }
-  T.started = 1;
+  if (!tracker.cameraSet) { free(tracker.camera); tracker.camera = getenv("MUNNARPC_CAMERA") ? strdup(getenv("MUNNARPC_CAMERA")) : NULL; }
+  tracker.started = 1;
 }
-EXPORT void CSharp_MILThread_Stop__SWIG_1(void) { T.started = 0; }
-EXPORT void CSharp_MILThread_SwitchCamera(void) { T.camIdx = !T.camIdx; }
-EXPORT int CSharp_MILThread_GetCamImageWidth(void) { return T.width; }
-EXPORT int CSharp_MILThread_GetCamImageHeight(void) { return T.height; }
-EXPORT void CSharp_MILThread_SetNFTSize__SWIG_0(int size, double scale) { T.nftSize = size; T.nftScale = scale; }
-EXPORT void CSharp_MILThread_SetRunFrameTrack(int on) { T.runFrameTrack = on; }
-EXPORT void CSharp_MILThread_SetRunRecognition(int on) { T.runRecognition = on; }
-EXPORT void CSharp_MILThread_SetRunNFTStats(int on) { T.runNFTStats = on; }
-EXPORT int CSharp_MILThread_IsRunningFrameTrack(void) { return T.runFrameTrack; }
-EXPORT int CSharp_MILThread_IsRunningRecognition(void) { return T.runRecognition; }
-EXPORT int CSharp_MILThread_IsRunningNFTStats(void) { return T.runNFTStats; }
+EXPORT void CSharp_MILThread_Stop__SWIG_1(void) { tracker.started = 0; }
+EXPORT void CSharp_MILThread_SwitchCamera(void) { tracker.camIdx = !tracker.camIdx; }
+EXPORT int CSharp_MILThread_GetCamImageWidth(void) { return tracker.width; }
+EXPORT int CSharp_MILThread_GetCamImageHeight(void) { return tracker.height; }
+EXPORT void CSharp_MILThread_SetNFTSize__SWIG_0(int size, double scale) { tracker.nftSize = size; tracker.nftScale = scale; }
+EXPORT void CSharp_MILThread_SetRunFrameTrack(int on) { tracker.runFrameTrack = on; }
+EXPORT void CSharp_MILThread_SetRunRecognition(int on) { tracker.runRecognition = on; }
+EXPORT void CSharp_MILThread_SetRunNFTStats(int on) { tracker.runNFTStats = on; }
+EXPORT int CSharp_MILThread_IsRunningFrameTrack(void) { return tracker.runFrameTrack; }
+EXPORT int CSharp_MILThread_IsRunningRecognition(void) { return tracker.runRecognition; }
+EXPORT int CSharp_MILThread_IsRunningNFTStats(void) { return tracker.runNFTStats; }
 
 /* --- movie player: status as the binding's VideoStatus --- */
 enum { VID_STATUS_STOPPED, VID_STATUS_PLAYING, VID_STATUS_PAUSED };
-static struct { int opened, status; } M;
+static struct { int opened, status; } movie;
 EXPORT void CSharp_MIL_MoviePlayerPlayFile__SWIG_0(const char *path, int loop) {
   FILE *f = path && *path ? fopen(path, "rb") : NULL;
   (void)loop;
-  M.opened = f != NULL;
-  M.status = f ? VID_STATUS_PLAYING : VID_STATUS_STOPPED;
+  movie.opened = f != NULL;
+  movie.status = f ? VID_STATUS_PLAYING : VID_STATUS_STOPPED;
   if (f) fclose(f);
 }
-EXPORT void CSharp_MIL_MoviePlayerPlay(void) { if (M.opened) M.status = VID_STATUS_PLAYING; }
-EXPORT void CSharp_MIL_MoviePlayerPause(void) { if (M.status == VID_STATUS_PLAYING) M.status = VID_STATUS_PAUSED; }
-EXPORT void CSharp_MIL_MoviePlayerStop(void) { M.status = VID_STATUS_STOPPED; }
-EXPORT int CSharp_MIL_MoviePlayerGetStatus(void) { return M.status; }
+EXPORT void CSharp_MIL_MoviePlayerPlay(void) { if (movie.opened) movie.status = VID_STATUS_PLAYING; }
+EXPORT void CSharp_MIL_MoviePlayerPause(void) { if (movie.status == VID_STATUS_PLAYING) movie.status = VID_STATUS_PAUSED; }
+EXPORT void CSharp_MIL_MoviePlayerStop(void) { movie.status = VID_STATUS_STOPPED; }
+EXPORT int CSharp_MIL_MoviePlayerGetStatus(void) { return movie.status; }
 
 /* Pointer into the database entry: valid until the next AddNFT or Clear. NULL for a bad index. */
 EXPORT milSize *CSharp_MILThread_GetMarkerSize(unsigned idx) {
@@ -314,24 +314,24 @@ static float similarity(const unsigned char *a, size_t na, const image *m) {
 
 /* One poll: reads the camera file and fills the results (see the top comment). */
 EXPORT void CSharp_MILThread_RequestImg(milTrackResults *r) {
-  r->IsNew = T.started;
+  r->IsNew = tracker.started;
   r->Vec.n = 0; r->Stats.Overall = 0.f; r->RecognitionID = -1; r->IsRecognitionAim = 0;
-  if (!T.started) return;
+  if (!tracker.started) return;
   unsigned char *cam; size_t len;
-  int ok = read_file(T.camera, &cam, &len);
+  int ok = read_file(tracker.camera, &cam, &len);
   vec *markers = &Options.NFTBasedDB.markers;
-  for (size_t i = 0; T.runFrameTrack && i < markers->n; i++) {
+  for (size_t i = 0; tracker.runFrameTrack && i < markers->n; i++) {
     nft_marker *m = vec_at(markers, sizeof(nft_marker), i);
     milTrackResult *res = vec_push(&r->Vec, sizeof(milTrackResult));
     res->PageIdx = (int)i;
     res->FoundFlag = same_bytes(&m->img, cam, len, ok);
   }
-  for (size_t i = 0; T.runNFTStats && ok && i < markers->n; i++) {
+  for (size_t i = 0; tracker.runNFTStats && ok && i < markers->n; i++) {
     float s = similarity(cam, len, &((nft_marker *)vec_at(markers, sizeof(nft_marker), i))->img);
     if (s > r->Stats.Overall) r->Stats.Overall = s;
   }
   tellalorRecognition *rec = &Options.Recognizer;
-  for (size_t i = 0; T.runRecognition && i < rec->cards.n; i++) {
+  for (size_t i = 0; tracker.runRecognition && i < rec->cards.n; i++) {
     if (same_bytes(vec_at(&rec->cards, sizeof(image), i), cam, len, ok)) {
       r->RecognitionID = (int)i;
       r->IsRecognitionAim = rec->aimSet;
