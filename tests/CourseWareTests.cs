@@ -7,7 +7,7 @@ using Xunit;
 using KeJian;
 using KeJian.Data;
 
-/// <summary>J20-J22: the sample courseware (example/courseware) opened through GameControl and played.</summary>
+/// <summary>The sample courseware (example/courseware) opened through GameControl and played.</summary>
 public class CourseWareTests
 {
 	/// <summary>A fresh scene and a fresh copy of the sample courseware; returns its folder.</summary>

@@ -3,8 +3,8 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// J10 and J19, and the model placement of J3: the enlarged 4D view driven through GameControl with
-/// the sample book (example/), taps on the model's colliders, and the gesture rules.
+/// The enlarged 4D view and a page model's placement, driven through GameControl with the sample
+/// book (example/), taps on the model's colliders, and the gesture rules.
 /// </summary>
 public class FourDTests
 {
@@ -235,7 +235,7 @@ public class FourDTests
 	public void GesturesTurnByModeScaleAndMoveOnlyWhileTheModelMay()
 	{
 		Scene.munnarpc_set_camera(null);
-		Scene.Build(Path.Combine(Path.GetTempPath(), "h6-gestures"));
+		Scene.Build(Path.Combine(Path.GetTempPath(), "gestures-test"));
 		GameObject model = Scene.Add("Model", null, typeof(GestureControlForARGyro));
 		model.transform.position = new Vector3(0f, 0f, 5f);
 		Vector2 centre = new Vector2(540f, 960f), side = new Vector2(100f, 0f), up = new Vector2(0f, 270f);

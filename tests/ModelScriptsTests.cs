@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>J25: scripts that ship on model objects, attached as a loaded model carries them.</summary>
+/// <summary>Scripts that ship on model objects, attached as a loaded model carries them.</summary>
 public class ModelScriptsTests
 {
 	static GameObject Cube(string name, Vector3 pos, float size, bool trigger = false)
@@ -26,7 +26,7 @@ public class ModelScriptsTests
 	[Fact]
 	public void TheScanLineSweepsDownAndBackWhileEnabled()
 	{
-		Scene.Build(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h9-models"));
+		Scene.Build(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "model-scripts-test"));
 		DrawLineMove move = GameGlobal.m_linemove;
 		Transform line = move.line.transform;
 		move.moveSpeed = 100f;
@@ -168,7 +168,7 @@ public class ModelScriptsTests
 	[Fact]
 	public void AFingerReleasedOnAModelTagPlaysThatTagsSound()
 	{
-		Scene.Build(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h9-models"));
+		Scene.Build(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "model-scripts-test"));
 		AudioSource[] sounds = new AudioSource[2];
 		for (int i = 0; i < 2; i++)
 		{

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// J11-J14: the book modes driven through GameControl with example's mode_book (see SampleBook):
+/// The book modes driven through GameControl with example's mode_book (see SampleBook):
 /// one book serves every mode, its mode set by the JSON's template_id and track_mode.
 /// </summary>
 public class ModesTests

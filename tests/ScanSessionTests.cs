@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// J1-J9, J15-J19: the scan session with the sample book, driven as the host and the camera
+/// The scan session with the sample book, driven as the host and the camera
 /// drive it (UnitySendMessage to GameControl, the tracker's camera file, taps).
 /// </summary>
 public class ScanSessionTests

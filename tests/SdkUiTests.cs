@@ -3,14 +3,14 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>J23: the SDK UI of the scene (start/Scene.SdkUI.cs) under touches and screen changes.</summary>
+/// <summary>The SDK UI of the scene (start/Scene.SdkUI.cs) under touches and screen changes.</summary>
 public class SdkUiTests
 {
 	static readonly Color White = new Color(1f, 1f, 1f, 1f);
 
 	static void Build()
 	{
-		Scene.Build(Path.Combine(Path.GetTempPath(), "h9-sdkui"));
+		Scene.Build(Path.Combine(Path.GetTempPath(), "sdkui-test"));
 		Engine.Frame(5);
 	}
 

@@ -4,7 +4,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-/// <summary>J24: the tracker binding and the SDK components, as Globals finds them.</summary>
+/// <summary>The tracker binding and the SDK components, as Globals finds them.</summary>
 public class TrackerTests
 {
 	static string Write(string dir, string name, string text)

@@ -3,7 +3,7 @@ using System.Xml;
 using UnityEngine;
 using Xunit;
 
-/// <summary>J26: XMLParseControl's four calls on its XML file under Application.dataPath.</summary>
+/// <summary>XMLParseControl's four calls on its XML file under Application.dataPath.</summary>
 public class XmlParseControlTests
 {
 	static string Root(string file)
@@ -16,7 +16,7 @@ public class XmlParseControlTests
 	static void WithControl(System.Action<XMLParseControl, string> body)
 	{
 		string keep = Engine.DataRoot;
-		Engine.DataRoot = Path.Combine(Path.GetTempPath(), "h9-xml-" + System.Guid.NewGuid().ToString("N"));
+		Engine.DataRoot = Path.Combine(Path.GetTempPath(), "xml-test-" + System.Guid.NewGuid().ToString("N"));
 		try
 		{
 			Engine.Reset();
