@@ -244,7 +244,7 @@ public class FourDTests
 		// the model a quarter turn.
 		Drag(centre, centre + up);
 		Assert.Equal(Quaternion.identity, model.transform.rotation);
-		model.GetComponent<GestureControlForARGyro>().switchGestureMode(3);
+		model.GetComponent<GestureControlForARGyro>().switchGestureMode(GestureControlForARGyro.GestureMode.FourDExperienceMode);
 		Drag(centre, centre + up);
 		Assert.Equal(90f, model.transform.eulerAngles.x, 2);
 
