@@ -55,9 +55,9 @@ public class AndroidJavaObject : IDisposable
         var ms = TargetType.GetMethods(All).Where(m => m.Name == name && m.GetParameters().Length == args.Length && (m.IsStatic || Instance != null))
             .OrderBy(m => m.IsStatic == preferStatic ? 0 : 1).ToList();
         if (ms.Count == 0) throw new AndroidJavaException($"java.lang.NoSuchMethodError: no method {name} with {args.Length} arguments in {TargetType.FullName}");
-        var m0 = ms.FirstOrDefault(m => m.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(b => b)) ?? ms[0];
-        var conv = m0.GetParameters().Select((p, i) => ChangeType(args[i], p.ParameterType)).ToArray();
-        try { return m0.Invoke(m0.IsStatic ? null : Instance, conv); }
+        var method = ms.FirstOrDefault(m => m.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(b => b)) ?? ms[0];
+        var converted = method.GetParameters().Select((p, i) => ChangeType(args[i], p.ParameterType)).ToArray();
+        try { return method.Invoke(method.IsStatic ? null : Instance, converted); }
         catch (TargetInvocationException e) { throw new AndroidJavaException(e.InnerException?.ToString()); }
     }
     object Read(string name)
