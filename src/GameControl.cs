@@ -587,7 +587,7 @@ public class GameControl : MonoBehaviour
 					m_gesturecontrolforargyro = customBookModelGameObject.GetComponent<GestureControlForARGyro>();
 					if (m_gesturecontrolforargyro != null)
 					{
-						m_gesturecontrolforargyro.switchGestureMode(3);
+						m_gesturecontrolforargyro.switchGestureMode(GestureControlForARGyro.GestureMode.FourDExperienceMode);
 					}
 				}
 
@@ -859,8 +859,7 @@ public class GameControl : MonoBehaviour
 	{
 		// The newer touch-animation controllers take precedence. MHS_TOUCHEVENT receives the tap
 		// only when neither controller is on touchModelRoot.
-		bool flag = GameGlobal.m_gamecontrol.CheckIfNewModelAnimationMode();
-		if (flag)
+		if (GameGlobal.m_gamecontrol.CheckIfNewModelAnimationMode())
 		{
 			GameGlobal.m_gamecontrol.NewModelAnimationTouchEvent(colliderName);
 		}
@@ -1184,12 +1183,12 @@ public class GameControl : MonoBehaviour
 	{
 		// Only objects tagged TrackMarker are destroyed. The model memory is always released
 		// afterwards, even when none were found.
-		GameObject[] GameObjectArray = GameObject.FindGameObjectsWithTag("TrackMarker");
-		if (GameObjectArray.Length != 0)
+		GameObject[] markers = GameObject.FindGameObjectsWithTag("TrackMarker");
+		if (markers.Length != 0)
 		{
-			foreach (GameObject GameObjectTemp in GameObjectArray)
+			foreach (GameObject marker in markers)
 			{
-				Destroy(GameObjectTemp);
+				Destroy(marker);
 			}
 		}
 
@@ -1762,15 +1761,15 @@ public class GameControl : MonoBehaviour
 		GameObject[] onLineButtonObject = GameObject.FindGameObjectsWithTag("OnLineButton");
 		if (onLineButtonObject.Length != 0)
 		{
-			foreach (GameObject GameObjectTemp in onLineButtonObject)
+			foreach (GameObject button in onLineButtonObject)
 			{
 				if (index.Equals("1"))
 				{
-					GameObjectTemp.transform.localScale = Vector3.one;
+					button.transform.localScale = Vector3.one;
 				}
 				else if (index.Equals("0"))
 				{
-					GameObjectTemp.transform.localScale = Vector3.zero;
+					button.transform.localScale = Vector3.zero;
 				}
 			}
 		}
@@ -1779,18 +1778,18 @@ public class GameControl : MonoBehaviour
 
 	public void ShowAndHideCustomButtons(string index)
 	{
-		GameObject[] onLineButtonObject = GameObject.FindGameObjectsWithTag("CustomButton");
-		if (onLineButtonObject.Length != 0)
+		GameObject[] customButtonObject = GameObject.FindGameObjectsWithTag("CustomButton");
+		if (customButtonObject.Length != 0)
 		{
-			foreach (GameObject GameObjectTemp in onLineButtonObject)
+			foreach (GameObject button in customButtonObject)
 			{
 				if (index.Equals("1"))
 				{
-					GameObjectTemp.transform.localScale = Vector3.one;
+					button.transform.localScale = Vector3.one;
 				}
 				else if (index.Equals("0"))
 				{
-					GameObjectTemp.transform.localScale = Vector3.zero;
+					button.transform.localScale = Vector3.zero;
 				}
 			}
 		}
@@ -2242,17 +2241,17 @@ public class GameControl : MonoBehaviour
 
 	public bool CheckIfNewModelAnimationMode()
 	{
-		bool retuenValue = false;
+		bool returnValue = false;
 		if (touchModelRoot != null)
 		{
 			ModelAnimationTouchControl_V103 m_V103 = touchModelRoot.GetComponent<ModelAnimationTouchControl_V103>();
 			ModelAnimationTouchControl m_ModelAnimationTouchControl = touchModelRoot.GetComponent<ModelAnimationTouchControl>();
 			if (m_V103 != null || m_ModelAnimationTouchControl != null)
 			{
-				retuenValue = true;
+				returnValue = true;
 			}
 		}
-		return retuenValue;
+		return returnValue;
 	}
 
 	//点击事件响应
@@ -2634,9 +2633,9 @@ public class GameControl : MonoBehaviour
 		ScanUI.transform.localScale = Vector3.one;
 	}
 
-	public void MsgGetOfflineOritation(string oritation)
+	public void MsgGetOfflineOritation(string orientation)
 	{
-		Debug.Log("====oritation====" + oritation);
+		Debug.Log("====oritation====" + orientation);
 
 
 		// For drawing books only the first call has any effect. isFirstToDrawBook then stays false
@@ -2661,7 +2660,7 @@ public class GameControl : MonoBehaviour
 		else
 		{
 			// LANDSCAPE-LEFT=3 PORTRAIT=1
-			if (oritation.Equals("Landscape"))
+			if (orientation.Equals("Landscape"))
 			{
 				canChange = true;
 				ResetUIPosAndrScale();
@@ -3387,7 +3386,7 @@ public class GameControl : MonoBehaviour
 			// component keeps its mode.
 			customBookModelGameObject.AddComponent<GestureControlForARGyro>();
 			m_gesturecontrolforargyro = customBookModelGameObject.GetComponent<GestureControlForARGyro>();
-			m_gesturecontrolforargyro.switchGestureMode(2);
+			m_gesturecontrolforargyro.switchGestureMode(GestureControlForARGyro.GestureMode.ARMode);
 		}
 	}
 
@@ -3414,7 +3413,7 @@ public class GameControl : MonoBehaviour
 		{
 			customBookModelGameObject.AddComponent<GestureControlForARGyro>();
 			m_gesturecontrolforargyro = customBookModelGameObject.GetComponent<GestureControlForARGyro>();
-			m_gesturecontrolforargyro.switchGestureMode(2);
+			m_gesturecontrolforargyro.switchGestureMode(GestureControlForARGyro.GestureMode.ARMode);
 		}
 	}
 
@@ -3649,7 +3648,7 @@ public class GameControl : MonoBehaviour
 		{
 			if (c is Graphic)
 			{
-				(c as Graphic).CrossFadeAlpha((float)type, 1f, true);
+				(c as Graphic).CrossFadeAlpha(type, 1f, true);
 			}
 		}
 	}
