@@ -39,7 +39,7 @@ public class VXMLParse : MonoBehaviour {
 	private string modelAnimationNameTemp=string.Empty;
 	private bool isAlreadySendMessage=false;
 	private string[] modelColliderNames=new string[]{};
-	private string setColliderId=string.Empty;
+	private string colliderId=string.Empty;
 	private Hashtable markerHash;
 	private int templateModeValueTemp=-1;
     private XmlDocument xmlDocBaiKe; //缓存百科点读的Config.xml
@@ -1373,13 +1373,12 @@ public class VXMLParse : MonoBehaviour {
 								string cameraBackgroundValue=string.Empty;
                                 string showStyleValue = string.Empty;
 								string captionValue=string.Empty;
-                                string isShowCaption=string.Empty;
+                                string showStyle=string.Empty;
 								// Reset for each action so one action's camera_background does not
 								// carry into the next.
 								VideoPlaneControl.Instance.m_needCloseBg=false;
 								foreach(XmlNode children_node in para_child_node_last.ChildNodes){
-                                    var id = children_node.Name;
-                                    switch (id)
+                                    switch (children_node.Name)
                                     {
                                         case "video_id":
                                             if (buttonType !=5)
@@ -1462,8 +1461,8 @@ public class VXMLParse : MonoBehaviour {
                                         GameGlobal.m_gamecontrol.linkModelID = children_node.InnerText;
                                             break;
                                     case "show_style":
-                                        isShowCaption = children_node.InnerText;
-                                        GameGlobal.m_gamecontrol.show_style = isShowCaption;
+                                        showStyle = children_node.InnerText;
+                                        GameGlobal.m_gamecontrol.show_style = showStyle;
                                         break;
                                     // ResStore_Type and ResStore_Path stay on the game control, so
                                     // a later common model with no such nodes uses the previous
@@ -1524,8 +1523,8 @@ public class VXMLParse : MonoBehaviour {
 										}
 										break;
 									case 5: //video3D
-										XmlNodeList videoIdList1=xmlDoc.GetElementsByTagName("video");
-										foreach(XmlNode video_node in videoIdList1){
+										XmlNodeList video3DIdList=xmlDoc.GetElementsByTagName("video");
+										foreach(XmlNode video_node in video3DIdList){
 											XmlNode video_node_first=video_node.FirstChild;
 											if(video_node_first.InnerText.Equals(resourceURL)){
 												XmlNode video_node_sceond=video_node.LastChild;
@@ -1576,23 +1575,23 @@ public class VXMLParse : MonoBehaviour {
                                                     }
                                                 }
                                             string allPath=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookGUID+resourceURL+"/";
-                                            string allPath2=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookGUID+resourceURL;
+                                            string allPathWithoutSlash=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookGUID+resourceURL;
 
                                             // Type "2" resources live under the store root: root
                                             // "/r", path "abc" → "/r/abc_2/".
                                             if (GameGlobal.m_gamecontrol.ResStore_Type.Equals("2")) {
                                                 allPath = GameInteraction.MsgGetResStoreRootPath() + "/" + GameGlobal.m_gamecontrol.ResStore_Path + "_2/";
-                                                allPath2 = GameInteraction.MsgGetResStoreRootPath() + "/" + GameGlobal.m_gamecontrol.ResStore_Path + "_2";
+                                                allPathWithoutSlash = GameInteraction.MsgGetResStoreRootPath() + "/" + GameGlobal.m_gamecontrol.ResStore_Path + "_2";
                                             }
 
-                                        Debug.Log("===allPath2==="+allPath2);
+                                        Debug.Log("===allPath2==="+allPathWithoutSlash);
 
                                             GameGlobal.allPath=allPath;
                                             GameGlobal.isNormalModel=false;
                                             // Returns from the whole method when the folder is
                                             // missing, so later actions and the deferred model are
                                             // skipped and recognition keeps running.
-                                            if(!Directory.Exists(allPath2)){
+                                            if(!Directory.Exists(allPathWithoutSlash)){
                                                 return;
                                             }
                                             GameGlobal.m_NewCourseWareControl.BookName= captionValue;
@@ -1605,7 +1604,7 @@ public class VXMLParse : MonoBehaviour {
                                             GameGlobal.m_mxrsdkfunction.DestroyLoadModelChilds();
                                             GameGlobal.m_gamecontrol.modelButtonId=string.Empty;
                         					Debug.Log("==modelButtonId=="+GameGlobal.m_gamecontrol.modelButtonId);
-                                            GameGlobal.m_mxrsdkfunction.ButtonsAndModelsShowControl(1);
+                                            GameGlobal.m_mxrsdkfunction.ButtonsAndModelsShowControl(MXRSDKFunction.Model_Anim_On);
                                             GameGlobal.m_baikebookcontrol.isShowModel= true;
                                             RenZhiKaAimAtControl.instance.SetAimAtUITex(-1);
 											StartCoroutine(GameGlobal.m_NewCourseWareControl.LoadNewCourseWareModel(allPath,serverPath));
@@ -1743,7 +1742,7 @@ public class VXMLParse : MonoBehaviour {
 	/// matching action_id nodes, so each such node is expected to hold one collider child.
 	/// </summary>
 	public void ReadModelColliderName(string touchButtonEventId){
-		setColliderId=touchButtonEventId;
+		colliderId=touchButtonEventId;
 		if(File.Exists(filePath)){
 			XmlDocument xmlDoc = new XmlDocument(); //XmlDocument实例化
 			xmlDoc.XmlResolver = null;
@@ -1899,7 +1898,7 @@ public class VXMLParse : MonoBehaviour {
 						if(colliderEventType==2){
 							GameGlobal.m_mxrsdkfunction.TouchToPlayModelAnimation(isModelAnimationLoop,modelAnimationName);
 						}else{
-							GameGlobal.m_gamecontrol.ModelColliderTouchEvent(setColliderId,colliderName);
+							GameGlobal.m_gamecontrol.ModelColliderTouchEvent(colliderId,colliderName);
 						}
 					}
 				}
@@ -2018,13 +2017,10 @@ public class VXMLParse : MonoBehaviour {
     /// → 5.
     /// </summary>
     public int GetMarkerNameValue(int markerIndex){
-		int markerNameValue=markerIdValues[markerIndex];
-		return markerNameValue;
+		return markerIdValues[markerIndex];
 	}
 	public string GetMarkerIdName(int markerIndex){
-		string markerIdName=string.Empty;
-		markerIdName=markerHash[markerIdValues[markerIndex]].ToString();
-		return markerIdName;
+		return markerHash[markerIdValues[markerIndex]].ToString();
 	}
     /// <summary>
     /// Builds the touch-to-video table once. After _ModeoList exists, later calls do nothing even
