@@ -294,18 +294,18 @@ public class VXMLParse : MonoBehaviour {
 			// Exactly one button runs its action at once. Zero buttons, or more than one, resets
 			// the model path and goes offline.
 			if(buttonNumber==1){
-				XmlNodeList actionGUIDList=xmlDoc.GetElementsByTagName("action_type");
-				foreach(XmlNode action_type in actionGUIDList){
+				XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_type");
+				foreach(XmlNode action_type in actionTypeList){
 					if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 						XmlNode parameters_parent=action_type.ParentNode;
 						XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 						foreach(XmlNode para_child in parameters.ChildNodes){
 							if(para_child.Name.Equals("marker_id") && para_child.InnerText.Equals(markerIdName)){
 								resourceGUID=parameters_parent.FirstChild.InnerText;
-								XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-								foreach(XmlNode action_type_node in actionTypeList){
-									if(action_type_node.InnerText.Equals(resourceGUID)){
-										XmlNode parameters_node_parent=action_type_node.ParentNode;
+								XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+								foreach(XmlNode action_id_node in actionIdList){
+									if(action_id_node.InnerText.Equals(resourceGUID)){
+										XmlNode parameters_node_parent=action_id_node.ParentNode;
 										// Path to the first inner action: event → last child →
 										// first child → last child (action list) → first child.
 										// parameters_node is that action's first child, whose text
@@ -425,9 +425,9 @@ public class VXMLParse : MonoBehaviour {
 				return;
 			}
 
-			XmlNodeList actionGUIDList=xmlDoc.GetElementsByTagName("action_type");
+			XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_type");
 			int buttonNumber=0;
-			foreach(XmlNode action_type in actionGUIDList){
+			foreach(XmlNode action_type in actionTypeList){
 				if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 					XmlNode parameters_parent=action_type.ParentNode;
 					XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
@@ -451,18 +451,18 @@ public class VXMLParse : MonoBehaviour {
 			}
 			if(buttonNumber==1){
                 Debug.Log ("==一个按钮==");
-				XmlNodeList actionGUIDList2=xmlDoc.GetElementsByTagName("action_type");
-				foreach(XmlNode action_type2 in actionGUIDList2){
+				XmlNodeList actionTypeList2=xmlDoc.GetElementsByTagName("action_type");
+				foreach(XmlNode action_type2 in actionTypeList2){
 					if(action_type2.InnerText=="DE_ACTION_3D_BUTTON"){
 						XmlNode parameters_parent=action_type2.ParentNode;
 						XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 						XmlNode marker_id=parameters.LastChild;
 						if(marker_id.InnerText.Equals(markerIdName)){
 							resourceGUID=parameters_parent.FirstChild.InnerText;
-							XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-							foreach(XmlNode action_type_node in actionTypeList){
-								if(action_type_node.InnerText.Equals(resourceGUID)){
-									XmlNode parameters_node_parent=action_type_node.ParentNode;
+							XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+							foreach(XmlNode action_id_node in actionIdList){
+								if(action_id_node.InnerText.Equals(resourceGUID)){
+									XmlNode parameters_node_parent=action_id_node.ParentNode;
 									XmlNode parameters_node_last=parameters_node_parent.LastChild;
 									XmlNode parameters_node_1=parameters_node_last.FirstChild;
 									XmlNode parameters_node_2=parameters_node_1.LastChild;
@@ -558,8 +558,8 @@ public class VXMLParse : MonoBehaviour {
                 MXRSDKFunction.onlyHaveOneButton = false;
 
                 #region 分享
-                    XmlNodeList actionGUIDList2 = xmlDoc.GetElementsByTagName("action_type");
-                    foreach (XmlNode action_type2 in actionGUIDList2)
+                    XmlNodeList actionTypeList2 = xmlDoc.GetElementsByTagName("action_type");
+                    foreach (XmlNode action_type2 in actionTypeList2)
                     {
                         if (action_type2.InnerText == "DE_ACTION_3D_BUTTON")
                         {
@@ -594,12 +594,12 @@ public class VXMLParse : MonoBehaviour {
                                     }
                                 }
 
-                                XmlNodeList actionTypeList = xmlDoc.GetElementsByTagName("action_id");
-                                foreach (XmlNode action_type_node in actionTypeList)
+                                XmlNodeList actionIdList = xmlDoc.GetElementsByTagName("action_id");
+                                foreach (XmlNode action_id_node in actionIdList)
                                 {
-                                    if (action_type_node.InnerText.Equals(resourceGUID))
+                                    if (action_id_node.InnerText.Equals(resourceGUID))
                                     {
-                                        XmlNode parameters_node_parent = action_type_node.ParentNode;
+                                        XmlNode parameters_node_parent = action_id_node.ParentNode;
                                         XmlNode parameters_node_last = parameters_node_parent.LastChild;
                                         XmlNode parameters_node_1 = parameters_node_last.FirstChild;
                                         XmlNode parameters_node_2 = parameters_node_1.LastChild;
@@ -788,18 +788,18 @@ public class VXMLParse : MonoBehaviour {
 				baiKeMarkerType = null;
 		}
 	
-			XmlNodeList actionGUIDList=xmlDocBaiKe.GetElementsByTagName("action_type");
-			foreach(XmlNode action_type in actionGUIDList){
+			XmlNodeList actionTypeList=xmlDocBaiKe.GetElementsByTagName("action_type");
+			foreach(XmlNode action_type in actionTypeList){
 				if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 					XmlNode parameters_parent=action_type.ParentNode;
 					XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 					XmlNode marker_id=parameters.LastChild;
 					if(marker_id.InnerText.Equals(markerIdName)){
 						resourceGUID=parameters_parent.FirstChild.InnerText;
-						XmlNodeList actionTypeList=xmlDocBaiKe.GetElementsByTagName("action_id");
-						foreach(XmlNode action_type_node in actionTypeList){
-							if(action_type_node.InnerText.Equals(resourceGUID)){
-								XmlNode parameters_node_parent=action_type_node.ParentNode;
+						XmlNodeList actionIdList=xmlDocBaiKe.GetElementsByTagName("action_id");
+						foreach(XmlNode action_id_node in actionIdList){
+							if(action_id_node.InnerText.Equals(resourceGUID)){
+								XmlNode parameters_node_parent=action_id_node.ParentNode;
                                 XmlNode parameters_node_last=parameters_node_parent.LastChild;
                                 XmlNode parameters_node_1=parameters_node_last.FirstChild;
                                 XmlNode parameters_node_2=parameters_node_1.LastChild;
@@ -904,8 +904,8 @@ public class VXMLParse : MonoBehaviour {
                 xmlDocClassSchedulePath = filePath;
                 classScheduleMarkerType = null;
             }
-            XmlNodeList actionGUIDList = xmlDocClassSchedule.GetElementsByTagName("action_type");
-            foreach (XmlNode action_type in actionGUIDList)
+            XmlNodeList actionTypeList = xmlDocClassSchedule.GetElementsByTagName("action_type");
+            foreach (XmlNode action_type in actionTypeList)
             {
                 if (action_type.InnerText == "DE_ACTION_3D_BUTTON")
                 {
@@ -915,12 +915,12 @@ public class VXMLParse : MonoBehaviour {
                     if (marker_id.InnerText.Equals(markerIdName))
                     {
                         resourceGUID = parameters_parent.FirstChild.InnerText;
-                        XmlNodeList actionTypeList = xmlDocClassSchedule.GetElementsByTagName("action_id");
-                        foreach (XmlNode action_type_node in actionTypeList)
+                        XmlNodeList actionIdList = xmlDocClassSchedule.GetElementsByTagName("action_id");
+                        foreach (XmlNode action_id_node in actionIdList)
                         {
-                            if (action_type_node.InnerText.Equals(resourceGUID))
+                            if (action_id_node.InnerText.Equals(resourceGUID))
                             {
-                                XmlNode parameters_node_parent = action_type_node.ParentNode;
+                                XmlNode parameters_node_parent = action_id_node.ParentNode;
                                 XmlNode parameters_node_last = parameters_node_parent.LastChild;
                                 XmlNode parameters_node_1 = parameters_node_last.FirstChild;
                                 XmlNode parameters_node_2 = parameters_node_1.LastChild;
@@ -1038,12 +1038,12 @@ public class VXMLParse : MonoBehaviour {
                             if (marker_id.InnerText.Equals(markerIdName))
                             {
                                 string resourceGUID = parameters_parent.FirstChild.InnerText;
-                                XmlNodeList actionTypeList = xmlDocBaiKe.GetElementsByTagName("action_id");
-                                foreach (XmlNode action_type_node in actionTypeList)
+                                XmlNodeList actionIdList = xmlDocBaiKe.GetElementsByTagName("action_id");
+                                foreach (XmlNode action_id_node in actionIdList)
                                 {
-                                    if (action_type_node.InnerText.Equals(resourceGUID))
+                                    if (action_id_node.InnerText.Equals(resourceGUID))
                                     {
-                                        XmlNode parameters_node_parent = action_type_node.ParentNode;
+                                        XmlNode parameters_node_parent = action_id_node.ParentNode;
                                         XmlNode parameters_node_last = parameters_node_parent.LastChild;
                                         XmlNode parameters_node_1 = parameters_node_last.FirstChild;
                                         XmlNode parameters_node_2 = parameters_node_1.LastChild;
@@ -1114,12 +1114,12 @@ public class VXMLParse : MonoBehaviour {
                             if (marker_id.InnerText.Equals(markerIdName))
                             {
                                 string resourceGUID = parameters_parent.FirstChild.InnerText;
-                                XmlNodeList actionTypeList = xmlDocClassSchedule.GetElementsByTagName("action_id");
-                                foreach (XmlNode action_type_node in actionTypeList)
+                                XmlNodeList actionIdList = xmlDocClassSchedule.GetElementsByTagName("action_id");
+                                foreach (XmlNode action_id_node in actionIdList)
                                 {
-                                    if (action_type_node.InnerText.Equals(resourceGUID))
+                                    if (action_id_node.InnerText.Equals(resourceGUID))
                                     {
-                                        XmlNode parameters_node_parent = action_type_node.ParentNode;
+                                        XmlNode parameters_node_parent = action_id_node.ParentNode;
                                         XmlNode parameters_node_last = parameters_node_parent.LastChild;
                                         XmlNode parameters_node_1 = parameters_node_last.FirstChild;
                                         XmlNode parameters_node_2 = parameters_node_1.LastChild;
@@ -1181,14 +1181,14 @@ public class VXMLParse : MonoBehaviour {
 			xmlDoc.Load(filePath);  //加载XML文件
 
 			//验证XML文件的“action_type”标记是否存在
-			XmlNodeList actionGUIDList=xmlDoc.GetElementsByTagName("action_type");
-			if(actionGUIDList==null||actionGUIDList.Count==0){
+			XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_type");
+			if(actionTypeList==null||actionTypeList.Count==0){
 				Debug.Log ("No Action");
 				return;
 			}
 
 			int buttonNumber=0;
-			foreach(XmlNode action_type in actionGUIDList){
+			foreach(XmlNode action_type in actionTypeList){
 				if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 					XmlNode parameters_parent=action_type.ParentNode;
 					XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
@@ -1206,18 +1206,18 @@ public class VXMLParse : MonoBehaviour {
 				return;
 			}
 			if(buttonNumber==1){
-				XmlNodeList actionGUIDList2=xmlDoc.GetElementsByTagName("action_type");
-				foreach(XmlNode action_type2 in actionGUIDList2){
+				XmlNodeList actionTypeList2=xmlDoc.GetElementsByTagName("action_type");
+				foreach(XmlNode action_type2 in actionTypeList2){
 					if(action_type2.InnerText=="DE_ACTION_3D_BUTTON"){
 						XmlNode parameters_parent=action_type2.ParentNode;
 						XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 						XmlNode marker_id=parameters.LastChild;
 						if(marker_id.InnerText.Equals(markerIdName)){
 							resourceGUID=parameters_parent.FirstChild.InnerText;
-							XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-							foreach(XmlNode action_type_node in actionTypeList){
-								if(action_type_node.InnerText.Equals(resourceGUID)){
-									XmlNode parameters_node_parent=action_type_node.ParentNode;
+							XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+							foreach(XmlNode action_id_node in actionIdList){
+								if(action_id_node.InnerText.Equals(resourceGUID)){
+									XmlNode parameters_node_parent=action_id_node.ParentNode;
 									XmlNode parameters_node_last=parameters_node_parent.LastChild;
 									XmlNode parameters_node_1=parameters_node_last.FirstChild;
 									XmlNode parameters_node_2=parameters_node_1.LastChild;
@@ -1339,10 +1339,10 @@ public class VXMLParse : MonoBehaviour {
 			XmlDocument xmlDoc = new XmlDocument(); //XmlDocument实例化
 			xmlDoc.XmlResolver = null;
 			xmlDoc.Load(filePath);  //加载XML文件
-			XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-			foreach(XmlNode action_type in actionTypeList){
-				if(action_type.InnerText.Equals(buttonId)){
-					XmlNode parameters_node_parent=action_type.ParentNode;
+			XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+			foreach(XmlNode action_id_node in actionIdList){
+				if(action_id_node.InnerText.Equals(buttonId)){
+					XmlNode parameters_node_parent=action_id_node.ParentNode;
 					XmlNode parameters_node_last=parameters_node_parent.LastChild;
 					XmlNode parameters_node_1=parameters_node_last.FirstChild;
 					XmlNode parameters_node_2=parameters_node_1.LastChild;
@@ -1929,18 +1929,18 @@ public class VXMLParse : MonoBehaviour {
 				}
 			}
 
-			XmlNodeList markerIdList=xmlDoc.GetElementsByTagName("action_type");
-			foreach(XmlNode action_type in markerIdList){
+			XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_type");
+			foreach(XmlNode action_type in actionTypeList){
 				if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 					XmlNode parameters_parent=action_type.ParentNode;
 					XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 					XmlNode marker_id=parameters.LastChild;
 					if(marker_id.InnerText.Equals(markerIdName)){
 						actionId=parameters_parent.FirstChild.InnerText;
-						XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-						foreach(XmlNode action_type_node in actionTypeList){
-							if(action_type_node.InnerText.Equals(actionId)){
-								XmlNode parameters_node_parent=action_type_node.ParentNode;
+						XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+						foreach(XmlNode action_id_node in actionIdList){
+							if(action_id_node.InnerText.Equals(actionId)){
+								XmlNode parameters_node_parent=action_id_node.ParentNode;
 								XmlNode parameters_node_last=parameters_node_parent.LastChild;
 								XmlNode parameters_node_1=parameters_node_last.FirstChild;
 								XmlNode parameters_node_2=parameters_node_1.LastChild;
@@ -2052,13 +2052,13 @@ public class VXMLParse : MonoBehaviour {
                 }
 
                 _ModeoList = new List<Modeo>();
-                XmlNodeList actionGUIDList = xmlDocModeo.GetElementsByTagName("event_type");
-                foreach (XmlNode action_type in actionGUIDList)
+                XmlNodeList eventTypeList = xmlDocModeo.GetElementsByTagName("event_type");
+                foreach (XmlNode event_type in eventTypeList)
                 {
-                    if (action_type.InnerText == "DE_EVENT_TOUCH_MODEL")
+                    if (event_type.InnerText == "DE_EVENT_TOUCH_MODEL")
                     {
                         Modeo modeo = new Modeo();
-                        XmlNode parameters_node_parent = action_type.ParentNode;
+                        XmlNode parameters_node_parent = event_type.ParentNode;
                         XmlNode parameters_node_action_id = parameters_node_parent.SelectSingleNode("action_id");
                         modeo.model_id = parameters_node_action_id.InnerText;
                         XmlNode parameters_node_collider = parameters_node_parent.SelectSingleNode("collider");
