@@ -672,10 +672,10 @@ public class VXMLParse : MonoBehaviour {
 
                 for (int i = 0; i < marker_list.Count; i++) {
                     string id = marker_list[i].SelectSingleNode("id").InnerText;
-                    string name = marker_list[i].SelectSingleNode("path").InnerText;
+                    string path = marker_list[i].SelectSingleNode("path").InnerText;
                     // Duplicate marker ids or page indexes make Dictionary.Add throw, and the rest
                     // of the list is not built.
-                    dic.Add(id, name);
+                    dic.Add(id, path);
                 }
 
                 for (int i = 0; i < page_list.Count; i++) {
@@ -687,16 +687,16 @@ public class VXMLParse : MonoBehaviour {
                 // Reorders pagedic in place so the key walk below runs in ascending page_index.
                 // e.g. pages 3,1,2 → markers for 1,2,3.
                 SortDic(pagedic);
-                List<string> temparr = new List<string>();
+                List<string> pageMarkerIds = new List<string>();
                 foreach (int pkey in pagedic.Keys)
                 {   
-                    temparr.Add(pagedic[pkey]);
+                    pageMarkerIds.Add(pagedic[pkey]);
                 }
 
                 // A page whose marker_id has no marker entry throws KeyNotFoundException. Slots
                 // past the page count stay null.
-                for (int i = 0, length = temparr.Count; i < length; ++i) {
-                    MarkerPathList[i] = dic[temparr[i]];            
+                for (int i = 0, length = pageMarkerIds.Count; i < length; ++i) {
+                    MarkerPathList[i] = dic[pageMarkerIds[i]];            
                 }
 
             }
@@ -1487,8 +1487,8 @@ public class VXMLParse : MonoBehaviour {
 										foreach(XmlNode video_node in videoIdList){
 											XmlNode video_node_first=video_node.FirstChild;
 											if(video_node_first.InnerText.Equals(resourceURL)){
-												XmlNode video_node_sceond=video_node.LastChild;
-												resourceURL=video_node_sceond.InnerText;
+												XmlNode video_node_second=video_node.LastChild;
+												resourceURL=video_node_second.InnerText;
 											}
 										}
 										break;
@@ -1497,8 +1497,8 @@ public class VXMLParse : MonoBehaviour {
 										foreach(XmlNode audio_node in audioIdList){
 											XmlNode audio_node_first=audio_node.FirstChild;
 											if(audio_node_first.InnerText.Equals(resourceURL)){
-												XmlNode audio_node_sceond=audio_node.LastChild;
-												resourceURL=audio_node_sceond.InnerText;
+												XmlNode audio_node_second=audio_node.LastChild;
+												resourceURL=audio_node_second.InnerText;
 											}
 										}
 										break;
@@ -1507,8 +1507,8 @@ public class VXMLParse : MonoBehaviour {
 										foreach(XmlNode model_node in modelIdList){
 											XmlNode model_node_first=model_node.FirstChild;
 											if(model_node_first.InnerText.Equals(resourceURL)){
-												XmlNode model_node_sceond=model_node.LastChild;
-												resourceURL=model_node_sceond.InnerText;
+												XmlNode model_node_second=model_node.LastChild;
+												resourceURL=model_node_second.InnerText;
 											}
 										}
 										break;
@@ -1517,8 +1517,8 @@ public class VXMLParse : MonoBehaviour {
 										foreach(XmlNode image_node in imageIdList){
 											XmlNode image_node_first=image_node.FirstChild;
 											if(image_node_first.InnerText.Equals(resourceURL)){
-												XmlNode image_node_sceond=image_node.LastChild;
-												resourceURL=image_node_sceond.InnerText;
+												XmlNode image_node_second=image_node.LastChild;
+												resourceURL=image_node_second.InnerText;
 											}
 										}
 										break;
@@ -1527,8 +1527,8 @@ public class VXMLParse : MonoBehaviour {
 										foreach(XmlNode video_node in video3DIdList){
 											XmlNode video_node_first=video_node.FirstChild;
 											if(video_node_first.InnerText.Equals(resourceURL)){
-												XmlNode video_node_sceond=video_node.LastChild;
-												resourceURL=video_node_sceond.InnerText;
+												XmlNode video_node_second=video_node.LastChild;
+												resourceURL=video_node_second.InnerText;
 
 											}
 										}
@@ -1619,8 +1619,8 @@ public class VXMLParse : MonoBehaviour {
                                             foreach(XmlNode Game_node in GameIdList){
                                             XmlNode Game_node_first=Game_node.FirstChild;
                                             if(Game_node_first.InnerText.Equals(resourceURL)){
-                                                XmlNode Game_node_sceond=Game_node.LastChild;
-                                                resourceURL=Game_node_sceond.InnerText;
+                                                XmlNode Game_node_second=Game_node.LastChild;
+                                                resourceURL=Game_node_second.InnerText;
                                                 }
                                             }
                                             break;
@@ -1856,8 +1856,8 @@ public class VXMLParse : MonoBehaviour {
 								foreach(XmlNode video_node in videoIdList){
 									XmlNode video_node_first=video_node.FirstChild;
 									if(video_node_first.InnerText.Equals(colliderResourceURL)){
-										XmlNode video_node_sceond=video_node.LastChild;
-										colliderResourceURL=video_node_sceond.InnerText;
+										XmlNode video_node_second=video_node.LastChild;
+										colliderResourceURL=video_node_second.InnerText;
 									}
 								}
 								break;
@@ -1866,8 +1866,8 @@ public class VXMLParse : MonoBehaviour {
 								foreach(XmlNode audio_node in audioIdList){
 									XmlNode audio_node_first=audio_node.FirstChild;
 									if(audio_node_first.InnerText.Equals(colliderResourceURL)){
-										XmlNode audio_node_sceond=audio_node.LastChild;
-										colliderResourceURL=audio_node_sceond.InnerText;
+										XmlNode audio_node_second=audio_node.LastChild;
+										colliderResourceURL=audio_node_second.InnerText;
 									}
 								}
 								break;
@@ -1876,8 +1876,8 @@ public class VXMLParse : MonoBehaviour {
 								foreach(XmlNode model_node in modelIdList){
 									XmlNode model_node_first=model_node.FirstChild;
 									if(model_node_first.InnerText.Equals(colliderResourceURL)){
-										XmlNode model_node_sceond=model_node.LastChild;
-										colliderResourceURL=model_node_sceond.InnerText;
+										XmlNode model_node_second=model_node.LastChild;
+										colliderResourceURL=model_node_second.InnerText;
 									}
 								}
 								break;
@@ -1886,8 +1886,8 @@ public class VXMLParse : MonoBehaviour {
 								foreach(XmlNode image_node in imageIdList){
 									XmlNode image_node_first=image_node.FirstChild;
 									if(image_node_first.InnerText.Equals(colliderResourceURL)){
-										XmlNode image_node_sceond=image_node.LastChild;
-										colliderResourceURL=image_node_sceond.InnerText;
+										XmlNode image_node_second=image_node.LastChild;
+										colliderResourceURL=image_node_second.InnerText;
 									}
 								}
 								break;
@@ -2001,8 +2001,8 @@ public class VXMLParse : MonoBehaviour {
 							// The last model with the matching id wins. Throws if the action has
 							// no model_id.
 							if(model_node_first.InnerText.Equals(parameters_model_id.InnerText)){
-								XmlNode model_node_sceond=model_node.SelectSingleNode("path");
-								u3dModelPath=model_node_sceond.InnerText;
+								XmlNode model_node_second=model_node.SelectSingleNode("path");
+								u3dModelPath=model_node_second.InnerText;
 							}
 						}
 					}
@@ -2096,12 +2096,12 @@ public class VXMLParse : MonoBehaviour {
         foreach (XmlNode video_node in videos)
         {
             XmlNode video_node_first = video_node.FirstChild;
-            XmlNode video_node_sceond = video_node.LastChild;
+            XmlNode video_node_second = video_node.LastChild;
             if (video_node_first.InnerText.Equals(path))
             {
                 // e.g. appPath "/a/", resource "res/", book "b1", path "/v.mp4" →
                 // "/a/res/b1/v.mp4".
-                result = GameGlobal.appPath + GameGlobal.defaultResourcePath + bookName + video_node_sceond.InnerText;
+                result = GameGlobal.appPath + GameGlobal.defaultResourcePath + bookName + video_node_second.InnerText;
             }
         }
         return result;
