@@ -311,12 +311,12 @@ public class VXMLParse : MonoBehaviour {
 										// parameters_node is that action's first child, whose text
 										// is passed on as the read percent and, for models, as
 										// currentModelID.
-										XmlNode parameters_node_last=parameters_node_parent.LastChild;
-                                        XmlNode parameters_node_1=parameters_node_last.FirstChild;
-										XmlNode parameters_node_2=parameters_node_1.LastChild;
-                                        XmlNode parameters_node_3=parameters_node_2.FirstChild;
-                                        XmlNode parameters_node=parameters_node_3.FirstChild;
-                                        foreach(XmlNode para_child_node in parameters_node_3.ChildNodes){
+										XmlNode triggers_node=parameters_node_parent.LastChild;
+                                        XmlNode trigger_node=triggers_node.FirstChild;
+										XmlNode actions_node=trigger_node.LastChild;
+                                        XmlNode action_node=actions_node.FirstChild;
+                                        XmlNode parameters_node=action_node.FirstChild;
+                                        foreach(XmlNode para_child_node in action_node.ChildNodes){
 											if(para_child_node.Name=="action_type"){
 												switch(para_child_node.InnerText) {
 												case "DE_ACTION_2D_VIDEO":
@@ -463,17 +463,17 @@ public class VXMLParse : MonoBehaviour {
 							foreach(XmlNode action_id_node in actionIdList){
 								if(action_id_node.InnerText.Equals(resourceGUID)){
 									XmlNode parameters_node_parent=action_id_node.ParentNode;
-									XmlNode parameters_node_last=parameters_node_parent.LastChild;
-									XmlNode parameters_node_1=parameters_node_last.FirstChild;
-									XmlNode parameters_node_2=parameters_node_1.LastChild;
+									XmlNode triggers_node=parameters_node_parent.LastChild;
+									XmlNode trigger_node=triggers_node.FirstChild;
+									XmlNode actions_node=trigger_node.LastChild;
                                     // An empty action list makes the method return without
                                     // dispatching anything, including the reset button below.
-                                    if(parameters_node_2.FirstChild==null){
+                                    if(actions_node.FirstChild==null){
                                         return;
                                     }
-                                    XmlNode parameters_node_3=parameters_node_2.FirstChild;
-                                    XmlNode parameters_node=parameters_node_3.FirstChild;
-									foreach(XmlNode para_child_node in parameters_node_3.ChildNodes){
+                                    XmlNode action_node=actions_node.FirstChild;
+                                    XmlNode parameters_node=action_node.FirstChild;
+									foreach(XmlNode para_child_node in action_node.ChildNodes){
 										if(para_child_node.Name=="action_type")
 										{
 											switch(para_child_node.InnerText) 
@@ -600,12 +600,12 @@ public class VXMLParse : MonoBehaviour {
                                     if (action_id_node.InnerText.Equals(resourceGUID))
                                     {
                                         XmlNode parameters_node_parent = action_id_node.ParentNode;
-                                        XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                                        XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                                        XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                                        XmlNode parameters_node_3 = parameters_node_2.FirstChild;
+                                        XmlNode triggers_node = parameters_node_parent.LastChild;
+                                        XmlNode trigger_node = triggers_node.FirstChild;
+                                        XmlNode actions_node = trigger_node.LastChild;
+                                        XmlNode action_node = actions_node.FirstChild;
 
-                                        foreach (XmlNode para_child_node in parameters_node_3.ChildNodes)
+                                        foreach (XmlNode para_child_node in action_node.ChildNodes)
                                         {
                                             if (para_child_node.Name == "action_type")
                                             {
@@ -800,13 +800,13 @@ public class VXMLParse : MonoBehaviour {
 						foreach(XmlNode action_id_node in actionIdList){
 							if(action_id_node.InnerText.Equals(resourceGUID)){
 								XmlNode parameters_node_parent=action_id_node.ParentNode;
-                                XmlNode parameters_node_last=parameters_node_parent.LastChild;
-                                XmlNode parameters_node_1=parameters_node_last.FirstChild;
-                                XmlNode parameters_node_2=parameters_node_1.LastChild;
-                                XmlNode parameters_node_3=parameters_node_2.FirstChild;
+                                XmlNode triggers_node=parameters_node_parent.LastChild;
+                                XmlNode trigger_node=triggers_node.FirstChild;
+                                XmlNode actions_node=trigger_node.LastChild;
+                                XmlNode action_node=actions_node.FirstChild;
 
-                                XmlNode parameters_node=parameters_node_3.FirstChild;
-								foreach(XmlNode para_child_node in parameters_node_3.ChildNodes){
+                                XmlNode parameters_node=action_node.FirstChild;
+								foreach(XmlNode para_child_node in action_node.ChildNodes){
 									if(para_child_node.Name=="action_type"){
 										switch(para_child_node.InnerText) 
 										{
@@ -921,11 +921,11 @@ public class VXMLParse : MonoBehaviour {
                             if (action_id_node.InnerText.Equals(resourceGUID))
                             {
                                 XmlNode parameters_node_parent = action_id_node.ParentNode;
-                                XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                                XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                                XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                                XmlNode parameters_node_3 = parameters_node_2.FirstChild;
-                                foreach (XmlNode para_child_node in parameters_node_3.ChildNodes)
+                                XmlNode triggers_node = parameters_node_parent.LastChild;
+                                XmlNode trigger_node = triggers_node.FirstChild;
+                                XmlNode actions_node = trigger_node.LastChild;
+                                XmlNode action_node = actions_node.FirstChild;
+                                foreach (XmlNode para_child_node in action_node.ChildNodes)
                                 {
                                     if (para_child_node.Name == "action_type")
                                     {
@@ -1044,12 +1044,12 @@ public class VXMLParse : MonoBehaviour {
                                     if (action_id_node.InnerText.Equals(resourceGUID))
                                     {
                                         XmlNode parameters_node_parent = action_id_node.ParentNode;
-                                        XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                                        XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                                        XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                                        XmlNode parameters_node_3 = parameters_node_2.FirstChild;
+                                        XmlNode triggers_node = parameters_node_parent.LastChild;
+                                        XmlNode trigger_node = triggers_node.FirstChild;
+                                        XmlNode actions_node = trigger_node.LastChild;
+                                        XmlNode action_node = actions_node.FirstChild;
 
-                                        foreach (XmlNode para_child_node in parameters_node_3.ChildNodes)
+                                        foreach (XmlNode para_child_node in action_node.ChildNodes)
                                         {
                                             if (para_child_node.Name == "action_type")
                                             {
@@ -1120,12 +1120,12 @@ public class VXMLParse : MonoBehaviour {
                                     if (action_id_node.InnerText.Equals(resourceGUID))
                                     {
                                         XmlNode parameters_node_parent = action_id_node.ParentNode;
-                                        XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                                        XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                                        XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                                        XmlNode parameters_node_3 = parameters_node_2.FirstChild;
+                                        XmlNode triggers_node = parameters_node_parent.LastChild;
+                                        XmlNode trigger_node = triggers_node.FirstChild;
+                                        XmlNode actions_node = trigger_node.LastChild;
+                                        XmlNode action_node = actions_node.FirstChild;
 
-                                        foreach (XmlNode para_child_node in parameters_node_3.ChildNodes)
+                                        foreach (XmlNode para_child_node in action_node.ChildNodes)
                                         {
                                             if (para_child_node.Name == "action_type")
                                             {
@@ -1218,15 +1218,15 @@ public class VXMLParse : MonoBehaviour {
 							foreach(XmlNode action_id_node in actionIdList){
 								if(action_id_node.InnerText.Equals(resourceGUID)){
 									XmlNode parameters_node_parent=action_id_node.ParentNode;
-									XmlNode parameters_node_last=parameters_node_parent.LastChild;
-									XmlNode parameters_node_1=parameters_node_last.FirstChild;
-									XmlNode parameters_node_2=parameters_node_1.LastChild;
+									XmlNode triggers_node=parameters_node_parent.LastChild;
+									XmlNode trigger_node=triggers_node.FirstChild;
+									XmlNode actions_node=trigger_node.LastChild;
 
-                                    if(parameters_node_2.FirstChild==null){
+                                    if(actions_node.FirstChild==null){
                                             return;
                                     }
-                                    XmlNode parameters_node_3=parameters_node_2.FirstChild;
-									foreach(XmlNode para_child_node in parameters_node_3.ChildNodes){
+                                    XmlNode action_node=actions_node.FirstChild;
+									foreach(XmlNode para_child_node in action_node.ChildNodes){
 										if(para_child_node.Name=="action_type")
 										{
 											switch(para_child_node.InnerText) 
@@ -1343,12 +1343,12 @@ public class VXMLParse : MonoBehaviour {
 			foreach(XmlNode action_id_node in actionIdList){
 				if(action_id_node.InnerText.Equals(buttonId)){
 					XmlNode parameters_node_parent=action_id_node.ParentNode;
-					XmlNode parameters_node_last=parameters_node_parent.LastChild;
-					XmlNode parameters_node_1=parameters_node_last.FirstChild;
-					XmlNode parameters_node_2=parameters_node_1.LastChild;
+					XmlNode triggers_node=parameters_node_parent.LastChild;
+					XmlNode trigger_node=triggers_node.FirstChild;
+					XmlNode actions_node=trigger_node.LastChild;
 					// Child count of the action list. Counts above 2 match neither branch below
 					// and dispatch nothing except type 6 loading.
-					int actionNumber=parameters_node_2.ChildNodes.Count;
+					int actionNumber=actions_node.ChildNodes.Count;
 					if(actionNumber>0){
 						// Clears the deferred values left by a previous button, so a stale model
 						// is never fired.
@@ -1357,12 +1357,12 @@ public class VXMLParse : MonoBehaviour {
 						if(actionNumber==1){//只有一个Action
 							
 						}else if(actionNumber==2){//2个Action
-							containModel=ReadIfTouchButtonEventContainModelAction(parameters_node_2);
+							containModel=ReadIfTouchButtonEventContainModelAction(actions_node);
 						}
 						// Once a non-model action is sent in the two-action case, this stops the
 						// remaining actions.
 						isAlreadySendMessage=false;
-						foreach(XmlNode para_child_node in parameters_node_2.ChildNodes){
+						foreach(XmlNode para_child_node in actions_node.ChildNodes){
 							if(!isAlreadySendMessage){
 								XmlNode para_child_node_last=para_child_node.LastChild;//parameters节点
 								string typeGUID=string.Empty;
@@ -1800,9 +1800,9 @@ public class VXMLParse : MonoBehaviour {
 			foreach(XmlNode collider_node in modelColliderList){
 				if(collider_node.InnerText.Equals(colliderName)){
 					XmlNode collider_node_parent=collider_node.ParentNode;
-					XmlNode collider_node_last=collider_node_parent.LastChild;
-					XmlNode collider_node_1=collider_node_last.FirstChild;
-					XmlNode collider_node_2=collider_node_1.LastChild;
+					XmlNode triggers_node=collider_node_parent.LastChild;
+					XmlNode trigger_node=triggers_node.FirstChild;
+					XmlNode actions_node=trigger_node.LastChild;
 
 					int colliderEventType=-1;
 					string colliderModelResourceURL=string.Empty;
@@ -1811,7 +1811,7 @@ public class VXMLParse : MonoBehaviour {
 					float modelScale=1.0f;
 					string isModelAnimationLoop="false";
 					string modelAnimationName=string.Empty;
-					foreach(XmlNode para_child_node in collider_node_2.ChildNodes){
+					foreach(XmlNode para_child_node in actions_node.ChildNodes){
 						XmlNode para_child_node_last=para_child_node.LastChild;//parameters节点
 						foreach(XmlNode children_node in para_child_node_last.ChildNodes){
 							switch(children_node.Name){
@@ -1941,12 +1941,12 @@ public class VXMLParse : MonoBehaviour {
 						foreach(XmlNode action_id_node in actionIdList){
 							if(action_id_node.InnerText.Equals(actionId)){
 								XmlNode parameters_node_parent=action_id_node.ParentNode;
-								XmlNode parameters_node_last=parameters_node_parent.LastChild;
-								XmlNode parameters_node_1=parameters_node_last.FirstChild;
-								XmlNode parameters_node_2=parameters_node_1.LastChild;
-                                XmlNode parameters_node_3=parameters_node_2.FirstChild;
-                                XmlNode parameters_node=parameters_node_3.FirstChild;
-                                XmlNode background = parameters_node_3.LastChild.SelectSingleNode("camera_background");
+								XmlNode triggers_node=parameters_node_parent.LastChild;
+								XmlNode trigger_node=triggers_node.FirstChild;
+								XmlNode actions_node=trigger_node.LastChild;
+                                XmlNode action_node=actions_node.FirstChild;
+                                XmlNode parameters_node=action_node.FirstChild;
+                                XmlNode background = action_node.LastChild.SelectSingleNode("camera_background");
                                 if (null != background && background.InnerText.Equals("1")) {
                                     VideoPlaneControl.Instance.m_needCloseBg=true;
                                 } else {
@@ -2065,13 +2065,13 @@ public class VXMLParse : MonoBehaviour {
                         // Every touch-model event must have action_id, collider and a video_id
                         // parameter, or this throws.
                         modeo.coliderName = parameters_node_collider.InnerText;
-                        XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                        XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                        XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                        XmlNode parameters_node_3 = parameters_node_2.FirstChild;
-                        XmlNode parameters_node_action_type = parameters_node_3.SelectSingleNode("action_type");
+                        XmlNode triggers_node = parameters_node_parent.LastChild;
+                        XmlNode trigger_node = triggers_node.FirstChild;
+                        XmlNode actions_node = trigger_node.LastChild;
+                        XmlNode action_node = actions_node.FirstChild;
+                        XmlNode parameters_node_action_type = action_node.SelectSingleNode("action_type");
                         modeo.action_type = parameters_node_action_type.InnerText;
-                        XmlNode parameters_node_parameters = parameters_node_3.SelectSingleNode("parameters");
+                        XmlNode parameters_node_parameters = action_node.SelectSingleNode("parameters");
                         XmlNode parameters_node_video_id = parameters_node_parameters.SelectSingleNode("video_id");
                         modeo.video_id = getAbsluteVideoPath(parameters_node_video_id.InnerText);
                         _ModeoList.Add(modeo);
