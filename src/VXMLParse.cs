@@ -39,7 +39,7 @@ public class VXMLParse : MonoBehaviour {
 	private string modelAnimationNameTemp=string.Empty;
 	private bool isAlreadySendMessage=false;
 	private string[] modelColliderNames=new string[]{};
-	private string setColliderId=string.Empty;
+	private string colliderId=string.Empty;
 	private Hashtable markerHash;
 	private int templateModeValueTemp=-1;
     private XmlDocument xmlDocBaiKe; //缓存百科点读的Config.xml
@@ -294,29 +294,29 @@ public class VXMLParse : MonoBehaviour {
 			// Exactly one button runs its action at once. Zero buttons, or more than one, resets
 			// the model path and goes offline.
 			if(buttonNumber==1){
-				XmlNodeList actionGUIDList=xmlDoc.GetElementsByTagName("action_type");
-				foreach(XmlNode action_type in actionGUIDList){
+				XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_type");
+				foreach(XmlNode action_type in actionTypeList){
 					if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 						XmlNode parameters_parent=action_type.ParentNode;
 						XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 						foreach(XmlNode para_child in parameters.ChildNodes){
 							if(para_child.Name.Equals("marker_id") && para_child.InnerText.Equals(markerIdName)){
 								resourceGUID=parameters_parent.FirstChild.InnerText;
-								XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-								foreach(XmlNode action_type_node in actionTypeList){
-									if(action_type_node.InnerText.Equals(resourceGUID)){
-										XmlNode parameters_node_parent=action_type_node.ParentNode;
+								XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+								foreach(XmlNode action_id_node in actionIdList){
+									if(action_id_node.InnerText.Equals(resourceGUID)){
+										XmlNode parameters_node_parent=action_id_node.ParentNode;
 										// Path to the first inner action: event → last child →
 										// first child → last child (action list) → first child.
 										// parameters_node is that action's first child, whose text
 										// is passed on as the read percent and, for models, as
 										// currentModelID.
-										XmlNode parameters_node_last=parameters_node_parent.LastChild;
-                                        XmlNode parameters_node_1=parameters_node_last.FirstChild;
-										XmlNode parameters_node_2=parameters_node_1.LastChild;
-                                        XmlNode parameters_node_3=parameters_node_2.FirstChild;
-                                        XmlNode parameters_node=parameters_node_3.FirstChild;
-                                        foreach(XmlNode para_child_node in parameters_node_3.ChildNodes){
+										XmlNode triggers_node=parameters_node_parent.LastChild;
+                                        XmlNode trigger_node=triggers_node.FirstChild;
+										XmlNode actions_node=trigger_node.LastChild;
+                                        XmlNode action_node=actions_node.FirstChild;
+                                        XmlNode parameters_node=action_node.FirstChild;
+                                        foreach(XmlNode para_child_node in action_node.ChildNodes){
 											if(para_child_node.Name=="action_type"){
 												switch(para_child_node.InnerText) {
 												case "DE_ACTION_2D_VIDEO":
@@ -425,9 +425,9 @@ public class VXMLParse : MonoBehaviour {
 				return;
 			}
 
-			XmlNodeList actionGUIDList=xmlDoc.GetElementsByTagName("action_type");
+			XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_type");
 			int buttonNumber=0;
-			foreach(XmlNode action_type in actionGUIDList){
+			foreach(XmlNode action_type in actionTypeList){
 				if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 					XmlNode parameters_parent=action_type.ParentNode;
 					XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
@@ -451,29 +451,29 @@ public class VXMLParse : MonoBehaviour {
 			}
 			if(buttonNumber==1){
                 Debug.Log ("==一个按钮==");
-				XmlNodeList actionGUIDList2=xmlDoc.GetElementsByTagName("action_type");
-				foreach(XmlNode action_type2 in actionGUIDList2){
+				XmlNodeList actionTypeList2=xmlDoc.GetElementsByTagName("action_type");
+				foreach(XmlNode action_type2 in actionTypeList2){
 					if(action_type2.InnerText=="DE_ACTION_3D_BUTTON"){
 						XmlNode parameters_parent=action_type2.ParentNode;
 						XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 						XmlNode marker_id=parameters.LastChild;
 						if(marker_id.InnerText.Equals(markerIdName)){
 							resourceGUID=parameters_parent.FirstChild.InnerText;
-							XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-							foreach(XmlNode action_type_node in actionTypeList){
-								if(action_type_node.InnerText.Equals(resourceGUID)){
-									XmlNode parameters_node_parent=action_type_node.ParentNode;
-									XmlNode parameters_node_last=parameters_node_parent.LastChild;
-									XmlNode parameters_node_1=parameters_node_last.FirstChild;
-									XmlNode parameters_node_2=parameters_node_1.LastChild;
+							XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+							foreach(XmlNode action_id_node in actionIdList){
+								if(action_id_node.InnerText.Equals(resourceGUID)){
+									XmlNode parameters_node_parent=action_id_node.ParentNode;
+									XmlNode triggers_node=parameters_node_parent.LastChild;
+									XmlNode trigger_node=triggers_node.FirstChild;
+									XmlNode actions_node=trigger_node.LastChild;
                                     // An empty action list makes the method return without
                                     // dispatching anything, including the reset button below.
-                                    if(parameters_node_2.FirstChild==null){
+                                    if(actions_node.FirstChild==null){
                                         return;
                                     }
-                                    XmlNode parameters_node_3=parameters_node_2.FirstChild;
-                                    XmlNode parameters_node=parameters_node_3.FirstChild;
-									foreach(XmlNode para_child_node in parameters_node_3.ChildNodes){
+                                    XmlNode action_node=actions_node.FirstChild;
+                                    XmlNode parameters_node=action_node.FirstChild;
+									foreach(XmlNode para_child_node in action_node.ChildNodes){
 										if(para_child_node.Name=="action_type")
 										{
 											switch(para_child_node.InnerText) 
@@ -558,8 +558,8 @@ public class VXMLParse : MonoBehaviour {
                 MXRSDKFunction.onlyHaveOneButton = false;
 
                 #region 分享
-                    XmlNodeList actionGUIDList2 = xmlDoc.GetElementsByTagName("action_type");
-                    foreach (XmlNode action_type2 in actionGUIDList2)
+                    XmlNodeList actionTypeList2 = xmlDoc.GetElementsByTagName("action_type");
+                    foreach (XmlNode action_type2 in actionTypeList2)
                     {
                         if (action_type2.InnerText == "DE_ACTION_3D_BUTTON")
                         {
@@ -594,18 +594,18 @@ public class VXMLParse : MonoBehaviour {
                                     }
                                 }
 
-                                XmlNodeList actionTypeList = xmlDoc.GetElementsByTagName("action_id");
-                                foreach (XmlNode action_type_node in actionTypeList)
+                                XmlNodeList actionIdList = xmlDoc.GetElementsByTagName("action_id");
+                                foreach (XmlNode action_id_node in actionIdList)
                                 {
-                                    if (action_type_node.InnerText.Equals(resourceGUID))
+                                    if (action_id_node.InnerText.Equals(resourceGUID))
                                     {
-                                        XmlNode parameters_node_parent = action_type_node.ParentNode;
-                                        XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                                        XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                                        XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                                        XmlNode parameters_node_3 = parameters_node_2.FirstChild;
+                                        XmlNode parameters_node_parent = action_id_node.ParentNode;
+                                        XmlNode triggers_node = parameters_node_parent.LastChild;
+                                        XmlNode trigger_node = triggers_node.FirstChild;
+                                        XmlNode actions_node = trigger_node.LastChild;
+                                        XmlNode action_node = actions_node.FirstChild;
 
-                                        foreach (XmlNode para_child_node in parameters_node_3.ChildNodes)
+                                        foreach (XmlNode para_child_node in action_node.ChildNodes)
                                         {
                                             if (para_child_node.Name == "action_type")
                                             {
@@ -672,10 +672,10 @@ public class VXMLParse : MonoBehaviour {
 
                 for (int i = 0; i < marker_list.Count; i++) {
                     string id = marker_list[i].SelectSingleNode("id").InnerText;
-                    string name = marker_list[i].SelectSingleNode("path").InnerText;
+                    string path = marker_list[i].SelectSingleNode("path").InnerText;
                     // Duplicate marker ids or page indexes make Dictionary.Add throw, and the rest
                     // of the list is not built.
-                    dic.Add(id, name);
+                    dic.Add(id, path);
                 }
 
                 for (int i = 0; i < page_list.Count; i++) {
@@ -687,16 +687,16 @@ public class VXMLParse : MonoBehaviour {
                 // Reorders pagedic in place so the key walk below runs in ascending page_index.
                 // e.g. pages 3,1,2 → markers for 1,2,3.
                 SortDic(pagedic);
-                List<string> temparr = new List<string>();
+                List<string> pageMarkerIds = new List<string>();
                 foreach (int pkey in pagedic.Keys)
                 {   
-                    temparr.Add(pagedic[pkey]);
+                    pageMarkerIds.Add(pagedic[pkey]);
                 }
 
                 // A page whose marker_id has no marker entry throws KeyNotFoundException. Slots
                 // past the page count stay null.
-                for (int i = 0, length = temparr.Count; i < length; ++i) {
-                    MarkerPathList[i] = dic[temparr[i]];            
+                for (int i = 0, length = pageMarkerIds.Count; i < length; ++i) {
+                    MarkerPathList[i] = dic[pageMarkerIds[i]];            
                 }
 
             }
@@ -788,25 +788,25 @@ public class VXMLParse : MonoBehaviour {
 				baiKeMarkerType = null;
 		}
 	
-			XmlNodeList actionGUIDList=xmlDocBaiKe.GetElementsByTagName("action_type");
-			foreach(XmlNode action_type in actionGUIDList){
+			XmlNodeList actionTypeList=xmlDocBaiKe.GetElementsByTagName("action_type");
+			foreach(XmlNode action_type in actionTypeList){
 				if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 					XmlNode parameters_parent=action_type.ParentNode;
 					XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 					XmlNode marker_id=parameters.LastChild;
 					if(marker_id.InnerText.Equals(markerIdName)){
 						resourceGUID=parameters_parent.FirstChild.InnerText;
-						XmlNodeList actionTypeList=xmlDocBaiKe.GetElementsByTagName("action_id");
-						foreach(XmlNode action_type_node in actionTypeList){
-							if(action_type_node.InnerText.Equals(resourceGUID)){
-								XmlNode parameters_node_parent=action_type_node.ParentNode;
-                                XmlNode parameters_node_last=parameters_node_parent.LastChild;
-                                XmlNode parameters_node_1=parameters_node_last.FirstChild;
-                                XmlNode parameters_node_2=parameters_node_1.LastChild;
-                                XmlNode parameters_node_3=parameters_node_2.FirstChild;
+						XmlNodeList actionIdList=xmlDocBaiKe.GetElementsByTagName("action_id");
+						foreach(XmlNode action_id_node in actionIdList){
+							if(action_id_node.InnerText.Equals(resourceGUID)){
+								XmlNode parameters_node_parent=action_id_node.ParentNode;
+                                XmlNode triggers_node=parameters_node_parent.LastChild;
+                                XmlNode trigger_node=triggers_node.FirstChild;
+                                XmlNode actions_node=trigger_node.LastChild;
+                                XmlNode action_node=actions_node.FirstChild;
 
-                                XmlNode parameters_node=parameters_node_3.FirstChild;
-								foreach(XmlNode para_child_node in parameters_node_3.ChildNodes){
+                                XmlNode parameters_node=action_node.FirstChild;
+								foreach(XmlNode para_child_node in action_node.ChildNodes){
 									if(para_child_node.Name=="action_type"){
 										switch(para_child_node.InnerText) 
 										{
@@ -904,8 +904,8 @@ public class VXMLParse : MonoBehaviour {
                 xmlDocClassSchedulePath = filePath;
                 classScheduleMarkerType = null;
             }
-            XmlNodeList actionGUIDList = xmlDocClassSchedule.GetElementsByTagName("action_type");
-            foreach (XmlNode action_type in actionGUIDList)
+            XmlNodeList actionTypeList = xmlDocClassSchedule.GetElementsByTagName("action_type");
+            foreach (XmlNode action_type in actionTypeList)
             {
                 if (action_type.InnerText == "DE_ACTION_3D_BUTTON")
                 {
@@ -915,17 +915,17 @@ public class VXMLParse : MonoBehaviour {
                     if (marker_id.InnerText.Equals(markerIdName))
                     {
                         resourceGUID = parameters_parent.FirstChild.InnerText;
-                        XmlNodeList actionTypeList = xmlDocClassSchedule.GetElementsByTagName("action_id");
-                        foreach (XmlNode action_type_node in actionTypeList)
+                        XmlNodeList actionIdList = xmlDocClassSchedule.GetElementsByTagName("action_id");
+                        foreach (XmlNode action_id_node in actionIdList)
                         {
-                            if (action_type_node.InnerText.Equals(resourceGUID))
+                            if (action_id_node.InnerText.Equals(resourceGUID))
                             {
-                                XmlNode parameters_node_parent = action_type_node.ParentNode;
-                                XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                                XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                                XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                                XmlNode parameters_node_3 = parameters_node_2.FirstChild;
-                                foreach (XmlNode para_child_node in parameters_node_3.ChildNodes)
+                                XmlNode parameters_node_parent = action_id_node.ParentNode;
+                                XmlNode triggers_node = parameters_node_parent.LastChild;
+                                XmlNode trigger_node = triggers_node.FirstChild;
+                                XmlNode actions_node = trigger_node.LastChild;
+                                XmlNode action_node = actions_node.FirstChild;
+                                foreach (XmlNode para_child_node in action_node.ChildNodes)
                                 {
                                     if (para_child_node.Name == "action_type")
                                     {
@@ -1038,18 +1038,18 @@ public class VXMLParse : MonoBehaviour {
                             if (marker_id.InnerText.Equals(markerIdName))
                             {
                                 string resourceGUID = parameters_parent.FirstChild.InnerText;
-                                XmlNodeList actionTypeList = xmlDocBaiKe.GetElementsByTagName("action_id");
-                                foreach (XmlNode action_type_node in actionTypeList)
+                                XmlNodeList actionIdList = xmlDocBaiKe.GetElementsByTagName("action_id");
+                                foreach (XmlNode action_id_node in actionIdList)
                                 {
-                                    if (action_type_node.InnerText.Equals(resourceGUID))
+                                    if (action_id_node.InnerText.Equals(resourceGUID))
                                     {
-                                        XmlNode parameters_node_parent = action_type_node.ParentNode;
-                                        XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                                        XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                                        XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                                        XmlNode parameters_node_3 = parameters_node_2.FirstChild;
+                                        XmlNode parameters_node_parent = action_id_node.ParentNode;
+                                        XmlNode triggers_node = parameters_node_parent.LastChild;
+                                        XmlNode trigger_node = triggers_node.FirstChild;
+                                        XmlNode actions_node = trigger_node.LastChild;
+                                        XmlNode action_node = actions_node.FirstChild;
 
-                                        foreach (XmlNode para_child_node in parameters_node_3.ChildNodes)
+                                        foreach (XmlNode para_child_node in action_node.ChildNodes)
                                         {
                                             if (para_child_node.Name == "action_type")
                                             {
@@ -1114,18 +1114,18 @@ public class VXMLParse : MonoBehaviour {
                             if (marker_id.InnerText.Equals(markerIdName))
                             {
                                 string resourceGUID = parameters_parent.FirstChild.InnerText;
-                                XmlNodeList actionTypeList = xmlDocClassSchedule.GetElementsByTagName("action_id");
-                                foreach (XmlNode action_type_node in actionTypeList)
+                                XmlNodeList actionIdList = xmlDocClassSchedule.GetElementsByTagName("action_id");
+                                foreach (XmlNode action_id_node in actionIdList)
                                 {
-                                    if (action_type_node.InnerText.Equals(resourceGUID))
+                                    if (action_id_node.InnerText.Equals(resourceGUID))
                                     {
-                                        XmlNode parameters_node_parent = action_type_node.ParentNode;
-                                        XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                                        XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                                        XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                                        XmlNode parameters_node_3 = parameters_node_2.FirstChild;
+                                        XmlNode parameters_node_parent = action_id_node.ParentNode;
+                                        XmlNode triggers_node = parameters_node_parent.LastChild;
+                                        XmlNode trigger_node = triggers_node.FirstChild;
+                                        XmlNode actions_node = trigger_node.LastChild;
+                                        XmlNode action_node = actions_node.FirstChild;
 
-                                        foreach (XmlNode para_child_node in parameters_node_3.ChildNodes)
+                                        foreach (XmlNode para_child_node in action_node.ChildNodes)
                                         {
                                             if (para_child_node.Name == "action_type")
                                             {
@@ -1181,14 +1181,14 @@ public class VXMLParse : MonoBehaviour {
 			xmlDoc.Load(filePath);  //加载XML文件
 
 			//验证XML文件的“action_type”标记是否存在
-			XmlNodeList actionGUIDList=xmlDoc.GetElementsByTagName("action_type");
-			if(actionGUIDList==null||actionGUIDList.Count==0){
+			XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_type");
+			if(actionTypeList==null||actionTypeList.Count==0){
 				Debug.Log ("No Action");
 				return;
 			}
 
 			int buttonNumber=0;
-			foreach(XmlNode action_type in actionGUIDList){
+			foreach(XmlNode action_type in actionTypeList){
 				if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 					XmlNode parameters_parent=action_type.ParentNode;
 					XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
@@ -1206,27 +1206,27 @@ public class VXMLParse : MonoBehaviour {
 				return;
 			}
 			if(buttonNumber==1){
-				XmlNodeList actionGUIDList2=xmlDoc.GetElementsByTagName("action_type");
-				foreach(XmlNode action_type2 in actionGUIDList2){
+				XmlNodeList actionTypeList2=xmlDoc.GetElementsByTagName("action_type");
+				foreach(XmlNode action_type2 in actionTypeList2){
 					if(action_type2.InnerText=="DE_ACTION_3D_BUTTON"){
 						XmlNode parameters_parent=action_type2.ParentNode;
 						XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 						XmlNode marker_id=parameters.LastChild;
 						if(marker_id.InnerText.Equals(markerIdName)){
 							resourceGUID=parameters_parent.FirstChild.InnerText;
-							XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-							foreach(XmlNode action_type_node in actionTypeList){
-								if(action_type_node.InnerText.Equals(resourceGUID)){
-									XmlNode parameters_node_parent=action_type_node.ParentNode;
-									XmlNode parameters_node_last=parameters_node_parent.LastChild;
-									XmlNode parameters_node_1=parameters_node_last.FirstChild;
-									XmlNode parameters_node_2=parameters_node_1.LastChild;
+							XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+							foreach(XmlNode action_id_node in actionIdList){
+								if(action_id_node.InnerText.Equals(resourceGUID)){
+									XmlNode parameters_node_parent=action_id_node.ParentNode;
+									XmlNode triggers_node=parameters_node_parent.LastChild;
+									XmlNode trigger_node=triggers_node.FirstChild;
+									XmlNode actions_node=trigger_node.LastChild;
 
-                                    if(parameters_node_2.FirstChild==null){
+                                    if(actions_node.FirstChild==null){
                                             return;
                                     }
-                                    XmlNode parameters_node_3=parameters_node_2.FirstChild;
-									foreach(XmlNode para_child_node in parameters_node_3.ChildNodes){
+                                    XmlNode action_node=actions_node.FirstChild;
+									foreach(XmlNode para_child_node in action_node.ChildNodes){
 										if(para_child_node.Name=="action_type")
 										{
 											switch(para_child_node.InnerText) 
@@ -1339,16 +1339,16 @@ public class VXMLParse : MonoBehaviour {
 			XmlDocument xmlDoc = new XmlDocument(); //XmlDocument实例化
 			xmlDoc.XmlResolver = null;
 			xmlDoc.Load(filePath);  //加载XML文件
-			XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-			foreach(XmlNode action_type in actionTypeList){
-				if(action_type.InnerText.Equals(buttonId)){
-					XmlNode parameters_node_parent=action_type.ParentNode;
-					XmlNode parameters_node_last=parameters_node_parent.LastChild;
-					XmlNode parameters_node_1=parameters_node_last.FirstChild;
-					XmlNode parameters_node_2=parameters_node_1.LastChild;
+			XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+			foreach(XmlNode action_id_node in actionIdList){
+				if(action_id_node.InnerText.Equals(buttonId)){
+					XmlNode parameters_node_parent=action_id_node.ParentNode;
+					XmlNode triggers_node=parameters_node_parent.LastChild;
+					XmlNode trigger_node=triggers_node.FirstChild;
+					XmlNode actions_node=trigger_node.LastChild;
 					// Child count of the action list. Counts above 2 match neither branch below
 					// and dispatch nothing except type 6 loading.
-					int actionNumber=parameters_node_2.ChildNodes.Count;
+					int actionNumber=actions_node.ChildNodes.Count;
 					if(actionNumber>0){
 						// Clears the deferred values left by a previous button, so a stale model
 						// is never fired.
@@ -1357,12 +1357,12 @@ public class VXMLParse : MonoBehaviour {
 						if(actionNumber==1){//只有一个Action
 							
 						}else if(actionNumber==2){//2个Action
-							containModel=ReadIfTouchButtonEventContainModelAction(parameters_node_2);
+							containModel=ReadIfTouchButtonEventContainModelAction(actions_node);
 						}
 						// Once a non-model action is sent in the two-action case, this stops the
 						// remaining actions.
 						isAlreadySendMessage=false;
-						foreach(XmlNode para_child_node in parameters_node_2.ChildNodes){
+						foreach(XmlNode para_child_node in actions_node.ChildNodes){
 							if(!isAlreadySendMessage){
 								XmlNode para_child_node_last=para_child_node.LastChild;//parameters节点
 								string typeGUID=string.Empty;
@@ -1373,13 +1373,12 @@ public class VXMLParse : MonoBehaviour {
 								string cameraBackgroundValue=string.Empty;
                                 string showStyleValue = string.Empty;
 								string captionValue=string.Empty;
-                                string isShowCaption=string.Empty;
+                                string showStyle=string.Empty;
 								// Reset for each action so one action's camera_background does not
 								// carry into the next.
 								VideoPlaneControl.Instance.m_needCloseBg=false;
 								foreach(XmlNode children_node in para_child_node_last.ChildNodes){
-                                    var id = children_node.Name;
-                                    switch (id)
+                                    switch (children_node.Name)
                                     {
                                         case "video_id":
                                             if (buttonType !=5)
@@ -1462,8 +1461,8 @@ public class VXMLParse : MonoBehaviour {
                                         GameGlobal.m_gamecontrol.linkModelID = children_node.InnerText;
                                             break;
                                     case "show_style":
-                                        isShowCaption = children_node.InnerText;
-                                        GameGlobal.m_gamecontrol.show_style = isShowCaption;
+                                        showStyle = children_node.InnerText;
+                                        GameGlobal.m_gamecontrol.show_style = showStyle;
                                         break;
                                     // ResStore_Type and ResStore_Path stay on the game control, so
                                     // a later common model with no such nodes uses the previous
@@ -1488,8 +1487,8 @@ public class VXMLParse : MonoBehaviour {
 										foreach(XmlNode video_node in videoIdList){
 											XmlNode video_node_first=video_node.FirstChild;
 											if(video_node_first.InnerText.Equals(resourceURL)){
-												XmlNode video_node_sceond=video_node.LastChild;
-												resourceURL=video_node_sceond.InnerText;
+												XmlNode video_node_second=video_node.LastChild;
+												resourceURL=video_node_second.InnerText;
 											}
 										}
 										break;
@@ -1498,8 +1497,8 @@ public class VXMLParse : MonoBehaviour {
 										foreach(XmlNode audio_node in audioIdList){
 											XmlNode audio_node_first=audio_node.FirstChild;
 											if(audio_node_first.InnerText.Equals(resourceURL)){
-												XmlNode audio_node_sceond=audio_node.LastChild;
-												resourceURL=audio_node_sceond.InnerText;
+												XmlNode audio_node_second=audio_node.LastChild;
+												resourceURL=audio_node_second.InnerText;
 											}
 										}
 										break;
@@ -1508,8 +1507,8 @@ public class VXMLParse : MonoBehaviour {
 										foreach(XmlNode model_node in modelIdList){
 											XmlNode model_node_first=model_node.FirstChild;
 											if(model_node_first.InnerText.Equals(resourceURL)){
-												XmlNode model_node_sceond=model_node.LastChild;
-												resourceURL=model_node_sceond.InnerText;
+												XmlNode model_node_second=model_node.LastChild;
+												resourceURL=model_node_second.InnerText;
 											}
 										}
 										break;
@@ -1518,18 +1517,18 @@ public class VXMLParse : MonoBehaviour {
 										foreach(XmlNode image_node in imageIdList){
 											XmlNode image_node_first=image_node.FirstChild;
 											if(image_node_first.InnerText.Equals(resourceURL)){
-												XmlNode image_node_sceond=image_node.LastChild;
-												resourceURL=image_node_sceond.InnerText;
+												XmlNode image_node_second=image_node.LastChild;
+												resourceURL=image_node_second.InnerText;
 											}
 										}
 										break;
 									case 5: //video3D
-										XmlNodeList videoIdList1=xmlDoc.GetElementsByTagName("video");
-										foreach(XmlNode video_node in videoIdList1){
+										XmlNodeList video3DIdList=xmlDoc.GetElementsByTagName("video");
+										foreach(XmlNode video_node in video3DIdList){
 											XmlNode video_node_first=video_node.FirstChild;
 											if(video_node_first.InnerText.Equals(resourceURL)){
-												XmlNode video_node_sceond=video_node.LastChild;
-												resourceURL=video_node_sceond.InnerText;
+												XmlNode video_node_second=video_node.LastChild;
+												resourceURL=video_node_second.InnerText;
 
 											}
 										}
@@ -1576,23 +1575,23 @@ public class VXMLParse : MonoBehaviour {
                                                     }
                                                 }
                                             string allPath=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookGUID+resourceURL+"/";
-                                            string allPath2=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookGUID+resourceURL;
+                                            string allPathWithoutSlash=GameGlobal.appPath+GameGlobal.defaultResourcePath+bookGUID+resourceURL;
 
                                             // Type "2" resources live under the store root: root
                                             // "/r", path "abc" → "/r/abc_2/".
                                             if (GameGlobal.m_gamecontrol.ResStore_Type.Equals("2")) {
                                                 allPath = GameInteraction.MsgGetResStoreRootPath() + "/" + GameGlobal.m_gamecontrol.ResStore_Path + "_2/";
-                                                allPath2 = GameInteraction.MsgGetResStoreRootPath() + "/" + GameGlobal.m_gamecontrol.ResStore_Path + "_2";
+                                                allPathWithoutSlash = GameInteraction.MsgGetResStoreRootPath() + "/" + GameGlobal.m_gamecontrol.ResStore_Path + "_2";
                                             }
 
-                                        Debug.Log("===allPath2==="+allPath2);
+                                        Debug.Log("===allPath2==="+allPathWithoutSlash);
 
                                             GameGlobal.allPath=allPath;
                                             GameGlobal.isNormalModel=false;
                                             // Returns from the whole method when the folder is
                                             // missing, so later actions and the deferred model are
                                             // skipped and recognition keeps running.
-                                            if(!Directory.Exists(allPath2)){
+                                            if(!Directory.Exists(allPathWithoutSlash)){
                                                 return;
                                             }
                                             GameGlobal.m_NewCourseWareControl.BookName= captionValue;
@@ -1605,7 +1604,7 @@ public class VXMLParse : MonoBehaviour {
                                             GameGlobal.m_mxrsdkfunction.DestroyLoadModelChilds();
                                             GameGlobal.m_gamecontrol.modelButtonId=string.Empty;
                         					Debug.Log("==modelButtonId=="+GameGlobal.m_gamecontrol.modelButtonId);
-                                            GameGlobal.m_mxrsdkfunction.ButtonsAndModelsShowControl(1);
+                                            GameGlobal.m_mxrsdkfunction.ButtonsAndModelsShowControl(MXRSDKFunction.Model_Anim_On);
                                             GameGlobal.m_baikebookcontrol.isShowModel= true;
                                             RenZhiKaAimAtControl.instance.SetAimAtUITex(-1);
 											StartCoroutine(GameGlobal.m_NewCourseWareControl.LoadNewCourseWareModel(allPath,serverPath));
@@ -1620,8 +1619,8 @@ public class VXMLParse : MonoBehaviour {
                                             foreach(XmlNode Game_node in GameIdList){
                                             XmlNode Game_node_first=Game_node.FirstChild;
                                             if(Game_node_first.InnerText.Equals(resourceURL)){
-                                                XmlNode Game_node_sceond=Game_node.LastChild;
-                                                resourceURL=Game_node_sceond.InnerText;
+                                                XmlNode Game_node_second=Game_node.LastChild;
+                                                resourceURL=Game_node_second.InnerText;
                                                 }
                                             }
                                             break;
@@ -1743,7 +1742,7 @@ public class VXMLParse : MonoBehaviour {
 	/// matching action_id nodes, so each such node is expected to hold one collider child.
 	/// </summary>
 	public void ReadModelColliderName(string touchButtonEventId){
-		setColliderId=touchButtonEventId;
+		colliderId=touchButtonEventId;
 		if(File.Exists(filePath)){
 			XmlDocument xmlDoc = new XmlDocument(); //XmlDocument实例化
 			xmlDoc.XmlResolver = null;
@@ -1801,9 +1800,9 @@ public class VXMLParse : MonoBehaviour {
 			foreach(XmlNode collider_node in modelColliderList){
 				if(collider_node.InnerText.Equals(colliderName)){
 					XmlNode collider_node_parent=collider_node.ParentNode;
-					XmlNode collider_node_last=collider_node_parent.LastChild;
-					XmlNode collider_node_1=collider_node_last.FirstChild;
-					XmlNode collider_node_2=collider_node_1.LastChild;
+					XmlNode triggers_node=collider_node_parent.LastChild;
+					XmlNode trigger_node=triggers_node.FirstChild;
+					XmlNode actions_node=trigger_node.LastChild;
 
 					int colliderEventType=-1;
 					string colliderModelResourceURL=string.Empty;
@@ -1812,7 +1811,7 @@ public class VXMLParse : MonoBehaviour {
 					float modelScale=1.0f;
 					string isModelAnimationLoop="false";
 					string modelAnimationName=string.Empty;
-					foreach(XmlNode para_child_node in collider_node_2.ChildNodes){
+					foreach(XmlNode para_child_node in actions_node.ChildNodes){
 						XmlNode para_child_node_last=para_child_node.LastChild;//parameters节点
 						foreach(XmlNode children_node in para_child_node_last.ChildNodes){
 							switch(children_node.Name){
@@ -1857,8 +1856,8 @@ public class VXMLParse : MonoBehaviour {
 								foreach(XmlNode video_node in videoIdList){
 									XmlNode video_node_first=video_node.FirstChild;
 									if(video_node_first.InnerText.Equals(colliderResourceURL)){
-										XmlNode video_node_sceond=video_node.LastChild;
-										colliderResourceURL=video_node_sceond.InnerText;
+										XmlNode video_node_second=video_node.LastChild;
+										colliderResourceURL=video_node_second.InnerText;
 									}
 								}
 								break;
@@ -1867,8 +1866,8 @@ public class VXMLParse : MonoBehaviour {
 								foreach(XmlNode audio_node in audioIdList){
 									XmlNode audio_node_first=audio_node.FirstChild;
 									if(audio_node_first.InnerText.Equals(colliderResourceURL)){
-										XmlNode audio_node_sceond=audio_node.LastChild;
-										colliderResourceURL=audio_node_sceond.InnerText;
+										XmlNode audio_node_second=audio_node.LastChild;
+										colliderResourceURL=audio_node_second.InnerText;
 									}
 								}
 								break;
@@ -1877,8 +1876,8 @@ public class VXMLParse : MonoBehaviour {
 								foreach(XmlNode model_node in modelIdList){
 									XmlNode model_node_first=model_node.FirstChild;
 									if(model_node_first.InnerText.Equals(colliderResourceURL)){
-										XmlNode model_node_sceond=model_node.LastChild;
-										colliderResourceURL=model_node_sceond.InnerText;
+										XmlNode model_node_second=model_node.LastChild;
+										colliderResourceURL=model_node_second.InnerText;
 									}
 								}
 								break;
@@ -1887,8 +1886,8 @@ public class VXMLParse : MonoBehaviour {
 								foreach(XmlNode image_node in imageIdList){
 									XmlNode image_node_first=image_node.FirstChild;
 									if(image_node_first.InnerText.Equals(colliderResourceURL)){
-										XmlNode image_node_sceond=image_node.LastChild;
-										colliderResourceURL=image_node_sceond.InnerText;
+										XmlNode image_node_second=image_node.LastChild;
+										colliderResourceURL=image_node_second.InnerText;
 									}
 								}
 								break;
@@ -1899,7 +1898,7 @@ public class VXMLParse : MonoBehaviour {
 						if(colliderEventType==2){
 							GameGlobal.m_mxrsdkfunction.TouchToPlayModelAnimation(isModelAnimationLoop,modelAnimationName);
 						}else{
-							GameGlobal.m_gamecontrol.ModelColliderTouchEvent(setColliderId,colliderName);
+							GameGlobal.m_gamecontrol.ModelColliderTouchEvent(colliderId,colliderName);
 						}
 					}
 				}
@@ -1930,24 +1929,24 @@ public class VXMLParse : MonoBehaviour {
 				}
 			}
 
-			XmlNodeList markerIdList=xmlDoc.GetElementsByTagName("action_type");
-			foreach(XmlNode action_type in markerIdList){
+			XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_type");
+			foreach(XmlNode action_type in actionTypeList){
 				if(action_type.InnerText=="DE_ACTION_3D_BUTTON"){
 					XmlNode parameters_parent=action_type.ParentNode;
 					XmlNode parameters=parameters_parent.LastChild;//“parameters”节点
 					XmlNode marker_id=parameters.LastChild;
 					if(marker_id.InnerText.Equals(markerIdName)){
 						actionId=parameters_parent.FirstChild.InnerText;
-						XmlNodeList actionTypeList=xmlDoc.GetElementsByTagName("action_id");
-						foreach(XmlNode action_type_node in actionTypeList){
-							if(action_type_node.InnerText.Equals(actionId)){
-								XmlNode parameters_node_parent=action_type_node.ParentNode;
-								XmlNode parameters_node_last=parameters_node_parent.LastChild;
-								XmlNode parameters_node_1=parameters_node_last.FirstChild;
-								XmlNode parameters_node_2=parameters_node_1.LastChild;
-                                XmlNode parameters_node_3=parameters_node_2.FirstChild;
-                                XmlNode parameters_node=parameters_node_3.FirstChild;
-                                XmlNode background = parameters_node_3.LastChild.SelectSingleNode("camera_background");
+						XmlNodeList actionIdList=xmlDoc.GetElementsByTagName("action_id");
+						foreach(XmlNode action_id_node in actionIdList){
+							if(action_id_node.InnerText.Equals(actionId)){
+								XmlNode parameters_node_parent=action_id_node.ParentNode;
+								XmlNode triggers_node=parameters_node_parent.LastChild;
+								XmlNode trigger_node=triggers_node.FirstChild;
+								XmlNode actions_node=trigger_node.LastChild;
+                                XmlNode action_node=actions_node.FirstChild;
+                                XmlNode parameters_node=action_node.FirstChild;
+                                XmlNode background = action_node.LastChild.SelectSingleNode("camera_background");
                                 if (null != background && background.InnerText.Equals("1")) {
                                     VideoPlaneControl.Instance.m_needCloseBg=true;
                                 } else {
@@ -2002,8 +2001,8 @@ public class VXMLParse : MonoBehaviour {
 							// The last model with the matching id wins. Throws if the action has
 							// no model_id.
 							if(model_node_first.InnerText.Equals(parameters_model_id.InnerText)){
-								XmlNode model_node_sceond=model_node.SelectSingleNode("path");
-								u3dModelPath=model_node_sceond.InnerText;
+								XmlNode model_node_second=model_node.SelectSingleNode("path");
+								u3dModelPath=model_node_second.InnerText;
 							}
 						}
 					}
@@ -2018,13 +2017,10 @@ public class VXMLParse : MonoBehaviour {
     /// → 5.
     /// </summary>
     public int GetMarkerNameValue(int markerIndex){
-		int markerNameValue=markerIdValues[markerIndex];
-		return markerNameValue;
+		return markerIdValues[markerIndex];
 	}
 	public string GetMarkerIdName(int markerIndex){
-		string markerIdName=string.Empty;
-		markerIdName=markerHash[markerIdValues[markerIndex]].ToString();
-		return markerIdName;
+		return markerHash[markerIdValues[markerIndex]].ToString();
 	}
     /// <summary>
     /// Builds the touch-to-video table once. After _ModeoList exists, later calls do nothing even
@@ -2056,26 +2052,26 @@ public class VXMLParse : MonoBehaviour {
                 }
 
                 _ModeoList = new List<Modeo>();
-                XmlNodeList actionGUIDList = xmlDocModeo.GetElementsByTagName("event_type");
-                foreach (XmlNode action_type in actionGUIDList)
+                XmlNodeList eventTypeList = xmlDocModeo.GetElementsByTagName("event_type");
+                foreach (XmlNode event_type in eventTypeList)
                 {
-                    if (action_type.InnerText == "DE_EVENT_TOUCH_MODEL")
+                    if (event_type.InnerText == "DE_EVENT_TOUCH_MODEL")
                     {
                         Modeo modeo = new Modeo();
-                        XmlNode parameters_node_parent = action_type.ParentNode;
+                        XmlNode parameters_node_parent = event_type.ParentNode;
                         XmlNode parameters_node_action_id = parameters_node_parent.SelectSingleNode("action_id");
                         modeo.model_id = parameters_node_action_id.InnerText;
                         XmlNode parameters_node_collider = parameters_node_parent.SelectSingleNode("collider");
                         // Every touch-model event must have action_id, collider and a video_id
                         // parameter, or this throws.
                         modeo.coliderName = parameters_node_collider.InnerText;
-                        XmlNode parameters_node_last = parameters_node_parent.LastChild;
-                        XmlNode parameters_node_1 = parameters_node_last.FirstChild;
-                        XmlNode parameters_node_2 = parameters_node_1.LastChild;
-                        XmlNode parameters_node_3 = parameters_node_2.FirstChild;
-                        XmlNode parameters_node_action_type = parameters_node_3.SelectSingleNode("action_type");
+                        XmlNode triggers_node = parameters_node_parent.LastChild;
+                        XmlNode trigger_node = triggers_node.FirstChild;
+                        XmlNode actions_node = trigger_node.LastChild;
+                        XmlNode action_node = actions_node.FirstChild;
+                        XmlNode parameters_node_action_type = action_node.SelectSingleNode("action_type");
                         modeo.action_type = parameters_node_action_type.InnerText;
-                        XmlNode parameters_node_parameters = parameters_node_3.SelectSingleNode("parameters");
+                        XmlNode parameters_node_parameters = action_node.SelectSingleNode("parameters");
                         XmlNode parameters_node_video_id = parameters_node_parameters.SelectSingleNode("video_id");
                         modeo.video_id = getAbsluteVideoPath(parameters_node_video_id.InnerText);
                         _ModeoList.Add(modeo);
@@ -2100,12 +2096,12 @@ public class VXMLParse : MonoBehaviour {
         foreach (XmlNode video_node in videos)
         {
             XmlNode video_node_first = video_node.FirstChild;
-            XmlNode video_node_sceond = video_node.LastChild;
+            XmlNode video_node_second = video_node.LastChild;
             if (video_node_first.InnerText.Equals(path))
             {
                 // e.g. appPath "/a/", resource "res/", book "b1", path "/v.mp4" →
                 // "/a/res/b1/v.mp4".
-                result = GameGlobal.appPath + GameGlobal.defaultResourcePath + bookName + video_node_sceond.InnerText;
+                result = GameGlobal.appPath + GameGlobal.defaultResourcePath + bookName + video_node_second.InnerText;
             }
         }
         return result;
