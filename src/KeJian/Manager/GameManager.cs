@@ -184,12 +184,12 @@ namespace KeJian.Manager
                     v.SetActive(false);
                 }
 
-                StartCoroutine(msgCloseSuess());
+                StartCoroutine(MsgCloseSuccess());
 
             }
         }
 
-        private IEnumerator msgCloseSuess()
+        private IEnumerator MsgCloseSuccess()
         {
             // The short wait lets the hidden pages leave the frame before the screenshot is
             // allowed.
