@@ -107,8 +107,6 @@ namespace KeJian.Manager
             m_CurrentActionIndex = actionIndex;
             m_KnowledgeControl.setNowActionIndex(m_CurrentActionIndex);
 
-            var data = m_ActionDatas[actionIndex];
-
             // m_uibtndatas is read at the same index, so it must have at least as many entries as
             // the step list.
             StartCoroutine(m_KnowledgeControl.Load_ModelView(m_ActionDatas[actionIndex].m_CamData,m_uibtndatas[actionIndex].m_BtnImage));
@@ -326,7 +324,6 @@ namespace KeJian.Manager
                 m_fourdexperiencemodelcontrol.InitModelTransformRotAndScale();
 
                 float cam_Ang = Camera.main.transform.eulerAngles.y;
-                float new_Ang = fourDModel.transform.eulerAngles.y;
 
                 // Faces the model relative to the camera's heading; the result is wrapped into 0
                 // to 360, e.g. 300 + 90 = 390 gives 30.
@@ -554,7 +551,7 @@ namespace KeJian.Manager
                 0.5f);
 
 
-            string str = DeEnCode.EnCodeCamViewDatas(m_SavedViewDatas);
+            DeEnCode.EnCodeCamViewDatas(m_SavedViewDatas);
 
         }
 
