@@ -196,12 +196,12 @@ namespace KeJian.Manager
 
         }
 
-        public void CLoseOrOpenShouShi(bool isTrue)
+        public void CLoseOrOpenShouShi(bool enable)
         {
             GestureControlForARGyro gestureobj = fourDModel.GetComponent<GestureControlForARGyro>();
             if (gestureobj != null)
             {
-                gestureobj.enabled = isTrue;
+                gestureobj.enabled = enable;
             }
         }
 
@@ -301,7 +301,7 @@ namespace KeJian.Manager
         /// 恢复初始化状态下的位置角度和大小
         /// </summary>
         /// <returns>The model transform position and scale.</returns>
-        public IEnumerator SetModelTransformPosAndScale(bool isTrue, Vector3 rotAng, Vector3 m_Pos)
+        public IEnumerator SetModelTransformPosAndScale(bool lookTransformPos, Vector3 rotAng, Vector3 pos)
         {
 			// Setting this to 1 makes the following reset swap the position whenever the screen
 			// state is not 1.
@@ -311,12 +311,12 @@ namespace KeJian.Manager
             {
                 SetModelTransform m_setmodeltransform = fourDModel.GetComponent<SetModelTransform>();
                 m_setmodeltransform.rot = rotAng;
-                m_setmodeltransform.pos = m_Pos;
+                m_setmodeltransform.pos = pos;
 
                 ResetHomePageModeTrans(m_HomePageControl.ScreenState);
 
                 m_fourdexperiencemodelcontrol.StopUpdateModelTransformPos();
-                m_fourdexperiencemodelcontrol.islookTransformPos = isTrue;
+                m_fourdexperiencemodelcontrol.islookTransformPos = lookTransformPos;
 
                 // Waits a frame so stopping the position update takes effect before the reset.
                 yield return 2;
@@ -341,10 +341,10 @@ namespace KeJian.Manager
             }
         }
 
-        public void ChangeTransLock(bool istrue)
+        public void ChangeTransLock(bool lookTransformPos)
         {
-            FourDExperienceModelControl ss = fourDModel.GetComponent<FourDExperienceModelControl>();
-            ss.islookTransformPos = istrue;
+            FourDExperienceModelControl modelControl = fourDModel.GetComponent<FourDExperienceModelControl>();
+            modelControl.islookTransformPos = lookTransformPos;
             Debug.Log("====ChangeTransLock===22");
         }
 
@@ -352,7 +352,7 @@ namespace KeJian.Manager
         /// 播放表演视角
         /// </summary>
         /// <returns>The model transfrom position.</returns>
-        public IEnumerator SetModelTransfromPos(bool isTrue, Vector3 rotAng, Vector3 m_Pos)
+        public IEnumerator SetModelTransfromPos(bool lookTransformPos, Vector3 rotAng, Vector3 pos)
         {
             last_ScreenIndex = 1;
             FourDExperienceModelControl m_fourdexperiencemodelcontrol = fourDModel.GetComponent<FourDExperienceModelControl>();
@@ -360,12 +360,12 @@ namespace KeJian.Manager
             {
                 SetModelTransform m_setmodeltransform = fourDModel.GetComponent<SetModelTransform>();
                 m_setmodeltransform.rot = rotAng;
-                m_setmodeltransform.pos = m_Pos;
+                m_setmodeltransform.pos = pos;
 
                 ResetHomePageModeTrans(m_HomePageControl.ScreenState);
 
                 m_fourdexperiencemodelcontrol.StopUpdateModelTransformPos();
-                m_fourdexperiencemodelcontrol.islookTransformPos = isTrue;
+                m_fourdexperiencemodelcontrol.islookTransformPos = lookTransformPos;
 
 
                 yield return 2;
@@ -488,10 +488,10 @@ namespace KeJian.Manager
         /// </summary>
         public float ChangePlaySpeed(int offSet)
         {
-            int _SpeedIndex = m_SpeedIndex + offSet;
-            if (_SpeedIndex >= 0 && _SpeedIndex < m_Speeds.Length)
+            int speedIndex = m_SpeedIndex + offSet;
+            if (speedIndex >= 0 && speedIndex < m_Speeds.Length)
             {
-                m_SpeedIndex = _SpeedIndex;
+                m_SpeedIndex = speedIndex;
                 if (Time.timeScale != 0)
                 {
                     Time.timeScale = m_Speeds[m_SpeedIndex];
