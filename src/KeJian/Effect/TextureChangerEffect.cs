@@ -42,7 +42,7 @@ namespace KeJian.Effect
 		{
 			base.Init();
 			m_Material = gameObject.GetComponent<Renderer>().material;
-			m_IsShaderSupport = DefineShader();
+			m_IsShaderSupport = IsShaderSupported();
 
 			Debug.Log(m_Material);
 
@@ -59,7 +59,7 @@ namespace KeJian.Effect
 		/// <summary>
 		/// The blend needs all three shader properties; without them play and stop do nothing.
 		/// </summary>
-		private bool DefineShader()
+		private bool IsShaderSupported()
 		{
 			if (!m_Material.HasProperty(m_ProgressName) || !m_Material.HasProperty(m_Texture0Name)
 				|| !m_Material.HasProperty(m_Texture1Name))
