@@ -100,13 +100,11 @@ namespace KeJian.Effect
 			for (int i = 0; i < m_Textures.Length - 1; i++)//循环输出
 			{
 
-				int index = i;
-
-				m_Material.mainTexture = m_Textures[index];
-				m_Material.SetTexture(m_Texture0Name, m_Textures[index]);
+				m_Material.mainTexture = m_Textures[i];
+				m_Material.SetTexture(m_Texture0Name, m_Textures[i]);
 				// The second slot holds the next texture, so the shader fades from index to index
 				// + 1.
-				m_Material.SetTexture(m_Texture1Name, m_Textures[index + 1]);
+				m_Material.SetTexture(m_Texture1Name, m_Textures[i + 1]);
 
 				// Waits for one full blend before moving to the next pair.
 				yield return StartCoroutine("OnChange");
