@@ -343,7 +343,7 @@ namespace KeJian.Manager
                 m_EffectDatas = System.Array.ConvertAll(ab.LoadAllAssets(typeof(BaseEffData)), ObjtoEffData);
 
                 //针对特效乱序的情况
-                BaseEffData[] tempDatas = new BaseEffData[m_EffectDatas.Length];
+                BaseEffData[] orderedDatas = new BaseEffData[m_EffectDatas.Length];
                 for (int i = 0; i < m_EffectDatas.Length; i++)
                 {
                     string dataName = m_EffectDatas[i].name;
@@ -351,12 +351,12 @@ namespace KeJian.Manager
                     // "EffData" removed, is the index, 3 in that case. A name that is not numeric
                     // throws, an index outside the range throws, and a duplicate index overwrites
                     // the earlier entry, leaving a null gap.
-                    string temp = dataName.Split(new char[] { '_' })[0];
-                    temp = temp.Replace("EffData", string.Empty);
-                    int index = int.Parse(temp);
-                    tempDatas[index] = m_EffectDatas[i];
+                    string indexText = dataName.Split(new char[] { '_' })[0];
+                    indexText = indexText.Replace("EffData", string.Empty);
+                    int index = int.Parse(indexText);
+                    orderedDatas[index] = m_EffectDatas[i];
                 }
-                m_EffectDatas = tempDatas;
+                m_EffectDatas = orderedDatas;
                 // Unload(false) keeps the effect assets that were already loaded.
                 ab.Unload(false);
                 www.Dispose();
