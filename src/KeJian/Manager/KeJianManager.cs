@@ -18,7 +18,7 @@ namespace KeJian.Manager
         public static KeJianManager _Instance;
 
         private System.Collections.Generic.Dictionary<System.Type, BaseMono> m_Monos;
-        private UIImageManager m_UIImageManger;
+        private UIImageManager m_UIImageManager;
 
         private BaseActor m_BaseActor;
         private GameObject m_FBX;
