@@ -309,8 +309,7 @@ namespace KeJian.Manager
                     }
                     else
                     {
-                        Texture2D tex = www.texture;
-                        datas[i].m_UIImages[j].m_Image = CommonHelper.TexToSprite(tex);
+                        datas[i].m_UIImages[j].m_Image = CommonHelper.TexToSprite(www.texture);
                     }
                     www.Dispose();
                 }
