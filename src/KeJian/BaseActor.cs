@@ -48,7 +48,7 @@ namespace KeJian
             m_BGM = gameObject.AddComponent<AudioSource>();
             if (fbx != null)
             {
-                m_Model = (GameObject)Instantiate(fbx, transform);
+                m_Model = Instantiate(fbx, transform);
                 m_Model.name = GenelDefine.FBXDATANAME;
                 m_Animator = m_Model.GetComponentInChildren<Animator>();
                 m_Animation = m_Model.GetComponentInChildren<Animation>();
@@ -104,13 +104,13 @@ namespace KeJian
                 {
                     continue;
                 }
-                GameObject word = (GameObject)Instantiate(wordPrefab, words);
+                GameObject word = Instantiate(wordPrefab, words);
                 word.name = string.Format(GenelDefine.m_WordName, i);
                 word.transform.localPosition = words.InverseTransformPoint(point.position) + tag.m_Offset;
                 word.GetComponentInChildren<Text>().text = tag.m_Word;
                 if (lineObjPrefab != null)
                 {
-                    GameObject line = (GameObject)Instantiate(lineObjPrefab, point);
+                    GameObject line = Instantiate(lineObjPrefab, point);
                     line.GetComponent<ModelTagLine>().DrawLine(line.transform, word.transform);
                 }
             }
