@@ -400,11 +400,11 @@ namespace KeJian.Manager
             if (fourDModel && screenIndex != last_ScreenIndex)
             {
                 last_ScreenIndex = screenIndex;
-                SetModelTransform tmpSMT = fourDModel.GetComponent<SetModelTransform>();
+                SetModelTransform modelTransform = fourDModel.GetComponent<SetModelTransform>();
 
-                Vector3 pos = tmpSMT.pos;
+                Vector3 pos = modelTransform.pos;
                 Vector3 newPos = new Vector3(pos.y, pos.x, pos.z);
-                tmpSMT.pos = newPos;
+                modelTransform.pos = newPos;
 
             }
 
