@@ -283,7 +283,7 @@ namespace KeJian.Manager
                 GestureControlForARGyro gestureobj = fourDModel.GetComponent<GestureControlForARGyro>();
                 if (gestureobj != null)
                 {
-                    gestureobj.switchGestureMode(3);
+                    gestureobj.switchGestureMode(GestureControlForARGyro.GestureMode.FourDExperienceMode);
                 }
 
                 setmodeltransform.setIsSupportGyro = false;
