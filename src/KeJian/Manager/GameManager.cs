@@ -305,7 +305,7 @@ namespace KeJian.Manager
         {
 			// Setting this to 1 makes the following reset swap the position whenever the screen
 			// state is not 1.
-			last_ScreenIndex = 1;
+			last_ScreenIndex = (int)HomTransState.FullScreen;
             FourDExperienceModelControl m_fourdexperiencemodelcontrol = fourDModel.GetComponent<FourDExperienceModelControl>();
             if (m_fourdexperiencemodelcontrol != null)
             {
@@ -354,7 +354,7 @@ namespace KeJian.Manager
         /// <returns>The model transfrom position.</returns>
         public IEnumerator SetModelTransfromPos(bool lookTransformPos, Vector3 rotAng, Vector3 pos)
         {
-            last_ScreenIndex = 1;
+            last_ScreenIndex = (int)HomTransState.FullScreen;
             FourDExperienceModelControl m_fourdexperiencemodelcontrol = fourDModel.GetComponent<FourDExperienceModelControl>();
             if (m_fourdexperiencemodelcontrol != null)
             {
