@@ -107,8 +107,6 @@ namespace KeJian.Manager
             m_CurrentActionIndex = actionIndex;
             m_KnowledgeControl.setNowActionIndex(m_CurrentActionIndex);
 
-            var data = m_ActionDatas[actionIndex];
-
             // m_uibtndatas is read at the same index, so it must have at least as many entries as
             // the step list.
             StartCoroutine(m_KnowledgeControl.Load_ModelView(m_ActionDatas[actionIndex].m_CamData,m_uibtndatas[actionIndex].m_BtnImage));
@@ -184,12 +182,12 @@ namespace KeJian.Manager
                     v.SetActive(false);
                 }
 
-                StartCoroutine(msgCloseSuess());
+                StartCoroutine(MsgCloseSuccess());
 
             }
         }
 
-        private IEnumerator msgCloseSuess()
+        private IEnumerator MsgCloseSuccess()
         {
             // The short wait lets the hidden pages leave the frame before the screenshot is
             // allowed.
@@ -198,12 +196,12 @@ namespace KeJian.Manager
 
         }
 
-        public void CLoseOrOpenShouShi(bool isTrue)
+        public void CLoseOrOpenShouShi(bool enable)
         {
             GestureControlForARGyro gestureobj = fourDModel.GetComponent<GestureControlForARGyro>();
             if (gestureobj != null)
             {
-                gestureobj.enabled = isTrue;
+                gestureobj.enabled = enable;
             }
         }
 
@@ -285,7 +283,7 @@ namespace KeJian.Manager
                 GestureControlForARGyro gestureobj = fourDModel.GetComponent<GestureControlForARGyro>();
                 if (gestureobj != null)
                 {
-                    gestureobj.switchGestureMode(3);
+                    gestureobj.switchGestureMode(GestureControlForARGyro.GestureMode.FourDExperienceMode);
                 }
 
                 setmodeltransform.setIsSupportGyro = false;
@@ -303,22 +301,22 @@ namespace KeJian.Manager
         /// 恢复初始化状态下的位置角度和大小
         /// </summary>
         /// <returns>The model transform position and scale.</returns>
-        public IEnumerator SetModelTransformPosAndScale(bool isTrue, Vector3 rotAng, Vector3 m_Pos)
+        public IEnumerator SetModelTransformPosAndScale(bool lookTransformPos, Vector3 rotAng, Vector3 pos)
         {
 			// Setting this to 1 makes the following reset swap the position whenever the screen
 			// state is not 1.
-			last_ScreenIndex = 1;
+			last_ScreenIndex = (int)HomTransState.FullScreen;
             FourDExperienceModelControl m_fourdexperiencemodelcontrol = fourDModel.GetComponent<FourDExperienceModelControl>();
             if (m_fourdexperiencemodelcontrol != null)
             {
                 SetModelTransform m_setmodeltransform = fourDModel.GetComponent<SetModelTransform>();
                 m_setmodeltransform.rot = rotAng;
-                m_setmodeltransform.pos = m_Pos;
+                m_setmodeltransform.pos = pos;
 
                 ResetHomePageModeTrans(m_HomePageControl.ScreenState);
 
                 m_fourdexperiencemodelcontrol.StopUpdateModelTransformPos();
-                m_fourdexperiencemodelcontrol.islookTransformPos = isTrue;
+                m_fourdexperiencemodelcontrol.islookTransformPos = lookTransformPos;
 
                 // Waits a frame so stopping the position update takes effect before the reset.
                 yield return 2;
@@ -326,7 +324,6 @@ namespace KeJian.Manager
                 m_fourdexperiencemodelcontrol.InitModelTransformRotAndScale();
 
                 float cam_Ang = Camera.main.transform.eulerAngles.y;
-                float new_Ang = fourDModel.transform.eulerAngles.y;
 
                 // Faces the model relative to the camera's heading; the result is wrapped into 0
                 // to 360, e.g. 300 + 90 = 390 gives 30.
@@ -344,10 +341,10 @@ namespace KeJian.Manager
             }
         }
 
-        public void ChangeTransLock(bool istrue)
+        public void ChangeTransLock(bool lookTransformPos)
         {
-            FourDExperienceModelControl ss = fourDModel.GetComponent<FourDExperienceModelControl>();
-            ss.islookTransformPos = istrue;
+            FourDExperienceModelControl modelControl = fourDModel.GetComponent<FourDExperienceModelControl>();
+            modelControl.islookTransformPos = lookTransformPos;
             Debug.Log("====ChangeTransLock===22");
         }
 
@@ -355,20 +352,20 @@ namespace KeJian.Manager
         /// 播放表演视角
         /// </summary>
         /// <returns>The model transfrom position.</returns>
-        public IEnumerator SetModelTransfromPos(bool isTrue, Vector3 rotAng, Vector3 m_Pos)
+        public IEnumerator SetModelTransfromPos(bool lookTransformPos, Vector3 rotAng, Vector3 pos)
         {
-            last_ScreenIndex = 1;
+            last_ScreenIndex = (int)HomTransState.FullScreen;
             FourDExperienceModelControl m_fourdexperiencemodelcontrol = fourDModel.GetComponent<FourDExperienceModelControl>();
             if (m_fourdexperiencemodelcontrol != null)
             {
                 SetModelTransform m_setmodeltransform = fourDModel.GetComponent<SetModelTransform>();
                 m_setmodeltransform.rot = rotAng;
-                m_setmodeltransform.pos = m_Pos;
+                m_setmodeltransform.pos = pos;
 
                 ResetHomePageModeTrans(m_HomePageControl.ScreenState);
 
                 m_fourdexperiencemodelcontrol.StopUpdateModelTransformPos();
-                m_fourdexperiencemodelcontrol.islookTransformPos = isTrue;
+                m_fourdexperiencemodelcontrol.islookTransformPos = lookTransformPos;
 
 
                 yield return 2;
@@ -403,11 +400,11 @@ namespace KeJian.Manager
             if (fourDModel && screenIndex != last_ScreenIndex)
             {
                 last_ScreenIndex = screenIndex;
-                SetModelTransform tmpSMT = fourDModel.GetComponent<SetModelTransform>();
+                SetModelTransform modelTransform = fourDModel.GetComponent<SetModelTransform>();
 
-                Vector3 pos = tmpSMT.pos;
+                Vector3 pos = modelTransform.pos;
                 Vector3 newPos = new Vector3(pos.y, pos.x, pos.z);
-                tmpSMT.pos = newPos;
+                modelTransform.pos = newPos;
 
             }
 
@@ -491,10 +488,10 @@ namespace KeJian.Manager
         /// </summary>
         public float ChangePlaySpeed(int offSet)
         {
-            int _SpeedIndex = m_SpeedIndex + offSet;
-            if (_SpeedIndex >= 0 && _SpeedIndex < m_Speeds.Length)
+            int speedIndex = m_SpeedIndex + offSet;
+            if (speedIndex >= 0 && speedIndex < m_Speeds.Length)
             {
-                m_SpeedIndex = _SpeedIndex;
+                m_SpeedIndex = speedIndex;
                 if (Time.timeScale != 0)
                 {
                     Time.timeScale = m_Speeds[m_SpeedIndex];
@@ -554,7 +551,7 @@ namespace KeJian.Manager
                 0.5f);
 
 
-            string str = DeEnCode.EnCodeCamViewDatas(m_SavedViewDatas);
+            DeEnCode.EnCodeCamViewDatas(m_SavedViewDatas);
 
         }
 
