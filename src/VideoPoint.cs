@@ -12,12 +12,12 @@ public class VideoPoint : IPoint
         base.Play();
 
         //金属框隐藏
-        GameObject abc = transform.GetChild(1).GetComponent<MeshRenderer>().gameObject;
-        abc.GetComponent<MeshRenderer>().enabled = false;
+        GameObject frame = transform.GetChild(1).GetComponent<MeshRenderer>().gameObject;
+        frame.GetComponent<MeshRenderer>().enabled = false;
 
         //播放图与播放视频显示
-        GameObject abc2 = transform.GetChild(0).GetComponent<MeshRenderer>().gameObject;
-        abc2.GetComponent<MeshRenderer>().enabled = true;
+        GameObject plane = transform.GetChild(0).GetComponent<MeshRenderer>().gameObject;
+        plane.GetComponent<MeshRenderer>().enabled = true;
 
         // Tweening from the current scale lets a Play that interrupts a Stop tween continue from
         // where it is.
@@ -36,11 +36,11 @@ public class VideoPoint : IPoint
         base.Stop();
 
         //金属框显示，播放图隐藏
-        GameObject abc = transform.GetChild(1).GetComponent<MeshRenderer>().gameObject;
-        abc.GetComponent<MeshRenderer>().enabled = true;
+        GameObject frame = transform.GetChild(1).GetComponent<MeshRenderer>().gameObject;
+        frame.GetComponent<MeshRenderer>().enabled = true;
 
-        GameObject abc2 = transform.GetChild(0).GetComponent<MeshRenderer>().gameObject;
-        abc2.GetComponent<MeshRenderer>().enabled = false;
+        GameObject plane = transform.GetChild(0).GetComponent<MeshRenderer>().gameObject;
+        plane.GetComponent<MeshRenderer>().enabled = false;
 
         tween_scale_.from = showTran.localScale ;
         tween_scale_.to = Vector3.zero;
@@ -143,7 +143,7 @@ public class VideoPoint : IPoint
     void Update()
     {
         // Polled only while a movie is flagged as running; status 0 means finished.
-        if (isScriptBool && milpc.MIL_MoviePlayerGetStatus() == 0)//finish=0
+        if (isScriptBool && milpc.MIL_MoviePlayerGetStatus() == (int)VideoStatus.VID_STATUS_STOPPED)//finish=0
         {
             Stop();
         }
