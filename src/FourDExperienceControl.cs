@@ -69,7 +69,7 @@ public class FourDExperienceControl : MonoBehaviour
 	{
 		Debug.Log ("=u3dModelPath=root="+u3dModelPath);
 		Debug.Log ("GameInteraction.MsgGetCommonPath()"+ GameInteraction.MsgGetResStoreRootPath ());
-		string u3dModelPath2=string.Empty;
+		string fallbackModelPath=string.Empty;
 		if (u3dModelPath.Contains (GameInteraction.MsgGetResStoreRootPath ())) {
 			tempPath=u3dModelPath;
 			u3dModelPath += "/customModel5x_android.unity3d";
@@ -82,7 +82,7 @@ public class FourDExperienceControl : MonoBehaviour
 			// Needs at least two '/'-separated segments, otherwise words[1] throws.
 			string[] words = u3dModelPath.Split('/');
 			GameGlobal.m_gamecontrol.setBookName = words [0];//书名
-			u3dModelPath2 = words [0] +"/"+ words [1] + "/model.mxrfbx";
+			fallbackModelPath = words [0] +"/"+ words [1] + "/model.mxrfbx";
 
 			tempPath=u3dModelPath;
 
@@ -94,12 +94,12 @@ public class FourDExperienceControl : MonoBehaviour
 			// e.g. "b/p/model.mxrfbx" with version 5 becomes "b/p/model5x_android.unity3d".
 			if (!GameGlobal.m_gamecontrol.isGameMode) {
 				u3dModelPath = u3dModelPath.Substring(0,u3dModelPath.LastIndexOf('.'))+GameGlobal.unityVersionInt+"x_android.unity3d";
-				u3dModelPath2 = u3dModelPath2.Substring(0,u3dModelPath2.LastIndexOf('.'))+GameGlobal.unityVersionInt+"x_android.unity3d";
+				fallbackModelPath = fallbackModelPath.Substring(0,fallbackModelPath.LastIndexOf('.'))+GameGlobal.unityVersionInt+"x_android.unity3d";
 			}
 			u3dModelPath = GameGlobal.appPath + GameGlobal.defaultResourcePath + u3dModelPath;
-			u3dModelPath2 = GameGlobal.appPath + GameGlobal.defaultResourcePath + u3dModelPath2;
+			fallbackModelPath = GameGlobal.appPath + GameGlobal.defaultResourcePath + fallbackModelPath;
 			Debug.Log ("===u3dModelPath==111=="+u3dModelPath);
-			Debug.Log ("===u3dModelPath==222=="+u3dModelPath2);
+			Debug.Log ("===u3dModelPath==222=="+fallbackModelPath);
 
 		}
 
@@ -126,10 +126,10 @@ public class FourDExperienceControl : MonoBehaviour
 				}
 				}
 			}
-		} else if (File.Exists (u3dModelPath2)) {
+		} else if (File.Exists (fallbackModelPath)) {
 			lock (this) {
 				if (fourDModelGameObject == null) {
-					StartCoroutine (LoadUThreeDModelFourDExperience (u3dModelPath2));
+					StartCoroutine (LoadUThreeDModelFourDExperience (fallbackModelPath));
 				}
 			}
 		} else {
@@ -192,21 +192,21 @@ public class FourDExperienceControl : MonoBehaviour
 	public IEnumerator ShowPreviewFourDModelDetail(string u3dModelPath)
 	{
 		yield return 5;
-		string u3dModelPath3 = u3dModelPath;
-		string u3dModelPath2=string.Empty;
+		string requestedModelPath = u3dModelPath;
+		string fallbackModelPath=string.Empty;
 		if(GameGlobal.m_gamecontrol.previewType.Equals("2")){
 			u3dModelPath = GameGlobal.appPath + GameGlobal.defaultResourcePath + u3dModelPath + "/customModel5x_android.unity3d";
 			Debug.Log("======================u3dModelPath========000================"+u3dModelPath);
 		}else{
 			string[] words = u3dModelPath.Split('/');
-			u3dModelPath2 = words [0] +"/"+ words [1] +"/"+  words [2]+ "/model.mxrfbx";
+			fallbackModelPath = words [0] +"/"+ words [1] +"/"+  words [2]+ "/model.mxrfbx";
 
 					u3dModelPath = u3dModelPath.Substring(0,u3dModelPath.LastIndexOf('.'))+GameGlobal.unityVersionInt+"x_android.unity3d";
-			u3dModelPath2 = u3dModelPath2.Substring(0,u3dModelPath2.LastIndexOf('.'))+GameGlobal.unityVersionInt+"x_android.unity3d";
+			fallbackModelPath = fallbackModelPath.Substring(0,fallbackModelPath.LastIndexOf('.'))+GameGlobal.unityVersionInt+"x_android.unity3d";
 
 			u3dModelPath = GameGlobal.appPath + GameGlobal.defaultResourcePath + u3dModelPath;
-			u3dModelPath2 = GameGlobal.appPath + GameGlobal.defaultResourcePath + u3dModelPath2;
-			u3dModelPath3 = GameGlobal.appPath + GameGlobal.defaultResourcePath + u3dModelPath3;
+			fallbackModelPath = GameGlobal.appPath + GameGlobal.defaultResourcePath + fallbackModelPath;
+			requestedModelPath = GameGlobal.appPath + GameGlobal.defaultResourcePath + requestedModelPath;
 		}
 		if (File.Exists (u3dModelPath))
 		{
@@ -215,10 +215,10 @@ public class FourDExperienceControl : MonoBehaviour
 					StartCoroutine (LoadUThreeDModelFourDExperience (u3dModelPath));
 				}
 			}
-		} else if (File.Exists (u3dModelPath2)) {
+		} else if (File.Exists (fallbackModelPath)) {
 			lock (this) {
 				if (fourDModelGameObject == null) {
-					StartCoroutine (LoadUThreeDModelFourDExperience (u3dModelPath2));
+					StartCoroutine (LoadUThreeDModelFourDExperience (fallbackModelPath));
 				}
 			}
 		} 
@@ -241,12 +241,12 @@ public class FourDExperienceControl : MonoBehaviour
 			GameInteraction.MsgShowModelLoadingView ();
 			yield return StartCoroutine (ModelOperate.Instance.LoadUThreeDModel (modelPathTemp));
 			fourDModelGameObject = ModelOperate.Instance.modelGameObject;
-			// CollectPoint is unparented and kept in canBaby so taps can reach it and it is
+			// CollectPoint is unparented and kept in collectPoint so taps can reach it and it is
 			// destroyed separately from the model.
 			if (GameObject.Find ("CollectPoint")) {
-				canBaby = GameObject.Find ("CollectPoint");
-				canBaby.transform.SetParent (null);
-				canBaby.transform.position = Vector3.zero;
+				collectPoint = GameObject.Find ("CollectPoint");
+				collectPoint.transform.SetParent (null);
+				collectPoint.transform.position = Vector3.zero;
 			}
 		
 			GameGlobal.m_gamecontrol.setTouchModelRoot = fourDModelGameObject;
@@ -276,7 +276,7 @@ public class FourDExperienceControl : MonoBehaviour
 				fourDModelGameObject.AddComponent<GestureControlForARGyro> ();
 				GestureControlForARGyro m_gesturecontrolforargyro = fourDModelGameObject.GetComponent<GestureControlForARGyro> ();
 				if (m_gesturecontrolforargyro != null) {
-					m_gesturecontrolforargyro.switchGestureMode (3);
+					m_gesturecontrolforargyro.switchGestureMode (GestureControlForARGyro.GestureMode.FourDExperienceMode);
 				}
 				m_setmodeltransform.setIsSupportGyro = false;
 			}
@@ -331,27 +331,27 @@ public class FourDExperienceControl : MonoBehaviour
 	{
 
 
-		bool getValue = GameGlobal.m_gamecontrol.CheckIfNewModelAnimationMode ();
+		bool isNewModelAnimationMode = GameGlobal.m_gamecontrol.CheckIfNewModelAnimationMode ();
 
-		if (getValue) {
+		if (isNewModelAnimationMode) {
 			GameGlobal.m_gamecontrol.NewModelAnimationTouchEvent (colliderName);
 
 			return;
 		}
 
 		if (fourDModelGameObject != null) {
-			MHS_TOUCHEVENT set = fourDModelGameObject.GetComponent<MHS_TOUCHEVENT> ();
-			if (set != null) {
-				set.TouchModelEvent (colliderName);
+			MHS_TOUCHEVENT touchEvent = fourDModelGameObject.GetComponent<MHS_TOUCHEVENT> ();
+			if (touchEvent != null) {
+				touchEvent.TouchModelEvent (colliderName);
 			}
 
 
-			if (canBaby != null)
+			if (collectPoint != null)
 			{
-				CollectPoint set2 = canBaby.GetComponent<CollectPoint>();
-				if (set2 != null)
+				CollectPoint collect = collectPoint.GetComponent<CollectPoint>();
+				if (collect != null)
 				{
-					set2.SortIndex (colliderName);
+					collect.SortIndex (colliderName);
 				}
 			}
 		}
@@ -386,16 +386,16 @@ public class FourDExperienceControl : MonoBehaviour
 			fourDModelAssetBundle.Unload (true);
 			fourDModelAssetBundle = null;
 		}
-		if (canBaby != null) {
-			Destroy (canBaby);
-			canBaby = null;
+		if (collectPoint != null) {
+			Destroy (collectPoint);
+			collectPoint = null;
 		}
 
 		Resources.UnloadUnusedAssets ();
 		System.GC.Collect ();
 	}
 
-	GameObject canBaby = null;
+	GameObject collectPoint = null;
 
 
 	/*FourDExperience重置所有用户存储模型修改参数，重置方式有所改动重置到原模型位置
