@@ -388,7 +388,7 @@ public class BaiKeBookControl : MonoBehaviour
             GameInteraction.MsgShowTrainMarkerLoading();
             GameGlobal.m_mxrsdkfunction.DestroyUIAndModel();
             ModelOperate.Instance.DestroyModelMemory(modelGameObject);
-            GameGlobal.m_mxrsdkfunction.ButtonsAndModelsShowControl(3);
+            GameGlobal.m_mxrsdkfunction.ButtonsAndModelsShowControl(MXRSDKFunction.All_Anim_Off);
             string markerIdName = GameGlobal.m_vxmlparse.GetMarkerIdName(recognitionIndex);
             string modelPath = GameGlobal.m_vxmlparse.ReadU3dModelPathFromXML(markerIdName);
 
@@ -446,7 +446,7 @@ public class BaiKeBookControl : MonoBehaviour
         GameGlobal.m_gamecontrol.setTouchModelRoot = modelGameObject;
         GameGlobal.m_gamecontrol.AddModelAnimationControl();
         GameInteraction.MsgRemoveTrainMarkerLoading();
-        GameGlobal.m_mxrsdkfunction.ButtonsAndModelsShowControl(1);
+        GameGlobal.m_mxrsdkfunction.ButtonsAndModelsShowControl(MXRSDKFunction.Model_Anim_On);
         StartCoroutine(GameGlobal.m_gamecontrol.ShowFingerUITip(modelGameObject, true, true));
         InitTouchModelEffect(modelGameObject);
         modelGameObject.AddComponent<GestureControlForARGyro>();
@@ -568,7 +568,7 @@ public class BaiKeBookControl : MonoBehaviour
                 GestureControlForARGyro m_gesturecontrolforargyro = modelGameObject.GetComponent<GestureControlForARGyro>();
                 if (m_gesturecontrolforargyro != null)
                 {
-                    m_gesturecontrolforargyro.switchGestureMode(0); ;
+                    m_gesturecontrolforargyro.switchGestureMode(GestureControlForARGyro.GestureMode.GyroMode);
                 }
             }
             else
@@ -636,7 +636,7 @@ public class BaiKeBookControl : MonoBehaviour
                     GestureControlForARGyro m_gesturecontrolforargyro = modelGameObject.GetComponent<GestureControlForARGyro>();
                     if (m_gesturecontrolforargyro != null)
                     {
-                        m_gesturecontrolforargyro.switchGestureMode(GestureControlForARGyro.GestureMode.ARMode); ;
+                        m_gesturecontrolforargyro.switchGestureMode(GestureControlForARGyro.GestureMode.ARMode);
                     }
                 }
             }
@@ -710,8 +710,7 @@ public class BaiKeBookControl : MonoBehaviour
         float centerY = (VideoCam.Height + virtual_width) / 2.0f;
         float localY = Screen.height * (centerY - cameraLocalY) / VideoCam.Width;
         float localX = Screen.height * cameraLocalX / VideoCam.Width;
-        Vector2 temp = new Vector2(localY, localX);
-        return temp;
+        return new Vector2(localY, localX);
     }
 
     public void PlayMarkerAudio()
