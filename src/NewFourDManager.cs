@@ -74,7 +74,6 @@ public class NewFourDManager : MonoBehaviour {
             DebugLogger.LogError("Not Correct ActionIndex !");
             return;
         }
-        KeJian.Data.ActionData.Data actionData = m_ActionDatas[actionIndex];
         m_Actor.PlayAction(m_ActionDatas[actionIndex]);
     }
 
@@ -98,8 +97,7 @@ public class NewFourDManager : MonoBehaviour {
         InitAction(actionDatas);
 
 
-        Coroutine actorYield = StartCoroutine(Actor.Init(fbx, animCtrl, groundData, audioClipDatas, soundClipData, effDatas, uiImageDatas));
-        yield return actorYield;
+        yield return StartCoroutine(Actor.Init(fbx, animCtrl, groundData, audioClipDatas, soundClipData, effDatas, uiImageDatas));
 
         //回到默认动作
         BackToIdle();
@@ -144,7 +142,7 @@ public class NewFourDManager : MonoBehaviour {
             GestureControlForARGyro module = fourDModel.GetComponent<GestureControlForARGyro>();
             if (module != null)
             {
-                module.switchGestureMode(3);
+                module.switchGestureMode(GestureControlForARGyro.GestureMode.FourDExperienceMode);
             }
             scaleDefaultModel.setIsSupportGyro = false;
         }
