@@ -537,7 +537,7 @@ public class BaiKeBookControl : MonoBehaviour
                     {
                         if (colliderObj.GetComponent<BoxCollider>().enabled)
                         {
-                            touchEffectModel = ModelControl.modelInstantiateInScene2(touchEffect, touchModel);
+                            touchEffectModel = ModelControl.modelInstantiateInSceneAndReturn(touchEffect, touchModel);
                             touchEffectModel.transform.position = colliderObj.transform.position;
                             break;
                         }

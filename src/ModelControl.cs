@@ -85,7 +85,7 @@ public class ModelControl : MonoBehaviour
     }
 
     //模型场景实例，并返回该实例
-    public static GameObject modelInstantiateInScene2(GameObject modelPrefab, GameObject modelParent)
+    public static GameObject modelInstantiateInSceneAndReturn(GameObject modelPrefab, GameObject modelParent)
     {
         GameObject modelInScene = GameObject.Instantiate(modelPrefab) as GameObject;
         modelInScene.transform.parent = modelParent.transform;
@@ -98,8 +98,7 @@ public class ModelControl : MonoBehaviour
     //全局实例 实例化(全新加载，大量加载)
     public static GameObject modelInstantiate(GameObject modelPrefab)
     {
-        GameObject modelinstantiate = GameObject.Instantiate(modelPrefab) as GameObject;
-        return modelinstantiate;
+        return GameObject.Instantiate(modelPrefab) as GameObject;
     }
 
     //改变模型中所有子对象层为这个layer层
