@@ -115,7 +115,7 @@ public class KnowledgePointBtn : MonoBehaviour, IPointerEnterHandler, IPointerDo
         iTween.Stop(gameObject);
         iTween.ValueTo(gameObject, iTween.Hash("from", startValue,
                 "to", 1,
-                "time", (float).5,
+                "time", .5f,
                 "easetype", iTween.EaseType.easeInOutQuad,
                 "onupdate", "ApplayLineMat",
                 "onupdatetarget", gameObject,
@@ -137,7 +137,7 @@ public class KnowledgePointBtn : MonoBehaviour, IPointerEnterHandler, IPointerDo
             iTween.Stop(gameObject);
             iTween.ValueTo(gameObject, iTween.Hash("from", startValue,
                     "to", 0,
-                    "time", (float)time,
+                    "time", time,
                     "easetype", iTween.EaseType.easeInOutQuad,
                     "onupdate", "ApplayLineMat",
                     "onupdatetarget", gameObject,

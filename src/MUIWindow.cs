@@ -49,7 +49,7 @@ public class MUIWindow : MonoBehaviour {
 		{
 			for(int j = 0; j < _widthItemCount; j ++)
 			{
-				GameObject item = (GameObject)GameObject.Instantiate(_subButton) as GameObject;
+				GameObject item = (GameObject)GameObject.Instantiate(_subButton);
 				item.AddComponent<MUIButton>();
 				item.name = index.ToString();
 				index ++;
