@@ -38,11 +38,11 @@ public class Test : MonoBehaviour {
 
             // Splits the diagonal clampValue into width and height by aspect ratio: 16 at
             // height/width 0.5 gives x ≈ 14.3, y ≈ 7.2.
-            float lightRatio = (float)screenHeigth / (float)screenWidth;//高/宽
+            float heightWidthRatio = (float)screenHeigth / (float)screenWidth;//高/宽
 
-            float lrCameraX = clampValue / Mathf.Sqrt(lightRatio * lightRatio + 1);
+            float lrCameraX = clampValue / Mathf.Sqrt(heightWidthRatio * heightWidthRatio + 1);
 
-            float lrCameraY = lightRatio * lrCameraX;
+            float lrCameraY = heightWidthRatio * lrCameraX;
 
             lrCameraX = Mathf.Max(12, lrCameraX);
             lrCameraY = Mathf.Max(7, lrCameraY);
