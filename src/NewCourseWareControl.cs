@@ -85,7 +85,7 @@ public class NewCourseWareControl : MonoBehaviour
     /// Unlike LoadNewCourseWareModel, this creates the Actor only when none is found by name, and
     /// it uses the u3dPath already set.
     /// </summary>
-    void teststart() {
+    void StartCourseWareMode() {
         if (funcObj != null)
         {
             Destroy(funcObj);
@@ -126,12 +126,12 @@ public class NewCourseWareControl : MonoBehaviour
         if (modeindex == 0)
         {
             courseWareMode = NewCourseWareModes.NewFourDCourseWare;
-            teststart();
+            StartCourseWareMode();
         }
         else if (modeindex == 1)
         {
             courseWareMode = NewCourseWareModes.NewFourDModel;
-            teststart();
+            StartCourseWareMode();
         }
     }
 

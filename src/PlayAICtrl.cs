@@ -22,7 +22,7 @@ public class PlayAICtrl : MonoBehaviour {
     void PlayNextAnim()
     {
         // Pauses the previous entry's path and stops its audio before the next pick.
-        PauseOrPath();
+        PausePathAndStopAudio();
         int i = UnityEngine.Random.Range(0,animDatas.Length); 
         
             animData = animDatas[i];
@@ -50,7 +50,7 @@ public class PlayAICtrl : MonoBehaviour {
     }
 
     #region 停止或暂停路径的方法
-    void PauseOrPath()
+    void PausePathAndStopAudio()
     {
         //暂停动物路径
         if (animData != null && animData.animPath != null && animData.animPath.isPlaying)
