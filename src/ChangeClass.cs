@@ -47,7 +47,7 @@ public class ChangeClass : MonoBehaviour {
 				}
 				// The previous instance is destroyed first so only one glasses object hangs on the
 				// link point at a time.
-				m_LastGlass=Instantiate(m_AllGlass[index_Glass],m_GlassLinkPoint.position,m_GlassLinkPoint.rotation)as GameObject;
+				m_LastGlass=Instantiate(m_AllGlass[index_Glass],m_GlassLinkPoint.position,m_GlassLinkPoint.rotation);
 				// Parented to the link point so it follows the tracked head; localScale is then
 				// reset to one relative to that point.
 				m_LastGlass.transform.parent=m_GlassLinkPoint;
@@ -74,7 +74,7 @@ public class ChangeClass : MonoBehaviour {
 				{
 					Destroy(m_LastHat);
 				}
-				m_LastHat=Instantiate(m_AllHat[index_Hat],m_HatLinkPoint.position,m_HatLinkPoint.rotation)as GameObject;
+				m_LastHat=Instantiate(m_AllHat[index_Hat],m_HatLinkPoint.position,m_HatLinkPoint.rotation);
 				m_LastHat.transform.parent=m_HatLinkPoint;
 				m_LastHat.transform.localScale=Vector3.one;
 			}
@@ -99,7 +99,7 @@ public class ChangeClass : MonoBehaviour {
 				{
 					Destroy(m_LastWig);
 				}
-				m_LastWig=Instantiate(m_AllWig[index_Wig],m_WigLinkPoint.position,m_WigLinkPoint.rotation)as GameObject;
+				m_LastWig=Instantiate(m_AllWig[index_Wig],m_WigLinkPoint.position,m_WigLinkPoint.rotation);
 				m_LastWig.transform.parent=m_WigLinkPoint;
 				m_LastWig.transform.localScale=Vector3.one;
 			}

@@ -83,7 +83,7 @@ public class KnowledgePointBtn : MonoBehaviour, IPointerEnterHandler, IPointerDo
         // name plus index, which must already exist.
         if (count == 0)
         {
-            linkModel = GameObject.Instantiate(linkPointprefab, Vector3.zero, Quaternion.identity) as GameObject;
+            linkModel = GameObject.Instantiate(linkPointprefab, Vector3.zero, Quaternion.identity);
             linkModel.name = linkPointprefab.name + index;
             linkModel.transform.localScale = linkPointprefab.transform.localScale;
             linkModel.transform.SetParent(modelTrans); 

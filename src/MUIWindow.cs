@@ -49,7 +49,7 @@ public class MUIWindow : MonoBehaviour {
 		{
 			for(int j = 0; j < _widthItemCount; j ++)
 			{
-				GameObject item = (GameObject)GameObject.Instantiate(_subButton);
+				GameObject item = GameObject.Instantiate(_subButton);
 				item.AddComponent<MUIButton>();
 				item.name = index.ToString();
 				index ++;
@@ -72,7 +72,7 @@ public class MUIWindow : MonoBehaviour {
 	}
 	void CreateBG()
 	{
-		GameObject bg = (GameObject)GameObject.Instantiate(_subButton);
+		GameObject bg = GameObject.Instantiate(_subButton);
 		bg.name = "BG";
 		bg.GetComponent<Renderer>().material.shader = Shader.Find("WL/UI/UI_clip");
 		_BG = bg.transform;

@@ -77,7 +77,7 @@ public class ModelControl : MonoBehaviour
     {
         // Setting parent keeps the world pose, so the local position, rotation and scale are reset
         // to place the copy exactly at the parent's origin.
-        GameObject modelInScene = GameObject.Instantiate(modelPrefab) as GameObject;
+        GameObject modelInScene = GameObject.Instantiate(modelPrefab);
         modelInScene.transform.parent = modelParent.transform;
         modelInScene.transform.localPosition = new Vector3(0, 0, 0);
         modelInScene.transform.localEulerAngles = new Vector3(0, 0, 0);
@@ -87,7 +87,7 @@ public class ModelControl : MonoBehaviour
     //模型场景实例，并返回该实例
     public static GameObject modelInstantiateInSceneAndReturn(GameObject modelPrefab, GameObject modelParent)
     {
-        GameObject modelInScene = GameObject.Instantiate(modelPrefab) as GameObject;
+        GameObject modelInScene = GameObject.Instantiate(modelPrefab);
         modelInScene.transform.parent = modelParent.transform;
         modelInScene.transform.localPosition = new Vector3(0, 0, 0);
         modelInScene.transform.localEulerAngles = new Vector3(0, 0, 0);
@@ -98,7 +98,7 @@ public class ModelControl : MonoBehaviour
     //全局实例 实例化(全新加载，大量加载)
     public static GameObject modelInstantiate(GameObject modelPrefab)
     {
-        return GameObject.Instantiate(modelPrefab) as GameObject;
+        return GameObject.Instantiate(modelPrefab);
     }
 
     //改变模型中所有子对象层为这个layer层

@@ -95,11 +95,11 @@ public class NewCourseWareControl : MonoBehaviour
             case NewCourseWareModes.NewFourDCourseWare:
                 if (fourDCourseWarePrefab != null)
                 {
-                    funcObj = (GameObject)Instantiate(fourDCourseWarePrefab);
+                    funcObj = Instantiate(fourDCourseWarePrefab);
                 }
                 if (GameObject.Find("Actor") == null)
                 {
-                    GameObject actorObj = (GameObject)Instantiate(actorPrefab);
+                    GameObject actorObj = Instantiate(actorPrefab);
                     actorObj.name = "Actor";
                 }
                 FindObjectOfType<HomePageControl>().SetBookName(BookName);
@@ -107,11 +107,11 @@ public class NewCourseWareControl : MonoBehaviour
             case NewCourseWareModes.NewFourDModel:
                 if (fourDModelPrefab != null)
                 {
-                    funcObj = (GameObject)Instantiate(fourDModelPrefab);
+                    funcObj = Instantiate(fourDModelPrefab);
                 }
                 if (GameObject.Find("Actor") == null)
                 {
-                    GameObject actorObj = (GameObject)Instantiate(actorPrefab);
+                    GameObject actorObj = Instantiate(actorPrefab);
                     actorObj.name = "Actor";
                 }
                 GameGlobal.m_mxrsdkfunction.SwitchToGyroTrackingMode();
@@ -151,7 +151,7 @@ public class NewCourseWareControl : MonoBehaviour
             case NewCourseWareModes.NewFourDCourseWare:     //四维绘本模式
                 if (fourDCourseWarePrefab != null)
                 {
-                    funcObj = (GameObject)Instantiate(fourDCourseWarePrefab);
+                    funcObj = Instantiate(fourDCourseWarePrefab);
                     funcObj.GetComponentInChildren<HomePageControl>().SetBookName(BookName);
                     OpenOrClosemaoboli(true);
                 }
@@ -159,7 +159,7 @@ public class NewCourseWareControl : MonoBehaviour
             case NewCourseWareModes.NewFourDModel:   //四维半模式
                 if (fourDModelPrefab != null)
                 {
-                    funcObj = (GameObject)Instantiate(fourDModelPrefab);
+                    funcObj = Instantiate(fourDModelPrefab);
                 }
                 GameGlobal.m_mxrsdkfunction.SwitchToGyroTrackingMode();
                 break;
@@ -167,7 +167,7 @@ public class NewCourseWareControl : MonoBehaviour
         }
         // Always creates a new Actor, whichever mode is active. It must be named "Actor" before
         // loading, because NewFourDManager finds it by that name.
-        GameObject actorObj = (GameObject)Instantiate(actorPrefab);
+        GameObject actorObj = Instantiate(actorPrefab);
         yield return actorObj;
         actorObj.name = "Actor";
         KeJian.Manager.KeJianManager._Instance.StartOnLoad(u3dPath);
