@@ -454,7 +454,7 @@ public class KnowledgeButtonControl : MonoBehaviour
             {
                 foreach (var pbtn in play_Btns)
                 {
-                    pbtn.transform.GetComponent<Image>().sprite = pause_Spr;;
+                    pbtn.transform.GetComponent<Image>().sprite = pause_Spr;
                 }
                 foreach (var rTran in rateShows)
                 {
